@@ -37,7 +37,7 @@ namespace be.recipe.api.executor
 		[javax.validation.constraints.NotNullAttribute(message = "required")]
 		public Page page;
 
-		[System.Obsolete]
+		[global::System.Obsolete]
 		public ListPrescriptions(Patient.ID patient)
 		{
 			page = Page.first();

@@ -42,7 +42,8 @@ using System;
     typeof(global::be.recipe.services.prescriber.ListPrescriptionsResult),
     typeof(global::be.recipe.services.prescriber.PutVisionResult),
     typeof(global::be.recipe.services.prescriber.ListOpenRidsResult),
-    typeof(global::be.recipe.services.prescriber.ValidationPropertiesResult)})]
+    typeof(global::be.recipe.services.prescriber.ValidationPropertiesResult),
+    typeof(global::be.recipe.services.core.VoidResult)})]
 [global::javax.xml.bind.annotation.XmlTypeAttribute(name = "ResponseType", propOrder = new string[] {"status", "responseStatus"})] 
 [global::javax.xml.bind.annotation.XmlAccessorTypeAttribute(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
 public class ResponseType : object {

@@ -84,7 +84,7 @@ namespace be.recipe.services.patient
 		{
 			if ((object)target == null)
 			{
-				return global::be.recipe.services.core.VisionType.ahi;
+				return global::be.recipe.services.core.VisionType.EXECUTORS;
 			}
 			return target;
 		}

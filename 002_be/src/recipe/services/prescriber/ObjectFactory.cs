@@ -1242,12 +1242,12 @@ public class ObjectFactory
     [global::IKVM.Attributes.Signature("(Lbe/recipe/services/core/RecipeExceptionDetails;)Ljavax/xml/bind/JAXBElement<Lbe/re" +
         "cipe/services/core/RecipeExceptionDetails;>;")]
     [global::IKVM.Attributes.LineNumberTable(1208)]
-    public virtual global::javax.xml.bind.JAXBElement createRecipeException(global::be.recipe.services.core.RecipeExceptionDetails value)
+    public virtual global::javax.xml.bind.JAXBElement createRecipeException(global::be.recipe.common.exceptions.RecipeExceptionDetails value)
     {
         // RecipeException and recipeExceptionDetails wrap the same RecipeExceptionDetails type and
         // differ only in element name. After unmarshalling, the name of the returned JAXBElement
         // is the only way to tell them apart.
-        return new global::javax.xml.bind.JAXBElement(_RecipeException_QNAME, (global::java.lang.Class)global::IKVM.Runtime.ClassLiteral<global::be.recipe.services.core.RecipeExceptionDetails>.Value, (global::java.lang.Class)null, value);
+        return new global::javax.xml.bind.JAXBElement(_RecipeException_QNAME, (global::java.lang.Class)global::IKVM.Runtime.ClassLiteral<global::be.recipe.common.exceptions.RecipeExceptionDetails>.Value, (global::java.lang.Class)null, value);
     }
 
     /**
@@ -1281,11 +1281,11 @@ public class ObjectFactory
     [global::IKVM.Attributes.LineNumberTable(1234)]
     [global::IKVM.Attributes.Signature("(Lbe/recipe/services/core/RecipeExceptionDetails;)Ljavax/xml/bind/JAXBElement<Lbe/re" +
         "cipe/services/core/RecipeExceptionDetails;>;")]
-    public virtual global::javax.xml.bind.JAXBElement createRecipeExceptionDetails(global::be.recipe.services.core.RecipeExceptionDetails value)
+    public virtual global::javax.xml.bind.JAXBElement createRecipeExceptionDetails(global::be.recipe.common.exceptions.RecipeExceptionDetails value)
     {
         // This method has the same value type as createRecipeException but a different QName. Use
         // the one whose element name the message is expected to carry.
-        return new global::javax.xml.bind.JAXBElement(_RecipeExceptionDetails_QNAME, (global::java.lang.Class)global::IKVM.Runtime.ClassLiteral<global::be.recipe.services.core.RecipeExceptionDetails>.Value, (global::java.lang.Class)null, value);
+        return new global::javax.xml.bind.JAXBElement(_RecipeExceptionDetails_QNAME, (global::java.lang.Class)global::IKVM.Runtime.ClassLiteral<global::be.recipe.common.exceptions.RecipeExceptionDetails>.Value, (global::java.lang.Class)null, value);
     }
 
     /**

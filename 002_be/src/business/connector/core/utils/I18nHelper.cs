@@ -36,7 +36,7 @@ namespace be.business.connector.core.utils
         }
         
         [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 127, 66, 107, 127, 0, 191, 15, 141 })]
-        public static string getLabel(string key, object[] context)
+        public static string getLabel(string key, params object[] context)
         {
             if ((object)bundle == null) {
                 bundle = global::java.util.ResourceBundle.getBundle("label", global::java.util.Locale.getDefault(), new global::be.recipe.util.UTF8Control(), getCallerId());

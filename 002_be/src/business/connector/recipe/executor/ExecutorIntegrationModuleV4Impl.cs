@@ -25,6 +25,11 @@ using be.recipe.services.core;
 using be.recipe.services.executor;
 using IKVM.Attributes;
 using DateTime = org.joda.time.DateTime;
+using GetPrescriptionStatusResponse = be.belvilio.draratro.recipe.protocol.v4.GetPrescriptionStatusResponse;
+using ListOpenPrescriptionsResponse = be.belvilio.draratro.recipe.protocol.v4.ListOpenPrescriptionsResponse;
+using ListRelationsResponse = be.belvilio.draratro.recipe.protocol.v4.ListRelationsResponse;
+using ListReservationsResponse = be.belvilio.draratro.recipe.protocol.v4.ListReservationsResponse;
+using PutRidsInProcessResponse = be.belvilio.draratro.recipe.protocol.v4.PutRidsInProcessResponse;
 
 namespace be.business.connector.recipe.executor
 {

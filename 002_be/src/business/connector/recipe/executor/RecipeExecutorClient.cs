@@ -494,7 +494,7 @@ namespace be.business.connector.recipe.executor
 			// IllegalArgumentException, and the message includes the value.
 			if (from == be.recipe.api.reservation.Reservation.Attribute.abo)
 			{
-				return be.recipe.services.core.ReservationAttribute.afz;
+				return be.recipe.services.core.ReservationAttribute.MODIFICATION_DATE;
 			}
 			throw new java.lang.IllegalArgumentException("Unknown attribute! [" + from + "]");
 		}

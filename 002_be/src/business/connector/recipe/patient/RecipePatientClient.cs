@@ -25,6 +25,11 @@ using CancelReservation = be.recipe.api.patient.CancelReservation;
 using ContactPreference = be.recipe.services.core.ContactPreference;
 using GetPrescriptionStatusResponse = be.recipe.api.GetPrescriptionStatusResponse;
 using VisionOtherPrescribers = be.recipe.api.prescriber.VisionOtherPrescribers;
+using CreateReservationResponse = be.belvilio.draratro.recipe.protocol.v4.CreateReservationResponse;
+using GetExecutorProfileResponse = be.belvilio.draratro.recipe.protocol.v4.GetExecutorProfileResponse;
+using GetPrescriptionStatus = be.recipe.api.patient.GetPrescriptionStatus;
+using RevokePrescriptionResponse = be.belvilio.draratro.recipe.protocol.v4.RevokePrescriptionResponse;
+using UpdateReservationResponse = be.belvilio.draratro.recipe.protocol.v4.UpdateReservationResponse;
 
 namespace be.business.connector.recipe.patient
 {
@@ -145,7 +150,7 @@ namespace be.business.connector.recipe.patient
             Optional.ofNullable(from.contactPreference).map(toName()).map(toContactPreference()).ifPresent(setContactPreference(result));
             // Always V2 here. toJAXBLegacy reuses this method and overwrites the version
             // afterwards, so the version must stay the last field it depends on.
-            result.setVersion(CreateReservationVersion.V2);
+            result.setVersion(CreateReservationVersion.TWO);
             return result;
         }
 
@@ -720,7 +725,7 @@ namespace be.business.connector.recipe.patient
         {
             public virtual object get()
             {
-                return CreateReservationVersion.V1;
+                return CreateReservationVersion.ONE;
             }
         }
 

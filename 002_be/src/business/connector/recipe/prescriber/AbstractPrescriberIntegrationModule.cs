@@ -29,6 +29,7 @@ using org.apache.commons.lang3;
 using org.slf4j;
 using org.w3c.dom;
 using org.xml.sax;
+using ListPrescriptions = be.recipe.api.prescriber.ListPrescriptions;
 
 namespace be.business.connector.recipe.prescriber
 {

@@ -30,6 +30,14 @@ using DateTime = org.joda.time.DateTime;
 using FileUtils = org.apache.commons.io.FileUtils;
 using SimpleDateFormat = java.text.SimpleDateFormat;
 using StringUtils = org.apache.commons.lang.StringUtils;
+using ListPrescriptions = be.recipe.api.prescriber.ListPrescriptions;
+using CreatePrescriptionResponse = be.belvilio.draratro.recipe.protocol.v4.CreatePrescriptionResponse;
+using GetPrescriptionStatusResponse = be.belvilio.draratro.recipe.protocol.v4.GetPrescriptionStatusResponse;
+using ListFeedbacksResponse = be.belvilio.draratro.recipe.protocol.v4.ListFeedbacksResponse;
+using ListOpenRidsResponse = be.belvilio.draratro.recipe.protocol.v4.ListOpenRidsResponse;
+using ListRidsHistoryResponse = be.belvilio.draratro.recipe.protocol.v4.ListRidsHistoryResponse;
+using RevokePrescriptionResponse = be.belvilio.draratro.recipe.protocol.v4.RevokePrescriptionResponse;
+using SendNotificationResponse = be.belvilio.draratro.recipe.protocol.v4.SendNotificationResponse;
 
 namespace be.business.connector.recipe.prescriber
 {

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using java.util;
 using be.recipe.services.prescriber;
 using be.recipe.api.prescriber;
+using ListPrescriptions = be.recipe.api.prescriber.ListPrescriptions;
 
 namespace be.business.connector.recipe.prescriber;
 

@@ -37,6 +37,10 @@ using PutVisionOtherPrescribers = be.recipe.api.prescriber.PutVisionOtherPrescri
 using RevokePrescription = be.recipe.api.prescriber.RevokePrescription;
 using ValidationReport = be.recipe.api.constraints.ValidationReport;
 using VisionOtherPrescribers = be.recipe.services.core.VisionOtherPrescribers;
+using CreatePrescriptionResponse = be.belvilio.draratro.recipe.protocol.v4.CreatePrescriptionResponse;
+using ListPrescriptionsResponse = be.belvilio.draratro.recipe.protocol.v4.ListPrescriptionsResponse;
+using RevokePrescriptionResponse = be.belvilio.draratro.recipe.protocol.v4.RevokePrescriptionResponse;
+using Page = be.recipe.services.core.Page;
 
 namespace be.business.connector.recipe.prescriber
 {
@@ -463,7 +467,7 @@ namespace be.business.connector.recipe.prescriber
 		private PutVisionParam toJAXB(PutVisionOtherPrescribers from)
 		{
 			PutVisionParam putVisionParam = new PutVisionParam();
-			putVisionParam.setType(VisionType.ahh);
+			putVisionParam.setType(VisionType.PRESCRIBERS);
 			// A null prescription or vision leaves the corresponding field null instead of
 			// failing.
 			putVisionParam.setRid((string)Optional.ofNullable(from.prescription).map(AbstractRecipeClient.toText()).orElse(null));

@@ -53,9 +53,9 @@ namespace be.business.connector.recipe.utils
 			switch (JAXB.SwitchMaps.orderMap[from.ordinal()])
 			{
 			case 1:
-				return SortOrder.ASC;
+				return SortOrder.ASCENDING;
 			case 2:
-				return SortOrder.DESC;
+				return SortOrder.DESCENDING;
 			default:
 				string message = new StringBuilder().append("Unknown order! [").append(from).append("]").toString();
 				throw new IllegalArgumentException(message);

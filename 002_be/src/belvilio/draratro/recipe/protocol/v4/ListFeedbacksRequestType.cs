@@ -4,9 +4,9 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 	
 	using HideFromJavaAttribute = IKVM.Attributes.HideFromJavaAttribute;
 	using XmlAccessType = javax.xml.bind.annotation.XmlAccessType;
-	using XmlAccessorType = javax.xml.bind.annotation.XmlAccessorType;
-	using XmlElement = javax.xml.bind.annotation.XmlElement;
-	using XmlType = javax.xml.bind.annotation.XmlType;
+	using XmlAccessorType = javax.xml.bind.annotation.XmlAccessorTypeAttribute;
+	using XmlElement = javax.xml.bind.annotation.XmlElementAttribute;
+	using XmlType = javax.xml.bind.annotation.XmlTypeAttribute;
 
 	/// <summary>
 	/// Request carrier for listing feedbacks. Its only payload is the secured content.

@@ -195,4 +195,1247 @@ namespace be.belvilio.draratro.recipe.protocol.v4
         {
         }
     }
+
+    /// <summary>
+    /// Deprecated GetPrescriptionStatus request wrapper, converted back to a JAXB element by unwrap().
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class GetPrescriptionStatusRequest : GetPrescriptionStatusRequestType
+    {
+        public GetPrescriptionStatusRequest()
+        {
+        }
+
+        // for serialization
+        protected GetPrescriptionStatusRequest(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+
+        /// <summary>
+        /// Copies the wire fields into a plain base-type instance so the ObjectFactory element
+        /// wraps the base type rather than this subclass.
+        /// </summary>
+        public virtual JAXBElement unwrap()
+        {
+            GetPrescriptionStatusRequestType request = new GetPrescriptionStatusRequestType();
+            request.setSecuredGetPrescriptionStatusRequest(getSecuredGetPrescriptionStatusRequest());
+            request.setIssueInstant(getIssueInstant());
+            request.setProgramId(getProgramId());
+            request.setId(getId());
+            ObjectFactory factory = new ObjectFactory();
+            return factory.createGetPrescriptionStatusRequest(request);
+        }
+    }
+
+    /// <summary>
+    /// Deprecated response wrapper with serialization support only.
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class GetPrescriptionStatusResponse : GetPrescriptionStatusResponseType
+    {
+        public GetPrescriptionStatusResponse()
+        {
+        }
+
+        // for serialization
+        protected GetPrescriptionStatusResponse(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Deprecated RevokePrescription request wrapper, converted back to a JAXB element by unwrap().
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class RevokePrescriptionRequest : RevokePrescriptionRequestType
+    {
+        public RevokePrescriptionRequest()
+        {
+        }
+
+        // for serialization
+        protected RevokePrescriptionRequest(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+
+        /// <summary>
+        /// Copies the wire fields into a plain base-type instance so the ObjectFactory element
+        /// wraps the base type rather than this subclass.
+        /// </summary>
+        public virtual JAXBElement unwrap()
+        {
+            RevokePrescriptionRequestType request = new RevokePrescriptionRequestType();
+            request.setSecuredRevokePrescriptionRequest(getSecuredRevokePrescriptionRequest());
+            request.setIssueInstant(getIssueInstant());
+            request.setProgramId(getProgramId());
+            request.setId(getId());
+            ObjectFactory factory = new ObjectFactory();
+            return factory.createRevokePrescriptionRequest(request);
+        }
+    }
+
+    /// <summary>
+    /// Deprecated response wrapper with serialization support only.
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class RevokePrescriptionResponse : RevokePrescriptionResponseType
+    {
+        public RevokePrescriptionResponse()
+        {
+        }
+
+        // for serialization
+        protected RevokePrescriptionResponse(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Deprecated GetPrescription request wrapper, converted back to a JAXB element by unwrap().
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class GetPrescriptionRequest : GetPrescriptionRequestType
+    {
+        public GetPrescriptionRequest()
+        {
+        }
+
+        // for serialization
+        protected GetPrescriptionRequest(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+
+        /// <summary>
+        /// Copies the wire fields into a plain base-type instance so the ObjectFactory element
+        /// wraps the base type rather than this subclass.
+        /// </summary>
+        public virtual JAXBElement unwrap()
+        {
+            GetPrescriptionRequestType request = new GetPrescriptionRequestType();
+            request.setSecuredGetPrescriptionRequest(getSecuredGetPrescriptionRequest());
+            request.setIssueInstant(getIssueInstant());
+            request.setProgramId(getProgramId());
+            request.setId(getId());
+            ObjectFactory factory = new ObjectFactory();
+            return factory.createGetPrescriptionRequest(request);
+        }
+    }
+
+    /// <summary>
+    /// Deprecated response wrapper with serialization support only.
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class GetPrescriptionResponse : GetPrescriptionResponseType
+    {
+        public GetPrescriptionResponse()
+        {
+        }
+
+        // for serialization
+        protected GetPrescriptionResponse(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Deprecated ListOpenPrescriptions request wrapper, converted back to a JAXB element by unwrap().
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class ListOpenPrescriptionsRequest : ListOpenPrescriptionsRequestType
+    {
+        public ListOpenPrescriptionsRequest()
+        {
+        }
+
+        // for serialization
+        protected ListOpenPrescriptionsRequest(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+
+        /// <summary>
+        /// Copies the wire fields into a plain base-type instance so the ObjectFactory element
+        /// wraps the base type rather than this subclass.
+        /// </summary>
+        public virtual JAXBElement unwrap()
+        {
+            ListOpenPrescriptionsRequestType request = new ListOpenPrescriptionsRequestType();
+            request.setSecuredListOpenPrescriptionsRequest(getSecuredListOpenPrescriptionsRequest());
+            request.setIssueInstant(getIssueInstant());
+            request.setProgramId(getProgramId());
+            request.setId(getId());
+            ObjectFactory factory = new ObjectFactory();
+            return factory.createListOpenPrescriptionsRequest(request);
+        }
+    }
+
+    /// <summary>
+    /// Deprecated response wrapper with serialization support only.
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class ListOpenPrescriptionsResponse : ListOpenPrescriptionsResponseType
+    {
+        public ListOpenPrescriptionsResponse()
+        {
+        }
+
+        // for serialization
+        protected ListOpenPrescriptionsResponse(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Deprecated ListRidsHistory request wrapper, converted back to a JAXB element by unwrap().
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class ListRidsHistoryRequest : ListRidsHistoryRequestType
+    {
+        public ListRidsHistoryRequest()
+        {
+        }
+
+        // for serialization
+        protected ListRidsHistoryRequest(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+
+        /// <summary>
+        /// Copies the wire fields into a plain base-type instance so the ObjectFactory element
+        /// wraps the base type rather than this subclass.
+        /// </summary>
+        public virtual JAXBElement unwrap()
+        {
+            ListRidsHistoryRequestType request = new ListRidsHistoryRequestType();
+            request.setSecuredListRidsHistoryRequest(getSecuredListRidsHistoryRequest());
+            request.setIssueInstant(getIssueInstant());
+            request.setProgramId(getProgramId());
+            request.setId(getId());
+            ObjectFactory factory = new ObjectFactory();
+            return factory.createListRidsHistoryRequest(request);
+        }
+    }
+
+    /// <summary>
+    /// Deprecated response wrapper with serialization support only.
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class ListRidsHistoryResponse : ListRidsHistoryResponseType
+    {
+        public ListRidsHistoryResponse()
+        {
+        }
+
+        // for serialization
+        protected ListRidsHistoryResponse(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Deprecated ListOpenRids request wrapper, converted back to a JAXB element by unwrap().
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class ListOpenRidsRequest : ListOpenRidsRequestType
+    {
+        public ListOpenRidsRequest()
+        {
+        }
+
+        // for serialization
+        protected ListOpenRidsRequest(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+
+        /// <summary>
+        /// Copies the wire fields into a plain base-type instance so the ObjectFactory element
+        /// wraps the base type rather than this subclass.
+        /// </summary>
+        public virtual JAXBElement unwrap()
+        {
+            ListOpenRidsRequestType request = new ListOpenRidsRequestType();
+            request.setSecuredListOpenRidsRequest(getSecuredListOpenRidsRequest());
+            request.setIssueInstant(getIssueInstant());
+            request.setProgramId(getProgramId());
+            request.setId(getId());
+            ObjectFactory factory = new ObjectFactory();
+            return factory.createListOpenRidsRequest(request);
+        }
+    }
+
+    /// <summary>
+    /// Deprecated response wrapper with serialization support only.
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class ListOpenRidsResponse : ListOpenRidsResponseType
+    {
+        public ListOpenRidsResponse()
+        {
+        }
+
+        // for serialization
+        protected ListOpenRidsResponse(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Deprecated PutVisionForPrescriber request wrapper, converted back to a JAXB element by unwrap().
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class PutVisionForPrescriberRequest : PutVisionForPrescriberRequestType
+    {
+        public PutVisionForPrescriberRequest()
+        {
+        }
+
+        // for serialization
+        protected PutVisionForPrescriberRequest(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+
+        /// <summary>
+        /// Copies the wire fields into a plain base-type instance so the ObjectFactory element
+        /// wraps the base type rather than this subclass.
+        /// </summary>
+        public virtual JAXBElement unwrap()
+        {
+            PutVisionForPrescriberRequestType request = new PutVisionForPrescriberRequestType();
+            request.setSecuredPutVisionForPrescriberRequest(getSecuredPutVisionForPrescriberRequest());
+            request.setAdministrativeInformation(getAdministrativeInformation());
+            request.setIssueInstant(getIssueInstant());
+            request.setProgramId(getProgramId());
+            request.setId(getId());
+            ObjectFactory factory = new ObjectFactory();
+            return factory.createPutVisionForPrescriberRequest(request);
+        }
+    }
+
+    /// <summary>
+    /// Deprecated response wrapper with serialization support only.
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class PutVisionForPrescriberResponse : PutVisionForPrescriberResponseType
+    {
+        public PutVisionForPrescriberResponse()
+        {
+        }
+
+        // for serialization
+        protected PutVisionForPrescriberResponse(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Deprecated PutVisionForPatient request wrapper, converted back to a JAXB element by unwrap().
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class PutVisionForPatientRequest : PutVisionForPatientRequestType
+    {
+        public PutVisionForPatientRequest()
+        {
+        }
+
+        // for serialization
+        protected PutVisionForPatientRequest(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+
+        /// <summary>
+        /// Copies the wire fields into a plain base-type instance so the ObjectFactory element
+        /// wraps the base type rather than this subclass.
+        /// </summary>
+        public virtual JAXBElement unwrap()
+        {
+            PutVisionForPatientRequestType request = new PutVisionForPatientRequestType();
+            request.setSecuredPutVisionForPatientRequest(getSecuredPutVisionForPatientRequest());
+            request.setIssueInstant(getIssueInstant());
+            request.setProgramId(getProgramId());
+            request.setId(getId());
+            ObjectFactory factory = new ObjectFactory();
+            return factory.createPutVisionForPatientRequest(request);
+        }
+    }
+
+    /// <summary>
+    /// Deprecated response wrapper with serialization support only.
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class PutVisionForPatientResponse : PutVisionForPatientResponseType
+    {
+        public PutVisionForPatientResponse()
+        {
+        }
+
+        // for serialization
+        protected PutVisionForPatientResponse(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Deprecated ListRelations request wrapper, converted back to a JAXB element by unwrap().
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class ListRelationsRequest : ListRelationsRequestType
+    {
+        public ListRelationsRequest()
+        {
+        }
+
+        // for serialization
+        protected ListRelationsRequest(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+
+        /// <summary>
+        /// Copies the wire fields into a plain base-type instance so the ObjectFactory element
+        /// wraps the base type rather than this subclass.
+        /// </summary>
+        public virtual JAXBElement unwrap()
+        {
+            ListRelationsRequestType request = new ListRelationsRequestType();
+            request.setSecuredListRelationsRequest(getSecuredListRelationsRequest());
+            request.setIssueInstant(getIssueInstant());
+            request.setProgramId(getProgramId());
+            request.setId(getId());
+            ObjectFactory factory = new ObjectFactory();
+            return factory.createListRelationsRequest(request);
+        }
+    }
+
+    /// <summary>
+    /// Deprecated response wrapper with serialization support only.
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class ListRelationsResponse : ListRelationsResponseType
+    {
+        public ListRelationsResponse()
+        {
+        }
+
+        // for serialization
+        protected ListRelationsResponse(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Deprecated GetValidationProperties request wrapper, converted back to a JAXB element by unwrap().
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class GetValidationPropertiesRequest : GetValidationPropertiesRequestType
+    {
+        public GetValidationPropertiesRequest()
+        {
+        }
+
+        // for serialization
+        protected GetValidationPropertiesRequest(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+
+        /// <summary>
+        /// Copies the wire fields into a plain base-type instance so the ObjectFactory element
+        /// wraps the base type rather than this subclass.
+        /// </summary>
+        public virtual JAXBElement unwrap()
+        {
+            GetValidationPropertiesRequestType request = new GetValidationPropertiesRequestType();
+            request.setSecuredGetValidationPropertiesRequest(getSecuredGetValidationPropertiesRequest());
+            request.setIssueInstant(getIssueInstant());
+            request.setProgramId(getProgramId());
+            request.setId(getId());
+            ObjectFactory factory = new ObjectFactory();
+            return factory.createGetValidationPropertiesRequest(request);
+        }
+    }
+
+    /// <summary>
+    /// Deprecated response wrapper with serialization support only.
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class GetValidationPropertiesResponse : GetValidationPropertiesResponseType
+    {
+        public GetValidationPropertiesResponse()
+        {
+        }
+
+        // for serialization
+        protected GetValidationPropertiesResponse(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Deprecated PutFeedbackFlag request wrapper, converted back to a JAXB element by unwrap().
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class PutFeedbackFlagRequest : PutFeedbackFlagRequestType
+    {
+        public PutFeedbackFlagRequest()
+        {
+        }
+
+        // for serialization
+        protected PutFeedbackFlagRequest(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+
+        /// <summary>
+        /// Copies the wire fields into a plain base-type instance so the ObjectFactory element
+        /// wraps the base type rather than this subclass.
+        /// </summary>
+        public virtual JAXBElement unwrap()
+        {
+            PutFeedbackFlagRequestType request = new PutFeedbackFlagRequestType();
+            request.setSecuredPutFeedbackFlagRequest(getSecuredPutFeedbackFlagRequest());
+            request.setIssueInstant(getIssueInstant());
+            request.setProgramId(getProgramId());
+            request.setId(getId());
+            ObjectFactory factory = new ObjectFactory();
+            return factory.createPutFeedbackFlagRequest(request);
+        }
+    }
+
+    /// <summary>
+    /// Deprecated response wrapper with serialization support only.
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class PutFeedbackFlagResponse : PutFeedbackFlagResponseType
+    {
+        public PutFeedbackFlagResponse()
+        {
+        }
+
+        // for serialization
+        protected PutFeedbackFlagResponse(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Deprecated GetVision request wrapper, converted back to a JAXB element by unwrap().
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class GetVisionRequest : GetVisionRequestType
+    {
+        public GetVisionRequest()
+        {
+        }
+
+        // for serialization
+        protected GetVisionRequest(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+
+        /// <summary>
+        /// Copies the wire fields into a plain base-type instance so the ObjectFactory element
+        /// wraps the base type rather than this subclass.
+        /// </summary>
+        public virtual JAXBElement unwrap()
+        {
+            GetVisionRequestType request = new GetVisionRequestType();
+            request.setSecuredGetVisionRequest(getSecuredGetVisionRequest());
+            request.setIssueInstant(getIssueInstant());
+            request.setProgramId(getProgramId());
+            request.setId(getId());
+            ObjectFactory factory = new ObjectFactory();
+            return factory.createGetVisionRequest(request);
+        }
+    }
+
+    /// <summary>
+    /// Deprecated response wrapper with serialization support only.
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class GetVisionResponse : GetVisionResponseType
+    {
+        public GetVisionResponse()
+        {
+        }
+
+        // for serialization
+        protected GetVisionResponse(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Deprecated ListReservations request wrapper, converted back to a JAXB element by unwrap().
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class ListReservationsRequest : ListReservationsRequestType
+    {
+        public ListReservationsRequest()
+        {
+        }
+
+        // for serialization
+        protected ListReservationsRequest(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+
+        /// <summary>
+        /// Copies the wire fields into a plain base-type instance so the ObjectFactory element
+        /// wraps the base type rather than this subclass.
+        /// </summary>
+        public virtual JAXBElement unwrap()
+        {
+            ListReservationsRequestType request = new ListReservationsRequestType();
+            request.setSecuredListReservationsRequest(getSecuredListReservationsRequest());
+            request.setIssueInstant(getIssueInstant());
+            request.setProgramId(getProgramId());
+            request.setId(getId());
+            ObjectFactory factory = new ObjectFactory();
+            return factory.createListReservationsRequest(request);
+        }
+    }
+
+    /// <summary>
+    /// Deprecated response wrapper with serialization support only.
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class ListReservationsResponse : ListReservationsResponseType
+    {
+        public ListReservationsResponse()
+        {
+        }
+
+        // for serialization
+        protected ListReservationsResponse(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Deprecated SendNotification request wrapper, converted back to a JAXB element by unwrap().
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class SendNotificationRequest : SendNotificationRequestType
+    {
+        public SendNotificationRequest()
+        {
+        }
+
+        // for serialization
+        protected SendNotificationRequest(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+
+        /// <summary>
+        /// Copies the wire fields into a plain base-type instance so the ObjectFactory element
+        /// wraps the base type rather than this subclass.
+        /// </summary>
+        public virtual JAXBElement unwrap()
+        {
+            SendNotificationRequestType request = new SendNotificationRequestType();
+            request.setSecuredSendNotificationRequest(getSecuredSendNotificationRequest());
+            request.setIssueInstant(getIssueInstant());
+            request.setProgramId(getProgramId());
+            request.setId(getId());
+            ObjectFactory factory = new ObjectFactory();
+            return factory.createSendNotificationRequest(request);
+        }
+    }
+
+    /// <summary>
+    /// Deprecated response wrapper with serialization support only.
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class SendNotificationResponse : SendNotificationResponseType
+    {
+        public SendNotificationResponse()
+        {
+        }
+
+        // for serialization
+        protected SendNotificationResponse(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Deprecated ListFeedbacks request wrapper, converted back to a JAXB element by unwrap().
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class ListFeedbacksRequest : ListFeedbacksRequestType
+    {
+        public ListFeedbacksRequest()
+        {
+        }
+
+        // for serialization
+        protected ListFeedbacksRequest(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+
+        /// <summary>
+        /// Copies the wire fields into a plain base-type instance so the ObjectFactory element
+        /// wraps the base type rather than this subclass.
+        /// </summary>
+        public virtual JAXBElement unwrap()
+        {
+            ListFeedbacksRequestType request = new ListFeedbacksRequestType();
+            request.setSecuredListFeedbacksRequest(getSecuredListFeedbacksRequest());
+            request.setIssueInstant(getIssueInstant());
+            request.setProgramId(getProgramId());
+            request.setId(getId());
+            ObjectFactory factory = new ObjectFactory();
+            return factory.createListFeedbacksRequest(request);
+        }
+    }
+
+    /// <summary>
+    /// Deprecated response wrapper with serialization support only.
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class ListFeedbacksResponse : ListFeedbacksResponseType
+    {
+        public ListFeedbacksResponse()
+        {
+        }
+
+        // for serialization
+        protected ListFeedbacksResponse(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Deprecated GetPrescriptionForExecutor request wrapper, converted back to a JAXB element by unwrap().
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class GetPrescriptionForExecutorRequest : GetPrescriptionForExecutorRequestType
+    {
+        public GetPrescriptionForExecutorRequest()
+        {
+        }
+
+        // for serialization
+        protected GetPrescriptionForExecutorRequest(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+
+        /// <summary>
+        /// Copies the wire fields into a plain base-type instance so the ObjectFactory element
+        /// wraps the base type rather than this subclass.
+        /// </summary>
+        public virtual JAXBElement unwrap()
+        {
+            GetPrescriptionForExecutorRequestType request = new GetPrescriptionForExecutorRequestType();
+            request.setSecuredGetPrescriptionForExecutorRequest(getSecuredGetPrescriptionForExecutorRequest());
+            request.setDisablePatientInsurabilityCheckParam(isDisablePatientInsurabilityCheckParam());
+            request.setIssueInstant(getIssueInstant());
+            request.setProgramId(getProgramId());
+            request.setId(getId());
+            ObjectFactory factory = new ObjectFactory();
+            return factory.createGetPrescriptionForExecutorRequest(request);
+        }
+    }
+
+    /// <summary>
+    /// Deprecated response wrapper with serialization support only.
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class GetPrescriptionForExecutorResponse : GetPrescriptionForExecutorResponseType
+    {
+        public GetPrescriptionForExecutorResponse()
+        {
+        }
+
+        // for serialization
+        protected GetPrescriptionForExecutorResponse(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Deprecated MarkAsArchived request wrapper, converted back to a JAXB element by unwrap().
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class MarkAsArchivedRequest : MarkAsArchivedRequestType
+    {
+        public MarkAsArchivedRequest()
+        {
+        }
+
+        // for serialization
+        protected MarkAsArchivedRequest(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+
+        /// <summary>
+        /// Copies the wire fields into a plain base-type instance so the ObjectFactory element
+        /// wraps the base type rather than this subclass.
+        /// </summary>
+        public virtual JAXBElement unwrap()
+        {
+            MarkAsArchivedRequestType request = new MarkAsArchivedRequestType();
+            request.setSecuredMarkAsArchivedRequest(getSecuredMarkAsArchivedRequest());
+            request.setIssueInstant(getIssueInstant());
+            request.setProgramId(getProgramId());
+            request.setId(getId());
+            ObjectFactory factory = new ObjectFactory();
+            return factory.createMarkAsArchivedRequest(request);
+        }
+    }
+
+    /// <summary>
+    /// Deprecated response wrapper with serialization support only.
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class MarkAsArchivedResponse : MarkAsArchivedResponseType
+    {
+        public MarkAsArchivedResponse()
+        {
+        }
+
+        // for serialization
+        protected MarkAsArchivedResponse(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Deprecated UpdateReservation request wrapper, converted back to a JAXB element by unwrap().
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class UpdateReservationRequest : UpdateReservationRequestType
+    {
+        public UpdateReservationRequest()
+        {
+        }
+
+        // for serialization
+        protected UpdateReservationRequest(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+
+        /// <summary>
+        /// Copies the wire fields into a plain base-type instance so the ObjectFactory element
+        /// wraps the base type rather than this subclass.
+        /// </summary>
+        public virtual JAXBElement unwrap()
+        {
+            UpdateReservationRequestType request = new UpdateReservationRequestType();
+            request.setSecuredUpdateReservationRequest(getSecuredUpdateReservationRequest());
+            request.setIssueInstant(getIssueInstant());
+            request.setProgramId(getProgramId());
+            request.setId(getId());
+            ObjectFactory factory = new ObjectFactory();
+            return factory.createUpdateReservationRequest(request);
+        }
+    }
+
+    /// <summary>
+    /// Deprecated response wrapper with serialization support only.
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class UpdateReservationResponse : UpdateReservationResponseType
+    {
+        public UpdateReservationResponse()
+        {
+        }
+
+        // for serialization
+        protected UpdateReservationResponse(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Deprecated GetExecutorProfile request wrapper, converted back to a JAXB element by unwrap().
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class GetExecutorProfileRequest : GetExecutorProfileRequestType
+    {
+        public GetExecutorProfileRequest()
+        {
+        }
+
+        // for serialization
+        protected GetExecutorProfileRequest(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+
+        /// <summary>
+        /// Copies the wire fields into a plain base-type instance so the ObjectFactory element
+        /// wraps the base type rather than this subclass.
+        /// </summary>
+        public virtual JAXBElement unwrap()
+        {
+            GetExecutorProfileRequestType request = new GetExecutorProfileRequestType();
+            request.setSecuredGetExecutorProfileRequest(getSecuredGetExecutorProfileRequest());
+            request.setIssueInstant(getIssueInstant());
+            request.setProgramId(getProgramId());
+            request.setId(getId());
+            ObjectFactory factory = new ObjectFactory();
+            return factory.createGetExecutorProfileRequest(request);
+        }
+    }
+
+    /// <summary>
+    /// Deprecated response wrapper with serialization support only.
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class GetExecutorProfileResponse : GetExecutorProfileResponseType
+    {
+        public GetExecutorProfileResponse()
+        {
+        }
+
+        // for serialization
+        protected GetExecutorProfileResponse(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Deprecated ListPrescriptions request wrapper, converted back to a JAXB element by unwrap().
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class ListPrescriptionsRequest : ListPrescriptionsRequestType
+    {
+        public ListPrescriptionsRequest()
+        {
+        }
+
+        // for serialization
+        protected ListPrescriptionsRequest(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+
+        /// <summary>
+        /// Copies the wire fields into a plain base-type instance so the ObjectFactory element
+        /// wraps the base type rather than this subclass.
+        /// </summary>
+        public virtual JAXBElement unwrap()
+        {
+            ListPrescriptionsRequestType request = new ListPrescriptionsRequestType();
+            request.setSecuredListPrescriptionsRequest(getSecuredListPrescriptionsRequest());
+            request.setIssueInstant(getIssueInstant());
+            request.setProgramId(getProgramId());
+            request.setId(getId());
+            ObjectFactory factory = new ObjectFactory();
+            return factory.createListPrescriptionsRequest(request);
+        }
+    }
+
+    /// <summary>
+    /// Deprecated response wrapper with serialization support only.
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class ListPrescriptionsResponse : ListPrescriptionsResponseType
+    {
+        public ListPrescriptionsResponse()
+        {
+        }
+
+        // for serialization
+        protected ListPrescriptionsResponse(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Deprecated UpdateProfile request wrapper, converted back to a JAXB element by unwrap().
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class UpdateProfileRequest : UpdateProfileRequestType
+    {
+        public UpdateProfileRequest()
+        {
+        }
+
+        // for serialization
+        protected UpdateProfileRequest(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+
+        /// <summary>
+        /// Copies the wire fields into a plain base-type instance so the ObjectFactory element
+        /// wraps the base type rather than this subclass.
+        /// </summary>
+        public virtual JAXBElement unwrap()
+        {
+            UpdateProfileRequestType request = new UpdateProfileRequestType();
+            request.setSecuredUpdateProfileRequest(getSecuredUpdateProfileRequest());
+            request.setIssueInstant(getIssueInstant());
+            request.setProgramId(getProgramId());
+            request.setId(getId());
+            ObjectFactory factory = new ObjectFactory();
+            return factory.createUpdateProfileRequest(request);
+        }
+    }
+
+    /// <summary>
+    /// Deprecated response wrapper with serialization support only.
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class UpdateProfileResponse : UpdateProfileResponseType
+    {
+        public UpdateProfileResponse()
+        {
+        }
+
+        // for serialization
+        protected UpdateProfileResponse(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Deprecated GetProfile request wrapper, converted back to a JAXB element by unwrap().
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class GetProfileRequest : GetProfileRequestType
+    {
+        public GetProfileRequest()
+        {
+        }
+
+        // for serialization
+        protected GetProfileRequest(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+
+        /// <summary>
+        /// Copies the wire fields into a plain base-type instance so the ObjectFactory element
+        /// wraps the base type rather than this subclass.
+        /// </summary>
+        public virtual JAXBElement unwrap()
+        {
+            GetProfileRequestType request = new GetProfileRequestType();
+            request.setSecuredGetProfileRequest(getSecuredGetProfileRequest());
+            request.setIssueInstant(getIssueInstant());
+            request.setProgramId(getProgramId());
+            request.setId(getId());
+            ObjectFactory factory = new ObjectFactory();
+            return factory.createGetProfileRequest(request);
+        }
+    }
+
+    /// <summary>
+    /// Deprecated response wrapper with serialization support only.
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class GetProfileResponse : GetProfileResponseType
+    {
+        public GetProfileResponse()
+        {
+        }
+
+        // for serialization
+        protected GetProfileResponse(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Deprecated RevokeRelation request wrapper, converted back to a JAXB element by unwrap().
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class RevokeRelationRequest : RevokeRelationRequestType
+    {
+        public RevokeRelationRequest()
+        {
+        }
+
+        // for serialization
+        protected RevokeRelationRequest(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+
+        /// <summary>
+        /// Copies the wire fields into a plain base-type instance so the ObjectFactory element
+        /// wraps the base type rather than this subclass.
+        /// </summary>
+        public virtual JAXBElement unwrap()
+        {
+            RevokeRelationRequestType request = new RevokeRelationRequestType();
+            request.setSecuredRevokeRelationRequest(getSecuredRevokeRelationRequest());
+            request.setIssueInstant(getIssueInstant());
+            request.setProgramId(getProgramId());
+            request.setId(getId());
+            ObjectFactory factory = new ObjectFactory();
+            return factory.createRevokeRelationRequest(request);
+        }
+    }
+
+    /// <summary>
+    /// Deprecated response wrapper with serialization support only.
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class RevokeRelationResponse : RevokeRelationResponseType
+    {
+        public RevokeRelationResponse()
+        {
+        }
+
+        // for serialization
+        protected RevokeRelationResponse(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Deprecated MarkAsUnDelivered request wrapper; it adds nothing to the base type except serialization support.
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class MarkAsUnDeliveredRequest : MarkAsUnDeliveredRequestType
+    {
+        public MarkAsUnDeliveredRequest()
+        {
+        }
+
+        // for serialization
+        protected MarkAsUnDeliveredRequest(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Deprecated response wrapper with serialization support only.
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class MarkAsUnDeliveredResponse : MarkAsUnDeliveredResponseType
+    {
+        public MarkAsUnDeliveredResponse()
+        {
+        }
+
+        // for serialization
+        protected MarkAsUnDeliveredResponse(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Deprecated PutRidsInProcess request wrapper; it adds nothing to the base type except serialization support.
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class PutRidsInProcessRequest : PutRidsInProcessRequestType
+    {
+        public PutRidsInProcessRequest()
+        {
+        }
+
+        // for serialization
+        protected PutRidsInProcessRequest(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Deprecated response wrapper with serialization support only.
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class PutRidsInProcessResponse : PutRidsInProcessResponseType
+    {
+        public PutRidsInProcessResponse()
+        {
+        }
+
+        // for serialization
+        protected PutRidsInProcessResponse(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Deprecated ListRidsInProcess request wrapper; it adds nothing to the base type except serialization support.
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class ListRidsInProcessRequest : ListRidsInProcessRequestType
+    {
+        public ListRidsInProcessRequest()
+        {
+        }
+
+        // for serialization
+        protected ListRidsInProcessRequest(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Deprecated response wrapper with serialization support only.
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class ListRidsInProcessResponse : ListRidsInProcessResponseType
+    {
+        public ListRidsInProcessResponse()
+        {
+        }
+
+        // for serialization
+        protected ListRidsInProcessResponse(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Deprecated MarkAsDelivered request wrapper; it adds nothing to the base type except serialization support.
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class MarkAsDeliveredRequest : MarkAsDeliveredRequestType
+    {
+        public MarkAsDeliveredRequest()
+        {
+        }
+
+        // for serialization
+        protected MarkAsDeliveredRequest(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Deprecated response wrapper with serialization support only.
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class MarkAsDeliveredResponse : MarkAsDeliveredResponseType
+    {
+        public MarkAsDeliveredResponse()
+        {
+        }
+
+        // for serialization
+        protected MarkAsDeliveredResponse(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Deprecated ListNotifications request wrapper; it adds nothing to the base type except serialization support.
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class ListNotificationsRequest : ListNotificationsRequestType
+    {
+        public ListNotificationsRequest()
+        {
+        }
+
+        // for serialization
+        protected ListNotificationsRequest(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Deprecated response wrapper with serialization support only.
+    /// </summary>
+    [Serializable, Obsolete, java.lang.Deprecated]
+    public class ListNotificationsResponse : ListNotificationsResponseType
+    {
+        public ListNotificationsResponse()
+        {
+        }
+
+        // for serialization
+        protected ListNotificationsResponse(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+    }
 }

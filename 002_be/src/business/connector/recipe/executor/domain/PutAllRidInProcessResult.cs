@@ -1,5 +1,4 @@
 using be.recipe.services.core;
-using be.recipe.services.core.types;
 using IKVM.Attributes;
 using javax.xml.bind.annotation;
 

@@ -1,6 +1,5 @@
 using be.business.connector.core.exceptions;
 using be.recipe.services.core;
-using be.recipe.services.core.types;
 using be.recipe.services.executor;
 using IKVM.Attributes;
 using java8.util;

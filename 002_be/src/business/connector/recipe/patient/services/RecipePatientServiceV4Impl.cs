@@ -6,6 +6,11 @@ using be.business.connector.core.services;
 using be.business.connector.projects.common.utils;
 using be.belvilio.draratro.recipe.protocol.v4;
 using be.recipe.services.patient;
+using CreateReservationResponse = be.belvilio.draratro.recipe.protocol.v4.CreateReservationResponse;
+using GetPrescriptionStatusResponse = be.belvilio.draratro.recipe.protocol.v4.GetPrescriptionStatusResponse;
+using GetVisionResponse = be.belvilio.draratro.recipe.protocol.v4.GetVisionResponse;
+using ListOpenRidsResponse = be.belvilio.draratro.recipe.protocol.v4.ListOpenRidsResponse;
+using RevokePrescriptionResponse = be.belvilio.draratro.recipe.protocol.v4.RevokePrescriptionResponse;
 
 namespace be.business.connector.recipe.patient.services
 {

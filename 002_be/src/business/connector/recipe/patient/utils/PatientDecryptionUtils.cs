@@ -60,43 +60,43 @@ namespace be.business.connector.recipe.patient.utils
 			[HideFromJava]
 			public virtual global::java.util.Comparator thenComparing(global::java.util.Comparator other)
 			{
-				return global::java.util.Comparator.__n992a14a2cb15bee3f22bad92((global::java.util.Comparator)this, other);
+				return global::java.util.Comparator.__DefaultMethods.thenComparing((global::java.util.Comparator)this, other);
 			}
 
 			[HideFromJava]
 			public virtual global::java.util.Comparator reversed()
 			{
-				return global::java.util.Comparator.__n0fc25931f46fc65a052dbe47((global::java.util.Comparator)this);
+				return global::java.util.Comparator.__DefaultMethods.reversed((global::java.util.Comparator)this);
 			}
 
 			[HideFromJava]
 			public virtual global::java.util.Comparator thenComparing(global::java.util.function.Function keyExtractor, global::java.util.Comparator keyComparator)
 			{
-				return global::java.util.Comparator.__n992a14a2cb15bee3f22bad92((global::java.util.Comparator)this, keyExtractor, keyComparator);
+				return global::java.util.Comparator.__DefaultMethods.thenComparing((global::java.util.Comparator)this, keyExtractor, keyComparator);
 			}
 
 			[HideFromJava]
 			public virtual global::java.util.Comparator thenComparing(global::java.util.function.Function keyExtractor)
 			{
-				return global::java.util.Comparator.__n992a14a2cb15bee3f22bad92((global::java.util.Comparator)this, keyExtractor);
+				return global::java.util.Comparator.__DefaultMethods.thenComparing((global::java.util.Comparator)this, keyExtractor);
 			}
 
 			[HideFromJava]
 			public virtual global::java.util.Comparator thenComparingInt(global::java.util.function.ToIntFunction keyExtractor)
 			{
-				return global::java.util.Comparator.__nb04b953c84fde04b7646fdaf((global::java.util.Comparator)this, keyExtractor);
+				return global::java.util.Comparator.__DefaultMethods.thenComparingInt((global::java.util.Comparator)this, keyExtractor);
 			}
 
 			[HideFromJava]
 			public virtual global::java.util.Comparator thenComparingLong(global::java.util.function.ToLongFunction keyExtractor)
 			{
-				return global::java.util.Comparator.__na9863834c1fecd6e3862a9ac((global::java.util.Comparator)this, keyExtractor);
+				return global::java.util.Comparator.__DefaultMethods.thenComparingLong((global::java.util.Comparator)this, keyExtractor);
 			}
 
 			[HideFromJava]
 			public virtual global::java.util.Comparator thenComparingDouble(global::java.util.function.ToDoubleFunction keyExtractor)
 			{
-				return global::java.util.Comparator.__nf585929e0bbd59de4c59f838((global::java.util.Comparator)this, keyExtractor);
+				return global::java.util.Comparator.__DefaultMethods.thenComparingDouble((global::java.util.Comparator)this, keyExtractor);
 			}
 
 			bool global::java.util.Comparator.equals(object other)

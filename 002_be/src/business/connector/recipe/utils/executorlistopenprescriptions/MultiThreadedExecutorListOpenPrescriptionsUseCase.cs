@@ -227,43 +227,43 @@ namespace be.business.connector.recipe.utils.executorlistopenprescriptions
             [HideFromJava]
             public virtual Comparator thenComparing(Comparator other)
             {
-                return Comparator.__n992a14a2cb15bee3f22bad92((Comparator)this, other);
+                return Comparator.__DefaultMethods.thenComparing((Comparator)this, other);
             }
 
             [HideFromJava]
             public virtual Comparator reversed()
             {
-                return Comparator.__n0fc25931f46fc65a052dbe47((Comparator)this);
+                return Comparator.__DefaultMethods.reversed((Comparator)this);
             }
 
             [HideFromJava]
             public virtual Comparator thenComparing(global::java.util.function.Function p0, Comparator p1)
             {
-                return Comparator.__n992a14a2cb15bee3f22bad92((Comparator)this, p0, p1);
+                return Comparator.__DefaultMethods.thenComparing((Comparator)this, p0, p1);
             }
 
             [HideFromJava]
             public virtual Comparator thenComparing(global::java.util.function.Function keyExtractor)
             {
-                return Comparator.__n992a14a2cb15bee3f22bad92((Comparator)this, keyExtractor);
+                return Comparator.__DefaultMethods.thenComparing((Comparator)this, keyExtractor);
             }
 
             [HideFromJava]
             public virtual Comparator thenComparingInt(global::java.util.function.ToIntFunction keyExtractor)
             {
-                return Comparator.__nb04b953c84fde04b7646fdaf((Comparator)this, keyExtractor);
+                return Comparator.__DefaultMethods.thenComparingInt((Comparator)this, keyExtractor);
             }
 
             [HideFromJava]
             public virtual Comparator thenComparingLong(global::java.util.function.ToLongFunction p0)
             {
-                return Comparator.__na9863834c1fecd6e3862a9ac((Comparator)this, p0);
+                return Comparator.__DefaultMethods.thenComparingLong((Comparator)this, p0);
             }
 
             [HideFromJava]
             public virtual Comparator thenComparingDouble(global::java.util.function.ToDoubleFunction p0)
             {
-                return Comparator.__nf585929e0bbd59de4c59f838((Comparator)this, p0);
+                return Comparator.__DefaultMethods.thenComparingDouble((Comparator)this, p0);
             }
 
             bool Comparator.equals(object p0)

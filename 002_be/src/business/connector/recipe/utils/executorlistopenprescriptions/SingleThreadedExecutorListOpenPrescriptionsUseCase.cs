@@ -171,7 +171,7 @@ namespace be.business.connector.recipe.utils.executorlistopenprescriptions
 
             public Consumer andThen(Consumer after)
             {
-                return Consumer.__n371e0bbe69d3da72c8a9571a((Consumer)this, after);
+                return Consumer.__DefaultMethods.andThen((Consumer)this, after);
             }
         }
 
@@ -197,7 +197,7 @@ namespace be.business.connector.recipe.utils.executorlistopenprescriptions
 
             public Comparator thenComparing(Comparator other)
             {
-                return Comparator.__n992a14a2cb15bee3f22bad92((Comparator)this, other);
+                return Comparator.__DefaultMethods.thenComparing((Comparator)this, other);
             }
 
             public bool equals(object obj)
@@ -207,32 +207,32 @@ namespace be.business.connector.recipe.utils.executorlistopenprescriptions
 
             public Comparator reversed()
             {
-                return Comparator.__n0fc25931f46fc65a052dbe47((Comparator)this);
+                return Comparator.__DefaultMethods.reversed((Comparator)this);
             }
 
             public Comparator thenComparing(Function keyExtractor, Comparator keyComparator)
             {
-                return Comparator.__n992a14a2cb15bee3f22bad92((Comparator)this, keyExtractor, keyComparator);
+                return Comparator.__DefaultMethods.thenComparing((Comparator)this, keyExtractor, keyComparator);
             }
 
             public Comparator thenComparing(Function keyExtractor)
             {
-                return Comparator.__n992a14a2cb15bee3f22bad92((Comparator)this, keyExtractor);
+                return Comparator.__DefaultMethods.thenComparing((Comparator)this, keyExtractor);
             }
 
             public Comparator thenComparingInt(ToIntFunction keyExtractor)
             {
-                return Comparator.__nb04b953c84fde04b7646fdaf((Comparator)this, keyExtractor);
+                return Comparator.__DefaultMethods.thenComparingInt((Comparator)this, keyExtractor);
             }
 
             public Comparator thenComparingLong(ToLongFunction keyExtractor)
             {
-                return Comparator.__na9863834c1fecd6e3862a9ac((Comparator)this, keyExtractor);
+                return Comparator.__DefaultMethods.thenComparingLong((Comparator)this, keyExtractor);
             }
 
             public Comparator thenComparingDouble(ToDoubleFunction keyExtractor)
             {
-                return Comparator.__nf585929e0bbd59de4c59f838((Comparator)this, keyExtractor);
+                return Comparator.__DefaultMethods.thenComparingDouble((Comparator)this, keyExtractor);
             }
         }
 
@@ -258,12 +258,12 @@ namespace be.business.connector.recipe.utils.executorlistopenprescriptions
 
             public Function compose(Function before)
             {
-                return Function.__n67dba47f1395bfb0dcac5b18((Function)this, before);
+                return Function.__DefaultMethods.compose((Function)this, before);
             }
 
             public Function andThen(Function after)
             {
-                return Function.__n371e0bbe69d3da72c8a9571a((Function)this, after);
+                return Function.__DefaultMethods.andThen((Function)this, after);
             }
         }
     }

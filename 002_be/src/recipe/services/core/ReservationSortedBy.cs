@@ -1,0 +1,59 @@
+using System;
+using javax.xml.bind.annotation;
+
+namespace be.recipe.services.core
+{
+	/// <summary>
+	/// Sort options of a reservation list.
+	/// </summary>
+	[XmlType(Name="reservationSortedBy", PropOrder=new string[] { "sortedBies" })]
+	[XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
+	public class ReservationSortedBy : global::java.lang.Object
+	{
+		// Sort keys in priority order, first one first.
+		[XmlElement(Name="sortedBy")]
+		protected internal global::java.util.List sortedBies;
+
+		public ReservationSortedBy()
+		{
+		}
+
+		// Created on first access, so it never returns null; callers add to the live list.
+		public virtual global::java.util.List getSortedBies()
+		{
+			if (sortedBies == null)
+			{
+				sortedBies = new global::java.util.ArrayList();
+			}
+			return sortedBies;
+		}
+
+		/// <summary>
+		/// One sort key: the attribute and the direction.
+		/// </summary>
+		[XmlType(Name="")]
+		[XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
+		public class SortedBy : global::java.lang.Object
+		{
+			[XmlAttribute(Name="attribute")]
+			protected internal global::be.recipe.services.core.ReservationAttribute attribute;
+
+			[XmlAttribute(Name="order")]
+			protected internal global::be.recipe.services.core.SortOrder order;
+
+			public SortedBy()
+			{
+			}
+
+			public virtual void setAttribute(global::be.recipe.services.core.ReservationAttribute value)
+			{
+				attribute = value;
+			}
+
+			public virtual void setOrder(global::be.recipe.services.core.SortOrder value)
+			{
+				order = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,18 @@
+using System;
+using javax.xml.bind.annotation;
+
+namespace be.recipe.services.patient
+{
+	/// <summary>
+	/// Request of the older getVision operation; its param travels sealed.
+	/// </summary>
+	[XmlType(Name="getVision", PropOrder=new string[] {  })]
+	[XmlRootElement(Namespace="http:/services.recipe.be/patient")]
+	[XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
+	public class GetVision : global::java.lang.Object
+	{
+		public GetVision()
+		{
+		}
+	}
+}

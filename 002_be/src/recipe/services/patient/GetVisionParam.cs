@@ -1,0 +1,34 @@
+using System;
+using javax.xml.bind.annotation;
+
+namespace be.recipe.services.patient
+{
+	/// <summary>
+	/// Unsealed content of a getVision request.
+	/// </summary>
+	[XmlType(Name="getVisionParam", PropOrder=new string[] { "rid", "symmKey" })]
+	[XmlRootElement(Namespace="http:/services.recipe.be/patient")]
+	[XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
+	public class GetVisionParam : global::java.lang.Object
+	{
+		[XmlElement(Required=true)]
+		protected internal string rid;
+
+		[XmlElement(Required=true)]
+		protected internal byte[] symmKey;
+
+		public GetVisionParam()
+		{
+		}
+
+		public virtual string getRid()
+		{
+			return rid;
+		}
+
+		public virtual void setSymmKey(byte[] value)
+		{
+			symmKey = value;
+		}
+	}
+}

@@ -1,0 +1,32 @@
+using System;
+using javax.xml.bind.annotation;
+
+namespace be.recipe.services.prescriber
+{
+	/// <summary>
+	/// The prescriber of a prescription: the id and the type, named as PrescriberType names it.
+	/// </summary>
+	[XmlType(Name="prescriberForPrescription", PropOrder=new string[] { "id", "type" })]
+	[XmlRootElement(Namespace="http:/services.recipe.be/prescriber")]
+	[XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
+	public class PrescriberForPrescription : global::java.lang.Object
+	{
+		protected internal string id;
+
+		protected internal string type;
+
+		public PrescriberForPrescription()
+		{
+		}
+
+		public virtual string getId()
+		{
+			return id;
+		}
+
+		public virtual string getType()
+		{
+			return type;
+		}
+	}
+}

@@ -1,0 +1,18 @@
+// Stand-in for java.security.Key, PrivateKey and PublicKey.
+namespace java.security
+{
+	public interface Key
+	{
+		string getAlgorithm();
+
+		byte[] getEncoded();
+	}
+
+	public interface PrivateKey : Key
+	{
+	}
+
+	public interface PublicKey : Key
+	{
+	}
+}

@@ -1,0 +1,19 @@
+// Stand-in for java.util.Iterator and java.util.Enumeration (erased, as IKVM compiled them).
+namespace java.util
+{
+	public interface Iterator
+	{
+		bool hasNext();
+
+		object next();
+
+		void remove();
+	}
+
+	public interface Enumeration
+	{
+		bool hasMoreElements();
+
+		object nextElement();
+	}
+}
