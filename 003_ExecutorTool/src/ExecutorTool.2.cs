@@ -308,6 +308,34 @@ namespace ExecutorTool
         }
 
         /// <summary>
+        /// Clicking the shown start date brings the calendar back to pick another one.
+        /// </summary>
+        private void SelectedListReservationsStartDateLabel_Click(object sender, EventArgs e)
+        {
+            listReservationStartDate.Visible = true;
+        }
+
+        /// <summary>
+        /// Writes the picked start date to the label as dd/MM/yyyy, the form ListReservations
+        /// parses, and hides the calendar.
+        /// </summary>
+        private void listReservationStartDate_DateChanged(object sender, DateRangeEventArgs e)
+        {
+            SelectedListReservationsStartDateLabel.Text = listReservationStartDate.SelectionStart.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
+            listReservationStartDate.Visible = false;
+        }
+
+        /// <summary>
+        /// While checked, ListReservations sends no start date, so the calendar and its label are
+        /// disabled.
+        /// </summary>
+        private void DisableCalendarCheckbox_CheckedChanged(object sender, EventArgs e)
+        {
+            listReservationStartDate.Enabled = !DisableCalendarCheckbox.Checked;
+            SelectedListReservationsStartDateLabel.Enabled = !DisableCalendarCheckbox.Checked;
+        }
+
+        /// <summary>
         /// Formats an optional Java date as yyyy-MM-dd in the default time zone; null becomes an
         /// empty string.
         /// </summary>
@@ -413,6 +441,14 @@ namespace ExecutorTool
                 GetRidsInProcessNextButton.Enabled = true;
             else
                 GetRidsInProcessNextButton.Enabled = false;
+        }
+
+        /// <summary>
+        /// Clears the listed RIDs in process from the box.
+        /// </summary>
+        private void RemoveAll_Click(object sender, EventArgs e)
+        {
+            GetRidInProcessRichTextBox.Clear();
         }
 
         private void GetRidsInProcessPreviousButton_Click(object sender, EventArgs e)
@@ -557,7 +593,7 @@ namespace ExecutorTool
             MandateHolderType result;
             try
             {
-                result = MandateHolderType.valueOf(text);
+                result = be.recipe.services.core.MandateHolderType.valueOf(text);
             }
             catch (Exception ex)
             {
@@ -608,7 +644,7 @@ namespace ExecutorTool
             try
             {
                 GetPrescriptionStatusButton.Enabled = false;
-                var getPrescriptionStatusParam = new GetPrescriptionStatusParam();
+                var getPrescriptionStatusParam = new be.recipe.services.executor.GetPrescriptionStatusParam();
                 getPrescriptionStatusParam.setRid(GetPrescriptionRID.Text);
                 getPrescriptionStatusParam.setMandateHolderId(GetPrescriptionMandateHolderIdTextBox.Text);
                 var getPrescriptionStatusResult = GetRecipeModule().getData(getPrescriptionStatusParam);
@@ -807,6 +843,56 @@ namespace ExecutorTool
             EnabledListMandatesButtons();
         }
 
+
+        /// <summary>
+        /// The select button copies the row's mandate holder id and type into the mandate fields
+        /// of every tab, so the next calls are made on behalf of that mandate holder.
+        /// </summary>
+        private void ListManatesView_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            ProjectData.ClearProjectError();
+            try
+            {
+                if (Operators.CompareString(ListMandatesView.Columns[e.ColumnIndex].Name, "SelectMandate", false) == 0)
+                {
+                    var row = ListMandatesView.Rows[e.RowIndex];
+                    SetMandateHolder(Conversions.ToString(row.Cells["MandateHolderId"].Value),
+                        Conversions.ToString(row.Cells["MandateHolderType"].Value));
+                }
+            }
+            catch (Exception ex)
+            {
+                ProjectData.SetProjectError(ex);
+                showError(Information.Err());
+                ProjectData.ClearProjectError();
+            }
+        }
+
+        /// <summary>
+        /// Empties the mandate fields of every tab, so the next calls are made for the user itself.
+        /// </summary>
+        private void ResetMandatesButton_Click(object sender, EventArgs e)
+        {
+            SetMandateHolder("", "");
+        }
+
+        private void SetMandateHolder(string mandateHolderId, string mandateHolderType)
+        {
+            GetPrescriptionMandateHolderIdTextBox.Text = mandateHolderId;
+            CreateFeedbackMandateHolderIdTextBox.Text = mandateHolderId;
+            ListNotificationMandateHolderIdTextBox.Text = mandateHolderId;
+            ListOpenPrescriptionsMandateHolderTextBox.Text = mandateHolderId;
+            ListRidsInProcessMandateHolderIdTextBox.Text = mandateHolderId;
+            ListRidsHistoryMandateHolderIdTextBox.Text = mandateHolderId;
+            ReservationsMandateHolderIdTextBox.Text = mandateHolderId;
+            GetPrescriptionMandateHolderTypeComboBox.Text = mandateHolderType;
+            CreateFeedbackMandateHolderTypeComboBox.Text = mandateHolderType;
+            ListNotificationMandateHolderTypeComboBox.Text = mandateHolderType;
+            ListOpenPrescriptionsMandateHolderTypeComboBox.Text = mandateHolderType;
+            ListRidsInProcessMandateHolderTypeComboBox.Text = mandateHolderType;
+            ListRidsHisotryMandateHolderTypeComboBox.Text = mandateHolderType;
+            ReservationsMandateHolderTypeComboBox.Text = mandateHolderType;
+        }
 
         private void ListReservationsDataGridView_CellContentClick(object sender,
             DataGridViewCellEventArgs e)

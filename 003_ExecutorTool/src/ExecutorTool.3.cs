@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 namespace ExecutorTool
 {
-    [DesignerGenerated()]
     public partial class ExecutorTool : Form
     {
         /// <summary>

@@ -42,6 +42,8 @@ namespace ExecutorTool
         public ExecutorIntegrationModuleV4 GetRecipeModule()
         {
             InitSystem();
+            if (Strings.InStr(Interaction.Command(), "-mock=true", CompareMethod.Binary) != 0)
+                return new be.business.connector.recipe.executor.mock.ExecutorIntegrationModuleV4Mock();
             return new ExecutorIntegrationModuleV4Impl();
         }
 
@@ -388,7 +390,7 @@ namespace ExecutorTool
 						{
 							RichTextBox richTextBox5 = ListNotificationsResult;
 							RichTextBox richTextBox6 = richTextBox5;
-							richTextBox5.Text = richTextBox6.Text + "Sent date : " + new SimpleDateFormat("yyyy-MM-dd").format(listNotificationsItem.getSentDate()) + "\r\n";
+							richTextBox5.Text = richTextBox6.Text + "Sent date : " + new SimpleDateFormat("yyyy-MM-dd").format(listNotificationsItem.getSentDate().getTime()) + "\r\n";
 						}
 						RichTextBox richTextBox7 = ListNotificationsResult;
 						RichTextBox richTextBox8 = richTextBox7;
@@ -518,6 +520,49 @@ namespace ExecutorTool
 				ProjectData.SetProjectError(ex);
 				showError(Information.Err());
 				GetPrescriptionButton.Enabled = true;
+				ProjectData.ClearProjectError();
+			}
+		}
+
+		//GET DELIVERED PRESCRIPTION BUTTON
+		/// <summary>
+		/// Same as Get Prescription, but asks for a prescription that is already delivered
+		/// (alreadyDelivered set), so it is read without being put in process.
+		/// </summary>
+		private void GetDeliverdPrescriptionButton_Click(object sender, EventArgs e)
+		{
+			ProjectData.ClearProjectError();
+			try
+			{
+				GetDeliverdPrescriptionButton.Enabled = false;
+				GetprescriptionContent.Clear();
+				GetPrescriptionPrescriber.Clear();
+				GetPrescriptionPatient.Clear();
+				ExpirationDateTextBox.Clear();
+				VisionTextBox.Clear();
+				be.business.connector.recipe.executor.domain.GetPrescriptionForExecutorResult getPrescriptionForExecutorResult;
+				if (!PropertyHandler.getInstance().getProperty("sessionmanager.holderofkey.keystore").Contains("HOSPITAL"))
+					getPrescriptionForExecutorResult = GetRecipeModule().getPrescription(GetPrescriptionRID.Text, GetPrescriptionMandateHolderIdTextBox.Text, translateMandateHolderType(GetPrescriptionMandateHolderTypeComboBox.Text), true);
+				else
+					getPrescriptionForExecutorResult = GetRecipeHospModule().getPrescription(GetPrescriptionRID.Text, GetPrescriptionMandateHolderIdTextBox.Text, translateMandateHolderType(GetPrescriptionMandateHolderTypeComboBox.Text), true);
+				GetPrescriptionDate.Text = getPrescriptionForExecutorResult.getCreationDate().getTime().toString();
+				GetPrescriptionPrescriber.Text = getPrescriptionForExecutorResult.getPrescriberId();
+				GetPrescriptionPatient.Text = getPrescriptionForExecutorResult.getPatientId();
+				GetprescriptionContent.Text = IOUtils.strConvert(getPrescriptionForExecutorResult.getPrescription());
+				if (getPrescriptionForExecutorResult.getExpirationDate() != null)
+					ExpirationDateTextBox.Text = new SimpleDateFormat("yyyy-MM-dd").format(getPrescriptionForExecutorResult.getExpirationDate().getTime());
+				VisionTextBox.Text = getPrescriptionForExecutorResult.getVision();
+				txtInsurabilityOrchestration.Text = getPrescriptionForExecutorResult.getInsurabilityResponse();
+				feedbackCheckbox.Checked = getPrescriptionForExecutorResult.isFeedbackAllowed().booleanValue();
+				CreateFeedbackRID.Text = GetPrescriptionRID.Text;
+				CreateFeedbackPrescriber.Text = getPrescriptionForExecutorResult.getPrescriberId();
+				GetDeliverdPrescriptionButton.Enabled = true;
+			}
+			catch (Exception ex)
+			{
+				ProjectData.SetProjectError(ex);
+				showError(Information.Err());
+				GetDeliverdPrescriptionButton.Enabled = true;
 				ProjectData.ClearProjectError();
 			}
 		}

@@ -68,4 +68,16 @@ namespace ExecutorTool.My
             get { return global::System.Convert.ToString(this["D"]); }
         }
     }
+
+    [global::Microsoft.VisualBasic.HideModuleName]
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    internal static class MySettingsProperty
+    {
+        [global::System.ComponentModel.Design.HelpKeyword("My.Settings")]
+        internal static global::ExecutorTool.My.MySettings Settings
+        {
+            get { return global::ExecutorTool.My.MySettings.Default; }
+        }
+    }
 }

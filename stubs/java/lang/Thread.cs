@@ -45,6 +45,11 @@ namespace java.lang
 
 		public virtual void setContextClassLoader(ClassLoader cl) => contextClassLoader = cl;
 
+		// Waits until run() has ended; a thread never started returns at once.
+		public void join() => thread?.Join();
+
+		public string getName() => "Thread-" + (thread ?? global::System.Threading.Thread.CurrentThread).ManagedThreadId;
+
 		internal ClassLoader getContextClassLoader() => contextClassLoader;
 	}
 }

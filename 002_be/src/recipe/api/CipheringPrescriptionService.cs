@@ -20,7 +20,7 @@ public partial class CipheringPrescriptionService : PrescriptionService.Cipherin
 		this.prescriptionContentFactory = prescriptionContentFactory;
 	}
 	
-	public virtual be.recipe.api.Prescription.PlainText get(be.recipe.api.prescriber.GetPrescription request)
+	public override be.recipe.api.Prescription.PlainText get(be.recipe.api.prescriber.GetPrescription request)
 	{
 		// The stored prescription is expected to be encrypted, so the cast fails if the target
 		// returns any other kind; the wrapper decrypts only when content is read, not here.
@@ -41,7 +41,7 @@ public partial class CipheringPrescriptionService : PrescriptionService.Cipherin
 	{
 		// The incoming request must carry a plain-text specification; any other kind fails this
 		// cast.
-		var specification = (be.recipe.api.Prescription.PlainText.Specification)request.value;
+		var specification = (be.recipe.api.Prescription.PlainText.Specification)request.customizations;
 		var encryptedSpecification = new be.recipe.api.Prescription.Encrypted.Specification((be.recipe.api.Prescription.Specification)specification);
 		// Without content the request is still rewritten to an encrypted specification, just with
 		// no key id and no encrypted bytes.
@@ -141,24 +141,24 @@ public partial class CipheringPrescriptionService : PrescriptionService.Cipherin
 		}
 	}
 	
-	public virtual be.recipe.api.Prescription.PlainText add(be.recipe.api.prescriber.CreatePrescription request)
+	public override be.recipe.api.Prescription.PlainText add(be.recipe.api.prescriber.CreatePrescription request)
 	{
 		// The request is replaced by its encrypted form before it reaches the target, so the
 		// target never sees plain text.
 		return new DecryptingPrescription(this, (be.recipe.api.Prescription.Encrypted)target.add(this.request(request)));
 	}
 	
-	public virtual be.recipe.api.Prescription.PlainText get(be.recipe.api.executor.GetPrescription request)
+	public override be.recipe.api.Prescription.PlainText get(be.recipe.api.executor.GetPrescription request)
 	{
 		return new DecryptingPrescription(this, (be.recipe.api.Prescription.Encrypted)target.get(request));
 	}
 	
-	public virtual be.recipe.api.Prescription.PlainText getAndPutInProcess(be.recipe.api.executor.GetPrescriptionAndPutInProcess request)
+	public override be.recipe.api.Prescription.PlainText getAndPutInProcess(be.recipe.api.executor.GetPrescriptionAndPutInProcess request)
 	{
 		return new DecryptingPrescription(this, (be.recipe.api.Prescription.Encrypted)target.getAndPutInProcess(request));
 	}
 	
-	public virtual be.recipe.api.Prescription.PlainText get(be.recipe.api.patient.GetPrescription request)
+	public override be.recipe.api.Prescription.PlainText get(be.recipe.api.patient.GetPrescription request)
 	{
 		return new DecryptingPrescription(this, (be.recipe.api.Prescription.Encrypted)target.get(request));
 	}

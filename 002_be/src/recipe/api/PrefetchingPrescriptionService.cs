@@ -50,6 +50,14 @@ namespace be.recipe.api
 			return global::be.recipe.api.series.PartialResult.Simple.of((global::java8.util.function.Supplier)new PrefetchingPrescriptionService.PatientPrescriptionsSupplier(this, request));
 		}
 
+		/// <summary>
+		/// Runs the static initialiser (the shared thread pool) before first use.
+		/// </summary>
+		[global::System.Runtime.CompilerServices.SpecialName]
+		public static void ensureInitialized()
+		{
+		}
+
 		static PrefetchingPrescriptionService()
 		{
 			threadpool = global::java.util.concurrent.Executors.newFixedThreadPool(10);
@@ -84,7 +92,7 @@ namespace be.recipe.api
 			public virtual object get()
 			{
 				// The cast assumes the wrapped target also implements the executor list command.
-				return global::be.recipe.api.PrefetchingPrescriptionService.prefetch(((global::be.recipe.api.executor.ListPrescriptions.Command)service.executor).list(lp).stream(), ((global::java8.util.function.Function)new PrefetchingPrescriptionService.ExecutorPrescriptionsSupplier.ExecutorItemWrapper(this)));
+				return global::be.recipe.api.PrefetchingPrescriptionService.prefetch(((global::be.recipe.api.executor.ListPrescriptions.Command)service.target).list(lp).stream(), ((global::java8.util.function.Function)new PrefetchingPrescriptionService.ExecutorPrescriptionsSupplier.ExecutorItemWrapper(this)));
 			}
 
 			internal ExecutorPrescriptionsSupplier(global::be.recipe.api.PrefetchingPrescriptionService service, global::be.recipe.api.executor.ListPrescriptions lp)
@@ -129,7 +137,7 @@ namespace be.recipe.api
 			public virtual object get()
 			{
 				// The cast assumes the wrapped target also implements the patient list command.
-				return global::be.recipe.api.PrefetchingPrescriptionService.prefetch(((global::be.recipe.api.patient.ListPrescriptions.Command)service.executor).list(lp).stream(), ((global::java8.util.function.Function)new PrefetchingPrescriptionService.PatientPrescriptionsSupplier.PatientItemWrapper(this)));
+				return global::be.recipe.api.PrefetchingPrescriptionService.prefetch(((global::be.recipe.api.patient.ListPrescriptions.Command)service.target).list(lp).stream(), ((global::java8.util.function.Function)new PrefetchingPrescriptionService.PatientPrescriptionsSupplier.PatientItemWrapper(this)));
 			}
 
 			internal class PatientItemWrapper : global::java8.util.function.Function

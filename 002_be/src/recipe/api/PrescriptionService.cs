@@ -82,7 +82,7 @@ namespace be.recipe.api
                         return;
                     }
 
-                    virtual public global::be.recipe.api.Prescription.PlainText get(be.recipe.api.prescriber.GetPrescription request)
+                    override public global::be.recipe.api.Prescription.PlainText get(be.recipe.api.prescriber.GetPrescription request)
                     {
                         // The cast narrows the generic Prescription result to PlainText. A null
                         // result passes through unchanged. A non-null result of any other
@@ -92,7 +92,7 @@ namespace be.recipe.api
                     }
 
                     [IKVM.Attributes.Signature("(Lbe/recipe/api/prescriber/CreatePrescription<Lbe/recipe/api/Prescription$PlainText$Specification;>;)Lbe/recipe/api/Prescription$PlainText;")]
-                    virtual public global::be.recipe.api.Prescription.PlainText add(be.recipe.api.prescriber.CreatePrescription request)
+                    override public global::be.recipe.api.Prescription.PlainText add(be.recipe.api.prescriber.CreatePrescription request)
                     {
                         // No interface cast is needed, because target's own type declares add. The
                         // result is cast to PlainText, with the same null and mismatch behaviour
@@ -123,14 +123,14 @@ namespace be.recipe.api
                         return ((be.recipe.api.executor.GetProfile.Command)this.target).getProfile(request);
                     }
 
-                    virtual public global::be.recipe.api.Prescription.PlainText get(be.recipe.api.executor.GetPrescription request)
+                    override public global::be.recipe.api.Prescription.PlainText get(be.recipe.api.executor.GetPrescription request)
                     {
                         // This is the executor read. Its cast is separate from the prescriber one,
                         // so each role's get can fail on its own.
                         return (global::be.recipe.api.Prescription.PlainText)((be.recipe.api.executor.GetPrescription.Command)this.target).get(request);
                     }
 
-                    virtual public global::be.recipe.api.Prescription.PlainText getAndPutInProcess(be.recipe.api.executor.GetPrescriptionAndPutInProcess request)
+                    override public global::be.recipe.api.Prescription.PlainText getAndPutInProcess(be.recipe.api.executor.GetPrescriptionAndPutInProcess request)
                     {
                         // This passes the request straight through and narrows the result to
                         // PlainText. Whatever state change the call makes on the underlying
@@ -168,7 +168,7 @@ namespace be.recipe.api
                         return;
                     }
 
-                    virtual public global::be.recipe.api.Prescription.PlainText get(be.recipe.api.patient.GetPrescription request)
+                    override public global::be.recipe.api.Prescription.PlainText get(be.recipe.api.patient.GetPrescription request)
                     {
                         // This is the patient read. It gets the same PlainText narrowing and the
                         // same InvalidCastException on a mismatched type.

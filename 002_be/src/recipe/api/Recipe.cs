@@ -27,7 +27,7 @@ namespace be.recipe.api
 		/// </summary>
 		public virtual PrescriptionService.Ciphering.Simplified cipheringPrescriptionService()
 		{
-			PrefetchingPrescriptionService.yd();
+			PrefetchingPrescriptionService.ensureInitialized();
 			// prescriptionContentFactory() builds a new factory on every call, so the archiving
 			// and ciphering layers each get their own instance.
 			return new PrefetchingPrescriptionService(new CipheringPrescriptionService(new ArchivingPrescriptionService(this.infrastructure.prescriptionService(), this.infrastructure.timestampingContext(), this.prescriptionContentFactory()), this.prescriptionContentFactory()));

@@ -10,6 +10,8 @@ namespace org.threeten.bp
 
 		internal LocalDateTime(DateTime value) { this.value = DateTime.SpecifyKind(value, DateTimeKind.Unspecified); }
 
+		public LocalDate toLocalDate() => new LocalDate(value);
+
 		public override bool equals(object obj) => obj is LocalDateTime other && other.value == value;
 
 		public override int hashCode() => value.GetHashCode();

@@ -69,7 +69,7 @@ public class AbstractRecipeClient : Object
 		// The step order matters. The ETK helper must exist before the system key and the key
 		// registry use it, and initEncryption runs last so a new symmetric key is issued on every
 		// refresh.
-		EncryptionUtils.ic();
+		EncryptionUtils.clear();
 		EncryptionUtils encryptionUtils = new EncryptionUtils(PropertyHandler.getInstance());
 		address = properties.getProperty(addressKeyValue);
 		etkHelper = new ETKHelper(properties, encryptionUtils);

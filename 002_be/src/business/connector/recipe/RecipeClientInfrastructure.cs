@@ -59,7 +59,7 @@ public class RecipeClientInfrastructure
     // The registry is handed over as its Message.Cipher.Key.DB interface type. All three clients
     // get the same registry and cipher references.
     this.recipePrescriberClient = new RecipePrescriberClient((global::be.recipe.api.crypto.Message.Cipher.Key.DB)this.draratroKeyRegistry, this.draratroCipher, traceId(dependencies));
-    RecipeExecutorClient.kf();
+    RecipeExecutorClient.__clinit();
     this.recipeExecutorClient = new RecipeExecutorClient((global::be.recipe.api.crypto.Message.Cipher.Key.DB)this.draratroKeyRegistry, this.draratroCipher, traceId(dependencies));
     this.recipePatientClient = new RecipePatientClient((global::be.recipe.api.crypto.Message.Cipher.Key.DB)this.draratroKeyRegistry, this.draratroCipher, traceId(dependencies));
   }
@@ -136,7 +136,7 @@ public class RecipeClientInfrastructure
   public virtual global::be.recipe.api.crypto.Message.Encrypted.Timestamped.Extractor timestampingContext()
   {
     // A fresh context is returned on each call and is not cached.
-    return new TimestampingContext();
+    return new be.recipe.common.JAXBTimestampingContext();
   }
 
   [global::IKVM.Attributes.LineNumberTable(86)]

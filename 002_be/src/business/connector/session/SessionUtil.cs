@@ -231,19 +231,19 @@ namespace be.business.connector.session
             {
                 configuration.put(USER_PASSWORD, password);
             }
-            if (sessionType == SessionType.Default)
+            if (sessionType == SessionType.EID_SESSION)
             {
                 return createNewSession(configuration);
             }
-            if (sessionType == SessionType.Fallback)
+            if (sessionType == SessionType.FALLBACK_SESSION)
             {
                 return createNewFallbackSession(configuration);
             }
-            if (sessionType == SessionType.Mandate)
+            if (sessionType == SessionType.MANDATE_SESSION)
             {
                 return createNewMandateSession(configuration);
             }
-            // Reached for any session type other than Default, Fallback or Mandate.
+            // Reached only for a null session type; every kind is handled above.
             throw new java.lang.IllegalArgumentException("Unsupported sessionType " + sessionType);
         }
 

@@ -16,11 +16,13 @@ namespace be.recipe.api.constraints
     [Modifiers(Modifiers.Final)]
     public sealed class KnownAttribute : ikvm.@internal.AnnotationAttributeBase, Known
     {
-        // Setter only; Java-side reads go through the Known interface methods below, which read
-        // the same stored values.
+        // Java-side reads go through the Known interface methods below, which read the same
+        // stored values.
         [HideFromJava]
         public string message
         {
+            [HideFromJava]
+            get => (string)getValue("message");
             [HideFromJava]
             set
             {
@@ -32,6 +34,8 @@ namespace be.recipe.api.constraints
         public System.Type[] groups
         {
             [HideFromJava]
+            get => (System.Type[])getValue("groups");
+            [HideFromJava]
             set
             {
                 setValue("groups", value);
@@ -41,6 +45,8 @@ namespace be.recipe.api.constraints
         [HideFromJava]
         public System.Type[] payload
         {
+            [HideFromJava]
+            get => (System.Type[])getValue("payload");
             [HideFromJava]
             set
             {

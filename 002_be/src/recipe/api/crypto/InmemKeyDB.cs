@@ -68,10 +68,10 @@ public class InmemKeyDB : java.lang.Object, Message.Cipher.Key.DB
 		ArrayList extraOwners = new ArrayList();
 		extraOwners.add(be.recipe.api.executor.Executor.All.all());
 		extraOwners.add(be.recipe.api.patient.Patient.ID.patientID(patientId));
-		extraOwners.add(be.recipe.api.prescriber.PrescriberType.zl);
-		extraOwners.add(be.recipe.api.prescriber.PrescriberType.zq);
-		extraOwners.add(be.recipe.api.prescriber.PrescriberType.zm);
-		extraOwners.add(be.recipe.api.prescriber.PrescriberType.zp);
+		extraOwners.add(be.recipe.api.prescriber.PrescriberType.DOCTOR);
+		extraOwners.add(be.recipe.api.prescriber.PrescriberType.HOSPITAL);
+		extraOwners.add(be.recipe.api.prescriber.PrescriberType.DENTIST);
+		extraOwners.add(be.recipe.api.prescriber.PrescriberType.MIDWIFE);
 		Stream extraStream = StreamSupport.stream(extraOwners);
 		// The store's own owner comes first, ahead of the fixed extra owners, and that order feeds
 		// the secret derivation below.

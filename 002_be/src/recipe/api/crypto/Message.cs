@@ -391,6 +391,14 @@ namespace be.recipe.api.crypto
                     byte[] encrypted(byte[] bytes);
                 }
 
+                /// <summary>
+                /// Both directions of the timestamp wrapping: compact on the way in, extract the
+                /// encrypted bytes on the way out.
+                /// </summary>
+                public interface Context : Compactor, Extractor
+                {
+                }
+
             }
         }
         /// <summary>

@@ -12,7 +12,7 @@ namespace be.recipe.api.executor
     {
 		[RuntimeVisibleTypeAnnotations(new byte[] { 0, 1, 19, 0, 0, 17, 0, 0 })]
         [NotNull(new object[] { (byte)64, "Ljavax/validation/constraints/NotNull;" })]
-        public global::be.recipe.api.executor.Prescription.RID prescriptionRid;
+        public global::be.recipe.api.Prescription.RID prescriptionRid;
 		
 		[Size(new object[] { (byte)64, "Ljavax/validation/constraints/Size;", "max", 500 })]
         [RuntimeVisibleTypeAnnotations(new byte[] { 0, 1, 19, 0, 0, 21, 0, 1, 0, 22, 73, 0, 23 })]
@@ -24,7 +24,7 @@ namespace be.recipe.api.executor
         }
 		
 		[LineNumberTable(new byte[] { 159, 136, 66, 104 })]
-        public virtual global::be.recipe.api.executor.AcceptReservation rid(global::be.recipe.api.executor.Prescription.RID rid)
+        public virtual global::be.recipe.api.executor.AcceptReservation rid(global::be.recipe.api.Prescription.RID rid)
         {
             this.prescriptionRid = rid;
             // Returns this so calls can be chained, as in of(rid).message(text).
@@ -39,7 +39,7 @@ namespace be.recipe.api.executor
 		}
 
         [LineNumberTable(16)]
-        public static global::be.recipe.api.executor.AcceptReservation of(global::be.recipe.api.executor.Prescription.RID rid)
+        public static global::be.recipe.api.executor.AcceptReservation of(global::be.recipe.api.Prescription.RID rid)
         {
             global::be.recipe.api.executor.AcceptReservation acceptReservation = new global::be.recipe.api.executor.AcceptReservation();
 			
@@ -47,7 +47,7 @@ namespace be.recipe.api.executor
         }
 		
 		[LineNumberTable(20)]
-		public static global::be.recipe.api.executor.AcceptReservation of(global::be.recipe.api.executor.Prescription.RID rid, string message)
+		public static global::be.recipe.api.executor.AcceptReservation of(global::be.recipe.api.Prescription.RID rid, string message)
 		{
 			global::be.recipe.api.executor.AcceptReservation acceptReservation = new global::be.recipe.api.executor.AcceptReservation();
 			

@@ -12,7 +12,7 @@ namespace be.recipe.api.executor
     {
         [NotNull(new object[] { (byte)64, "Ljavax/validation/constraints/NotNull;" })]
 		[RuntimeVisibleTypeAnnotations(new byte[] { 0, 1, 19, 0, 0, 15, 0, 0 })]
-        public global::be.recipe.api.executor.Prescription.RID prescriptionRid;
+        public global::be.recipe.api.Prescription.RID prescriptionRid;
 
         [LineNumberTable(8)]
         public AcceptReservationCancellationRequest()
@@ -20,14 +20,14 @@ namespace be.recipe.api.executor
         }
 		
 		[LineNumberTable(new byte[] { 159, 138, 98, 104 })]
-        private global::be.recipe.api.executor.AcceptReservationCancellationRequest rid(global::be.recipe.api.executor.Prescription.RID rid)
+        private global::be.recipe.api.executor.AcceptReservationCancellationRequest rid(global::be.recipe.api.Prescription.RID rid)
         {
             this.prescriptionRid = rid;
             return this;
         }
 
         [LineNumberTable(13)]
-        public static global::be.recipe.api.executor.AcceptReservationCancellationRequest of(global::be.recipe.api.executor.Prescription.RID rid)
+        public static global::be.recipe.api.executor.AcceptReservationCancellationRequest of(global::be.recipe.api.Prescription.RID rid)
         {
             global::be.recipe.api.executor.AcceptReservationCancellationRequest acceptReservationCancellationRequest = new global::be.recipe.api.executor.AcceptReservationCancellationRequest();
 			

@@ -12,22 +12,22 @@ namespace be.recipe.api.executor
     {
         [RuntimeVisibleTypeAnnotations(new byte[] { 0, 1, 19, 0, 0, 14, 0, 0 })]
         [NotNull(new object[] { (byte)64, "Ljavax/validation/constraints/NotNull;" })]
-        internal global::be.recipe.api.executor.Prescription.RID prescriptionRid;
+        internal global::be.recipe.api.Prescription.RID prescriptionRid;
 
         [LineNumberTable(new byte[] { 159, 139, 130, 105, 104 })]
-        protected internal ArchivePrescription(global::be.recipe.api.executor.Prescription.RID rid)
+        protected internal ArchivePrescription(global::be.recipe.api.Prescription.RID rid)
         {
             this.prescriptionRid = rid;
         }
 
         [LineNumberTable(19)]
-        public static global::be.recipe.api.executor.ArchivePrescription of(global::be.recipe.api.executor.Prescription.RID rid)
+        public static global::be.recipe.api.executor.ArchivePrescription of(global::be.recipe.api.Prescription.RID rid)
         {
             return new global::be.recipe.api.executor.ArchivePrescription(rid);
         }
 		
 		[Modifiers(Modifiers.Public | Modifiers.Final)]
-        public global::be.recipe.api.executor.Prescription.RID rid
+        public global::be.recipe.api.Prescription.RID rid
             {
                 [HideFromJava]
                 get

@@ -49,11 +49,11 @@ namespace be.recipe.api.executor
             }
 
             /// <summary>
-            /// Double dispatch: the visitor receives this object through its object-typed process
-            /// method.
+            /// Double dispatch: the visitor receives this object through its process overload for
+            /// All.
             /// </summary>
             [LineNumberTable(new byte[] { 159, 126, 162, 106 })]
-            public virtual void process(OnContent processor) => processor.process((object) this);
+            public virtual void process(OnContent processor) => processor.process(this);
 
             [LineNumberTable(62)]
             public static Executor.All all() => new Executor.All();
@@ -96,7 +96,7 @@ namespace be.recipe.api.executor
             public static Executor.ID executorId(string it) => (Executor.ID) ExtendableString.construct(it, (Function) new Executor.ID.IdFactory());
 
             [LineNumberTable(new byte[] {159, 137, 130, 106})]
-            public virtual void process(Prescription.OnContent processor) => processor.process((object) this);
+            public virtual void process(Prescription.OnContent processor) => processor.process(this);
 
             // Bridge for the generic Owner signature; a non-OnContent argument throws an invalid
             // cast.

@@ -10,7 +10,7 @@ namespace be.recipe.api.executor
 {
 	[Implements(new string[] { "be.recipe.api.executor.ListPrescriptions$Response" })]
     [SourceFile("ListPrescriptions.java")]
-    public class AbstractSimpleResponse : global::java.lang.Object, global::be.recipe.api.executor.ListPrescriptions.Response, global::be.recipe.api.executor.Registered
+    public class AbstractSimpleResponse : global::java.lang.Object, global::be.recipe.api.executor.ListPrescriptions.Response, global::be.recipe.api.Registered
     {
 
         public LocalDateTime createdOn;

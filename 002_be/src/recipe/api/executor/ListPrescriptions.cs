@@ -1,6 +1,5 @@
 namespace be.recipe.api.executor
 {
-	using AbstractSimpleResponse = be.recipe.api.AbstractSimpleResponse;
 	using Patient = be.recipe.api.patient.Patient;
 	using Prescriber = be.recipe.api.prescriber.Prescriber;
 	using LocalDate = org.threeten.bp.LocalDate;
@@ -141,7 +140,7 @@ namespace be.recipe.api.executor
 					public static Response.Encrypted.Simple response(Prescription.RID rid)
 					{
 						Response.Encrypted.Simple response = new Response.Encrypted.Simple();
-						response.rid0 = rid;
+						response.prescriptionRid = rid;
 						return response;
 					}
 					public virtual byte[] encryptedPrescriptionContent()

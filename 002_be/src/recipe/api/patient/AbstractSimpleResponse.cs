@@ -29,7 +29,7 @@ namespace be.recipe.api.patient
         {
             // Defaults applied before any copy, so an entry built empty starts as visible to all
             // executors with this prescriber vision setting.
-            this.visionOtherPrescribersValue = be.recipe.api.prescriber.VisionOtherPrescribers.zu;
+            this.visionOtherPrescribersValue = be.recipe.api.prescriber.VisionOtherPrescribers.OPEN;
             this.visibleToExecutorsValue = be.recipe.api.viewer.AllViewer.all();
         }
 
@@ -40,7 +40,7 @@ namespace be.recipe.api.patient
         {
             // These defaults are overwritten below by the source values, so a source returning
             // null leaves null here rather than the default.
-            this.visionOtherPrescribersValue = be.recipe.api.prescriber.VisionOtherPrescribers.zu;
+            this.visionOtherPrescribersValue = be.recipe.api.prescriber.VisionOtherPrescribers.OPEN;
             this.visibleToExecutorsValue = be.recipe.api.viewer.AllViewer.all();
             this.ridValue = from.rid();
             this.patientValue = from.patient();

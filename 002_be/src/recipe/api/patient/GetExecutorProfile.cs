@@ -66,14 +66,14 @@ namespace be.recipe.api.patient
 
                 // Setters return this for chaining; a later call replaces the earlier value.
                 [LineNumberTable(new byte[] { 159, 130, 162, 104 })]
-                public virtual global::be.recipe.api.patient.GetExecutorProfile.Response.Simple reservationFeature(global::be.recipe.api.patient.ExecutorProfile.ReservationFeature reservationFeature)
+                public virtual global::be.recipe.api.patient.GetExecutorProfile.Response.Simple reservationFeature(global::be.recipe.api.ExecutorProfile.ReservationFeature reservationFeature)
                 {
                     this.reservationFeatureValue = reservationFeature;
                     return this;
                 }
 
                 [LineNumberTable(new byte[] { 159, 127, 130, 104 })]
-                public virtual global::be.recipe.api.patient.GetExecutorProfile.Response.Simple communicationChannelSpecification(global::be.recipe.api.patient.ExecutorProfile.CommunicationChannelSpecification communicationChannelSpecification)
+                public virtual global::be.recipe.api.patient.GetExecutorProfile.Response.Simple communicationChannelSpecification(global::be.recipe.api.ExecutorProfile.CommunicationChannelSpecification communicationChannelSpecification)
                 {
                     this.communicationChannelSpecificationValue = communicationChannelSpecification;
                     return this;
@@ -85,13 +85,13 @@ namespace be.recipe.api.patient
                 }
 
                 [LineNumberTable(47)]
-                public virtual global::be.recipe.api.patient.ExecutorProfile.ReservationFeature reservationFeature() => this.reservationFeatureValue;
+                public virtual global::be.recipe.api.ExecutorProfile.ReservationFeature reservationFeature() => this.reservationFeatureValue;
 
                 [LineNumberTable(57)]
-                public virtual global::be.recipe.api.patient.ExecutorProfile.CommunicationChannelSpecification communicationChannelSpecification() => this.communicationChannelSpecificationValue;
+                public virtual global::be.recipe.api.ExecutorProfile.CommunicationChannelSpecification communicationChannelSpecification() => this.communicationChannelSpecificationValue;
 
-                private global::be.recipe.api.patient.ExecutorProfile.ReservationFeature reservationFeatureValue;
-                private global::be.recipe.api.patient.ExecutorProfile.CommunicationChannelSpecification communicationChannelSpecificationValue;
+                private global::be.recipe.api.ExecutorProfile.ReservationFeature reservationFeatureValue;
+                private global::be.recipe.api.ExecutorProfile.CommunicationChannelSpecification communicationChannelSpecificationValue;
             }
         }
 

@@ -19,9 +19,9 @@ namespace be.recipe.api.patient
         /// </summary>
         public interface Response
         {
-            be.recipe.api.patient.ExecutorProfile.ReservationFeature reservationFeature();
+            be.recipe.api.ExecutorProfile.ReservationFeature reservationFeature();
 
-            be.recipe.api.patient.ExecutorProfile.CommunicationChannelSpecification communicationChannelSpecification();
+            be.recipe.api.ExecutorProfile.CommunicationChannelSpecification communicationChannelSpecification();
         }
     }
 }

@@ -119,7 +119,7 @@ namespace be.recipe.api.patient {
                 /// Mutable builder for an encrypted result; fields are public and set by the caller
                 /// or through the fluent prescriptionContent overloads.
                 /// </summary>
-                public class Simple : global::be.recipe.api.patient.ListPrescriptions.Response.AbstractSimpleResponse, global::be.recipe.api.patient.ListPrescriptions.Response.Encrypted, global::be.recipe.api.patient.ListPrescriptions.Response, global::be.recipe.api.Registered {
+                public class Simple : global::be.recipe.api.patient.AbstractSimpleResponse, global::be.recipe.api.patient.ListPrescriptions.Response.Encrypted, global::be.recipe.api.patient.ListPrescriptions.Response, global::be.recipe.api.Registered {
                     public byte[] encryptedContent;
                     public string encryptionKeyText;
                     /// <summary>
@@ -182,7 +182,7 @@ namespace be.recipe.api.patient {
             }
             public interface PlainText : global::be.recipe.api.Registered, global::be.recipe.api.patient.ListPrescriptions.Response {
                 string prescriptionContent();
-                public class Simple : global::be.recipe.api.patient.ListPrescriptions.Response.AbstractSimpleResponse, global::be.recipe.api.patient.ListPrescriptions.Response, global::be.recipe.api.Registered, global::be.recipe.api.patient.ListPrescriptions.Response.PlainText {
+                public class Simple : global::be.recipe.api.patient.AbstractSimpleResponse, global::be.recipe.api.patient.ListPrescriptions.Response, global::be.recipe.api.Registered, global::be.recipe.api.patient.ListPrescriptions.Response.PlainText {
                     public string content;
                     /// <summary>
                     /// Passes the encrypted result to the shared base as a plain Response, so only

@@ -29,6 +29,19 @@ namespace be.recipe.api.prescriber
 		public interface Command
 		{
 			be.recipe.api.Prescription get(GetPrescription gp);
+
+			/// <summary>
+			/// The default body of get, for implementers that re-declare the interface: it calls
+			/// the implementer's own public get(GetPrescription).
+			/// </summary>
+			public static class __DefaultMethods
+			{
+				public static be.recipe.api.Prescription get(Command self, GetPrescription gp)
+				{
+					var method = self.GetType().GetMethod("get", new System.Type[] { typeof(GetPrescription) });
+					return (be.recipe.api.Prescription)method.Invoke(self, new object[] { gp });
+				}
+			}
 		}
 	}
 

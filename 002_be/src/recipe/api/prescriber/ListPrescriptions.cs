@@ -348,12 +348,12 @@ namespace be.recipe.api.prescriber
                     {
                     }
 
-                    // Adapts a Prescription.Encrypted to this response type through the ex class.
+                    // Adapts a Prescription.Encrypted to this response type through EncryptedPrescriptionWrapper.
                     [LineNumberTable(144)]
                     public static ListPrescriptions.Response.Encrypted wrapper(Prescription.Encrypted prescription)
                     {
                         
-                        return new ex(prescription);
+                        return new EncryptedPrescriptionWrapper(prescription);
                     }
 
                     [LineNumberTable(152)]

@@ -4,7 +4,6 @@ using global::System.Runtime.CompilerServices;
 using global::System.Runtime.InteropServices;
 using global::System.Security.AccessControl;
 using global::System.Security.Principal;
-using global::be.recipe.api.security;
 using global::java.lang;
 using global::java8.util.function;
 

@@ -1077,12 +1077,12 @@ namespace be.recipe.services.executor
             @namespace = "http:/services.recipe.be/executor",
             name = "RecipeException"
         )]
-        public virtual JAXBElement createRecipeException(core.RecipeExceptionDetails value)
+        public virtual JAXBElement createRecipeException(global::be.recipe.common.exceptions.RecipeExceptionDetails value)
         {
-            // This element and recipeExceptionDetails both declare core.RecipeExceptionDetails as
+            // This element and recipeExceptionDetails both declare RecipeExceptionDetails as
             // their type. JAXB picks between them by element name, not by type, so a caller must
             // call the method whose element name it needs.
-            return new JAXBElement(_RecipeException_QNAME, Util.getClassFromTypeHandle(typeof(core.RecipeExceptionDetails).TypeHandle), null, value);
+            return new JAXBElement(_RecipeException_QNAME, Util.getClassFromTypeHandle(typeof(global::be.recipe.common.exceptions.RecipeExceptionDetails).TypeHandle), null, value);
         }
 
         /// <summary>
@@ -1107,9 +1107,9 @@ namespace be.recipe.services.executor
             @namespace = "http:/services.recipe.be/executor",
             name = "recipeExceptionDetails"
         )]
-        public virtual JAXBElement createRecipeExceptionDetails(core.RecipeExceptionDetails value)
+        public virtual JAXBElement createRecipeExceptionDetails(global::be.recipe.common.exceptions.RecipeExceptionDetails value)
         {
-            return new JAXBElement(_RecipeExceptionDetails_QNAME, Util.getClassFromTypeHandle(typeof(core.RecipeExceptionDetails).TypeHandle), null, value);
+            return new JAXBElement(_RecipeExceptionDetails_QNAME, Util.getClassFromTypeHandle(typeof(global::be.recipe.common.exceptions.RecipeExceptionDetails).TypeHandle), null, value);
         }
 
         [XmlElementDecl(

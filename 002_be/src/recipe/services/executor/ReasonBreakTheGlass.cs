@@ -88,5 +88,14 @@ namespace be.recipe.services.executor
         {
             return valueOf(v);
         }
+
+        [Serializable]
+        [global::IKVM.Attributes.HideFromJava]
+        public enum __Enum
+        {
+            UNABLE_TO_CHECK_THERAPEUTIC_RELATION,
+            UNABLE_TO_CREATE_THERAPEUTIC_RELATION,
+            OTHER_REASON
+        }
     }
 }

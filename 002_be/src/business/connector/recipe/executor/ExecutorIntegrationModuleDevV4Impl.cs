@@ -111,9 +111,9 @@ namespace be.business.connector.recipe.executor
             // encryption key id.
             checkStatus(getPrescriptionForExecutorResult);
             getPrescriptionForExecutorResult.setSealedContent(getPrescriptionForExecutorResultSealed.getPrescription());
-            // Only the first hj token of the requestor is used to request the prescription key. An
+            // Only the first NIHII_PHARMACY token of the requestor is used to request the prescription key. An
             // empty token list makes get(0) throw.
-            KeyResult keyFromKgss = this.getKeyFromKgss(getPrescriptionForExecutorResultSealed.getEncryptionKeyId(), ((EncryptionToken)this.getEtkHelper().getEtks(KgssIdentifierType.hj, requestorIdInformation).get(0)).getEncoded());
+            KeyResult keyFromKgss = this.getKeyFromKgss(getPrescriptionForExecutorResultSealed.getEncryptionKeyId(), ((EncryptionToken)this.getEtkHelper().getEtks(KgssIdentifierType.NIHII_PHARMACY, requestorIdInformation).get(0)).getEncoded());
             byte[] unsealedPrescription = this.unsealWithSymKey(getPrescriptionForExecutorResultSealed, keyFromKgss, requestorIdInformation, requestorTypeInformation);
             getPrescriptionForExecutorResult.setPrescription(unsealedPrescription);
             // The raw prescription key is returned along with the decrypted content, so callers
@@ -294,10 +294,10 @@ namespace be.business.connector.recipe.executor
                 java.util.ArrayList list = new java.util.ArrayList();
                 try
                 {
-                    // Prescriber tokens are looked up by hi first, then by hj, then by hk, each
+                    // Prescriber tokens are looked up by NIHII first, then by NIHII_PHARMACY, then by NIHII_HOSPITAL, each
                     // tried only if the one before threw. Tokens from the first lookup that
                     // succeeds are added to the list.
-                    list.addAll(this.getEtkHelper().getEtks(KgssIdentifierType.hi, prescriberId));
+                    list.addAll(this.getEtkHelper().getEtks(KgssIdentifierType.NIHII, prescriberId));
                 }
                 catch (Exception ex1)
                 {
@@ -310,7 +310,7 @@ namespace be.business.connector.recipe.executor
                     }
                     try
                     {
-                        list.addAll(this.getEtkHelper().getEtks(KgssIdentifierType.hj, prescriberId));
+                        list.addAll(this.getEtkHelper().getEtks(KgssIdentifierType.NIHII_PHARMACY, prescriberId));
                     }
                     catch (Exception ex2)
                     {
@@ -321,7 +321,7 @@ namespace be.business.connector.recipe.executor
                         }
                         try
                         {
-                            list.addAll(this.getEtkHelper().getEtks(KgssIdentifierType.hk, prescriberId));
+                            list.addAll(this.getEtkHelper().getEtks(KgssIdentifierType.NIHII_HOSPITAL, prescriberId));
                         }
                         catch (Exception ex3)
                         {
@@ -708,8 +708,8 @@ namespace be.business.connector.recipe.executor
             {
                 string requestorIdInformation = StandaloneRequestorProvider.getRequestorIdInformation();
                 // As in createGetPrescriptionForExecutorResult, the key is fetched with the
-                // requestor's first hj token.
-                KeyResult keyFromKgss = this.getKeyFromKgss(gopfe.getEncryptionKeyId(), ((EncryptionToken)this.getEtkHelper().getEtks(KgssIdentifierType.hj, requestorIdInformation).get(0)).getEncoded());
+                // requestor's first NIHII_PHARMACY token.
+                KeyResult keyFromKgss = this.getKeyFromKgss(gopfe.getEncryptionKeyId(), ((EncryptionToken)this.getEtkHelper().getEtks(KgssIdentifierType.NIHII_PHARMACY, requestorIdInformation).get(0)).getEncoded());
                 byte[] unsealedPrescription = this.unsealPrescriptionForUnknown(keyFromKgss, gopfe.getPrescription());
                 be.recipe.services.executor.GetOpenPrescriptionForExecutor decryptedPrescription = new be.recipe.services.executor.GetOpenPrescriptionForExecutor();
                 decryptedPrescription.setCreationDate(gopfe.getCreationDate());

@@ -30,6 +30,11 @@ using ListOpenPrescriptionsResponse = be.belvilio.draratro.recipe.protocol.v4.Li
 using ListRelationsResponse = be.belvilio.draratro.recipe.protocol.v4.ListRelationsResponse;
 using ListReservationsResponse = be.belvilio.draratro.recipe.protocol.v4.ListReservationsResponse;
 using PutRidsInProcessResponse = be.belvilio.draratro.recipe.protocol.v4.PutRidsInProcessResponse;
+using GetPrescriptionForExecutorResponse = be.belvilio.draratro.recipe.protocol.v4.GetPrescriptionForExecutorResponse;
+using ListRidsHistoryResponse = be.belvilio.draratro.recipe.protocol.v4.ListRidsHistoryResponse;
+using ListRidsInProcessResponse = be.belvilio.draratro.recipe.protocol.v4.ListRidsInProcessResponse;
+using GetPrescriptionForExecutorResult = be.business.connector.recipe.executor.domain.GetPrescriptionForExecutorResult;
+using GetPrescriptionStatusResult = be.recipe.services.executor.GetPrescriptionStatusResult;
 
 namespace be.business.connector.recipe.executor
 {
@@ -302,10 +307,10 @@ namespace be.business.connector.recipe.executor
             checkStatus((ResponseType)result);
             // The still-encrypted prescription is kept alongside the decrypted one.
             result.setSealedContent(sealedResult.getPrescription());
-            // Only the first encryption token of type hj for the requestor is used to ask KGSS for
+            // Only the first encryption token of type NIHII_PHARMACY for the requestor is used to ask KGSS for
             // the key. An empty token list makes get(0) throw.
             KeyResult keyResult = getKeyFromKgss(sealedResult.getEncryptionKeyId(), 
-                ((EncryptionToken)getEtkHelper().getEtks(KgssIdentifierType.hj, requestorIdInformation).get(0)).getEncoded());
+                ((EncryptionToken)getEtkHelper().getEtks(KgssIdentifierType.NIHII_PHARMACY, requestorIdInformation).get(0)).getEncoded());
             byte[] prescription = unsealWithSymKey(sealedResult, keyResult, requestorIdInformation, requestorTypeInformation);
             result.setPrescription(prescription);
             // The decrypted secret key is exposed on the result so the caller can use it again
@@ -574,35 +579,35 @@ namespace be.business.connector.recipe.executor
                 getKmehrHelper().assertValidFeedback(feedbackText);
 
                 // The prescriber's encryption tokens are collected from the first identifier type
-                // that succeeds: hi, then hj, then hk. A type whose lookup throws adds nothing,
+                // that succeeds: NIHII, then NIHII_PHARMACY, then NIHII_HOSPITAL. A type whose lookup throws adds nothing,
                 // and the next one is tried.
                 java.util.ArrayList identificationMaterials = new java.util.ArrayList();
 
                 try
                 {
-                    // A failed lookup moves on to hj instead of aborting, since the identifier
+                    // A failed lookup moves on to NIHII_PHARMACY instead of aborting, since the identifier
                     // type of the prescriber id is not known here.
-                    identificationMaterials.addAll((java.util.Collection)getEtkHelper().getEtks(KgssIdentifierType.hi, prescriberId));
+                    identificationMaterials.addAll((java.util.Collection)getEtkHelper().getEtks(KgssIdentifierType.NIHII, prescriberId));
                 }
                 catch (Exception ex)
                 {
                     Exception exception = ex;
                     try
                     {
-                        identificationMaterials.addAll((java.util.Collection)getEtkHelper().getEtks(KgssIdentifierType.hj, prescriberId));
+                        identificationMaterials.addAll((java.util.Collection)getEtkHelper().getEtks(KgssIdentifierType.NIHII_PHARMACY, prescriberId));
                     }
                     catch (Exception ex2)
                     {
                         Exception exception2 = ex2;
                         try
                         {
-                            identificationMaterials.addAll((java.util.Collection)getEtkHelper().getEtks(KgssIdentifierType.hk, prescriberId));
+                            identificationMaterials.addAll((java.util.Collection)getEtkHelper().getEtks(KgssIdentifierType.NIHII_HOSPITAL, prescriberId));
                         }
                         catch (Exception ex3)
                         {
                             Exception exception3 = ex3;
-                            // This is reached only when all three lookups throw. The hj failure is
-                            // passed to the handler, and the messages of the hi and hk failures
+                            // This is reached only when all three lookups throw. The NIHII_PHARMACY failure is
+                            // passed to the handler, and the messages of the NIHII and NIHII_HOSPITAL failures
                             // are joined as its text. If the handler returns, the token list is
                             // empty and the loop below sends nothing.
                             Exceptionutils.errorHandler(exception2, exception.Message + exception3.Message);

@@ -3,7 +3,6 @@ using be.recipe.services.executor;
 
 namespace be.business.connector.recipe.executor
 {
-	using AbstractExecutorIntegrationModuleV4 = be.business.connector.recipe.executor.AbstractExecutorIntegrationModuleV4;
 	using ApplicationConfig = be.business.connector.common.ApplicationConfig;
 	using EncryptionToken = be.belvilio.draratro.etee.crypto.encrypt.EncryptionToken;
 	using Exceptionutils = be.business.connector.core.utils.Exceptionutils;
@@ -235,9 +234,9 @@ namespace be.business.connector.recipe.executor
             checkStatus(result);
             // The still-sealed prescription is kept alongside the decrypted one.
             result.setSealedContent(resultSealed.getPrescription());
-            // This uses the first hk encryption token of the requestor, taken from index 0. An
+            // This uses the first NIHII_HOSPITAL encryption token of the requestor, taken from index 0. An
             // empty token list throws here.
-            KeyResult keyResult = getKeyFromKgss(resultSealed.getEncryptionKeyId(), ((EncryptionToken) getEtkHelper().getEtks(KgssIdentifierType.hk, requestorId).get(0)).getEncoded());
+            KeyResult keyResult = getKeyFromKgss(resultSealed.getEncryptionKeyId(), ((EncryptionToken) getEtkHelper().getEtks(KgssIdentifierType.NIHII_HOSPITAL, requestorId).get(0)).getEncoded());
             byte[] prescription = unsealWithSymKey(resultSealed, keyResult, requestorId, requestorType);
             result.setPrescription(prescription);
             // The decrypted key is exposed on the result, so callers get both the plain
@@ -291,9 +290,9 @@ namespace be.business.connector.recipe.executor
             try
             {
                 string biz = StandaloneRequestorProvider.getRequestorIdInformation();
-                // Open prescriptions use the hj token type, while getPrescription uses hk. Index 0
+                // Open prescriptions use the NIHII_PHARMACY token type, while getPrescription uses NIHII_HOSPITAL. Index 0
                 // fails on an empty token list.
-                KeyResult etkResult = getKeyFromKgss(gopfe.getEncryptionKeyId(), ((EncryptionToken) getEtkHelper().getEtks(KgssIdentifierType.hj, biz).get(0)).getEncoded());
+                KeyResult etkResult = getKeyFromKgss(gopfe.getEncryptionKeyId(), ((EncryptionToken) getEtkHelper().getEtks(KgssIdentifierType.NIHII_PHARMACY, biz).get(0)).getEncoded());
                 // The unsealed bytes are compressed and are decompressed below. Only an
                 // IOException from that path is caught here. Other exceptions reach the caller.
                 byte[] prescription = unsealPrescriptionForUnknown(etkResult, gopfe.getPrescription());
@@ -760,22 +759,22 @@ namespace be.business.connector.recipe.executor
                 java.util.ArrayList arrayList = new java.util.ArrayList();
                 try
                 {
-                    // The prescriber's tokens are tried as hi, then hj, then hk, stopping at the
+                    // The prescriber's tokens are tried as NIHII, then NIHII_PHARMACY, then NIHII_HOSPITAL, stopping at the
                     // first lookup that does not throw. Only if all three fail is errorHandler
                     // called, with the second exception and the first and third messages joined.
-                    arrayList.addAll(getEtkHelper().getEtks(KgssIdentifierType.hi, prescriberId));
+                    arrayList.addAll(getEtkHelper().getEtks(KgssIdentifierType.NIHII, prescriberId));
                 }
                 catch (Exception exception1)
                 {
                     try
                     {
-                        arrayList.addAll(getEtkHelper().getEtks(KgssIdentifierType.hj, prescriberId));
+                        arrayList.addAll(getEtkHelper().getEtks(KgssIdentifierType.NIHII_PHARMACY, prescriberId));
                     }
                     catch (Exception exception2)
                     {
                         try
                         {
-                            arrayList.addAll(getEtkHelper().getEtks(KgssIdentifierType.hk, prescriberId));
+                            arrayList.addAll(getEtkHelper().getEtks(KgssIdentifierType.NIHII_HOSPITAL, prescriberId));
                         }
                         catch (Exception exception3)
                         {

@@ -129,24 +129,24 @@ namespace be.business.connector.recipe.executor
 			// Maps one reservation row. Absent status and contact preference are handled here. A
 			// row without a prescription still reaches toResponse(GetOpenPrescriptionForExecutor).
 			be.recipe.api.executor.ListReservations.Response.Simple result = new be.recipe.api.executor.ListReservations.Response.Simple();
-			result.vd = be.recipe.api.Prescription.RID.prescriptionID(from.getRid());
-			result.vc = PrescriptionViewerFormat.parse(from.getVision());
-			// A reservation with no status is reported as acc. Any other status is matched by enum
+			result.prescriptionRid = be.recipe.api.Prescription.RID.prescriptionID(from.getRid());
+			result.viewer = PrescriptionViewerFormat.parse(from.getVision());
+			// A reservation with no status is reported as REQUESTED. Any other status is matched by enum
 			// constant name, so a name unknown on this side makes valueOf throw.
-			result.reservationStatus = ((from.getStatus() == null) ? be.recipe.api.reservation.Reservation.Status.acc : be.recipe.api.reservation.Reservation.Status.valueOf(from.getStatus().name()));
-			result.vg = AbstractRecipeClient.toLocalDateTime(from.getCreationDateReservation());
-			result.vh = AbstractRecipeClient.toLocalDateTime(from.getLastUpdateReservation());
-			// Contact preference is optional. Without it vf keeps its default, whereas the status
+			result.reservationStatus = ((from.getStatus() == null) ? be.recipe.api.reservation.Reservation.Status.REQUESTED : be.recipe.api.reservation.Reservation.Status.valueOf(from.getStatus().name()));
+			result.creationDateTime = AbstractRecipeClient.toLocalDateTime(from.getCreationDateReservation());
+			result.updateDateTime = AbstractRecipeClient.toLocalDateTime(from.getLastUpdateReservation());
+			// Contact preference is optional. Without it preferredContact keeps its default, whereas the status
 			// on the line above is always filled in.
 			if (from.getContactPreference() != null)
 			{
-				result.vf = be.recipe.api.reservation.ContactPreference.valueOf(from.getContactPreference().name());
+				result.preferredContact = be.recipe.api.reservation.ContactPreference.valueOf(from.getContactPreference().name());
 			}
-			result.vi = from.getEmailAddress();
-			result.vj = from.getTelephoneNumber();
+			result.emailAddress = from.getEmailAddress();
+			result.phone = from.getTelephoneNumber();
 			// The prescription nested in the reservation goes through the same mapping as an
 			// open-prescription list row, so it inherits that method's non-null requirements.
-			result.ve = RecipeExecutorClient.toResponse(from.getPrescription());
+			result.encryptedPrescription = RecipeExecutorClient.toResponse(from.getPrescription());
 			return result;
 		}
 
@@ -168,20 +168,20 @@ namespace be.business.connector.recipe.executor
 			// prescriptionStatus are unboxed or dereferenced, a row missing either throws instead
 			// of mapping with a default.
 			be.recipe.api.executor.ListPrescriptions.Response.Encrypted.Simple result = be.recipe.api.executor.ListPrescriptions.Response.Encrypted.Simple.response(be.recipe.api.Prescription.RID.prescriptionID(from.getRid()));
-			result.tx = be.recipe.api.Prescription.Type.prescriptionType(from.getPrescriptionType());
-			result.tu = be.recipe.api.patient.Patient.ID.patientID(from.getPatientId());
-			result.ts = be.recipe.api.prescriber.Prescriber.ID.prescriberID(from.getPrescriberId());
-			result.tq = AbstractRecipeClient.toLocalDateTime(from.getCreationDate());
-			result.tr = AbstractRecipeClient.toLocalDate(from.getExpirationDate());
-			result.ux = from.getPrescription();
-			result.uy = from.getEncryptionKeyId();
+			result.prescriptionType = be.recipe.api.Prescription.Type.prescriptionType(from.getPrescriptionType());
+			result.patientId = be.recipe.api.patient.Patient.ID.patientID(from.getPatientId());
+			result.prescriberId = be.recipe.api.prescriber.Prescriber.ID.prescriberID(from.getPrescriberId());
+			result.createdOn = AbstractRecipeClient.toLocalDateTime(from.getCreationDate());
+			result.expiresOn = AbstractRecipeClient.toLocalDate(from.getExpirationDate());
+			result.encryptedPrescriptionContent_Renamed = from.getPrescription();
+			result.encryptionKey_Renamed = from.getEncryptionKeyId();
 			// booleanValue() on a null Boolean throws, so feedbackAllowed must be present in every
 			// row.
-			result.tw = from.isFeedbackAllowed().booleanValue();
+			result.feedbackIsAllowed = from.isFeedbackAllowed().booleanValue();
 			// Matched by constant name between the service enum and the API enum; both must
 			// declare the same names.
-			result.tv = be.recipe.api.Prescription.Status.valueOf(from.getPrescriptionStatus().name());
-			result.tt = PrescriptionViewerFormat.parse(from.getVision());
+			result.prescriptionStatus = be.recipe.api.Prescription.Status.valueOf(from.getPrescriptionStatus().name());
+			result.viewer = PrescriptionViewerFormat.parse(from.getVision());
 			return result;
 		}
 
@@ -202,8 +202,8 @@ namespace be.business.connector.recipe.executor
 			be.recipe.services.core.ReservationSortedBy.SortedBy result = new be.recipe.services.core.ReservationSortedBy.SortedBy();
 			// The generic sort attribute is cast to a reservation attribute. Only abo is accepted
 			// further down, so any other attribute fails the whole list request.
-			result.setAttribute(this.toJAXB((be.recipe.api.reservation.Reservation.Attribute)from.ade));
-			result.setOrder(be.business.connector.recipe.utils.JAXB.toJAXB(from.adf));
+			result.setAttribute(this.toJAXB((be.recipe.api.reservation.Reservation.Attribute)from.attribute));
+			result.setOrder(be.business.connector.recipe.utils.JAXB.toJAXB(from.sortOrder));
 			return result;
 		}
 
@@ -286,7 +286,7 @@ namespace be.business.connector.recipe.executor
 			// Both filters are optional. A null patient or mandate holder is sent as null instead
 			// of the text "null".
 			result.setPatientId((request.patient != null) ? request.patient.ToString() : null);
-			result.setMandateHolderId((request.uw != null) ? request.uw.ToString() : null);
+			result.setMandateHolderId((request.mandateHolderId != null) ? request.mandateHolderId.ToString() : null);
 			result.setPage(be.business.connector.recipe.utils.JAXB.to(request.page));
 			return result;
 		}
@@ -338,7 +338,7 @@ namespace be.business.connector.recipe.executor
 			result.setPage(be.business.connector.recipe.utils.JAXB.to(from.page));
 			// Sort options are sent only when the request carries a sort array. Otherwise the
 			// service uses its own ordering.
-			java8.util.Optional.ofNullable(from.va).map(this.toReservationSortedBy()).ifPresent(RecipeExecutorClient.setSortOptions(result));
+			java8.util.Optional.ofNullable(from.sortOrders).map(this.toReservationSortedBy()).ifPresent(RecipeExecutorClient.setSortOptions(result));
 			return result;
 		}
 
@@ -392,7 +392,7 @@ namespace be.business.connector.recipe.executor
 			}
 			be.recipe.api.Prescription.Encrypted.Simple result = new be.recipe.api.Prescription.Encrypted.Simple();
 			result.setRid(be.recipe.api.Prescription.RID.prescriptionID(from.getRid()));
-			// The prescriber is always typed zl, whatever the id.
+			// The prescriber is always typed DOCTOR, whatever the id.
 			result.setPrescriber(this.fromJAXB(from.getPrescriberId()));
 			result.setPatient(new be.recipe.api.patient.Patient.Simple(be.recipe.api.patient.Patient.ID.patientID(from.getPatientId())));
 			result.setCreationDate(AbstractRecipeClient.toLocalDateTime(from.getCreationDate()));
@@ -436,8 +436,8 @@ namespace be.business.connector.recipe.executor
 		[LineNumberTable(191)]
 		private be.recipe.api.prescriber.Prescriber fromJAXB(string id)
 		{
-			// Every prescriber returned from a single-prescription read is typed zl.
-			return new be.recipe.api.prescriber.Prescriber.Simple(be.recipe.api.prescriber.Prescriber.ID.prescriberID(id), be.recipe.api.prescriber.PrescriberType.zl);
+			// Every prescriber returned from a single-prescription read is typed DOCTOR.
+			return new be.recipe.api.prescriber.Prescriber.Simple(be.recipe.api.prescriber.Prescriber.ID.prescriberID(id), be.recipe.api.prescriber.PrescriberType.DOCTOR);
 		}
 
 		[LineNumberTable(new byte[]
@@ -492,7 +492,7 @@ namespace be.business.connector.recipe.executor
 		{
 			// abo is the only reservation attribute with a service mapping. Any other value throws
 			// IllegalArgumentException, and the message includes the value.
-			if (from == be.recipe.api.reservation.Reservation.Attribute.abo)
+			if (from == be.recipe.api.reservation.Reservation.Attribute.modificationDate)
 			{
 				return be.recipe.services.core.ReservationAttribute.MODIFICATION_DATE;
 			}
@@ -555,7 +555,7 @@ namespace be.business.connector.recipe.executor
 		private be.recipe.services.executor.AcceptReservation toJAXB(be.recipe.api.executor.AcceptReservation from)
 		{
 			be.recipe.services.executor.AcceptReservation result = new be.recipe.services.executor.AcceptReservation();
-			result.setMessage(from.ub);
+			result.setMessage(from.messageText);
 			return result;
 		}
 
@@ -610,7 +610,7 @@ namespace be.business.connector.recipe.executor
 		private be.recipe.services.executor.RejectReservation toJAXB(be.recipe.api.executor.RejectReservation from)
 		{
 			be.recipe.services.executor.RejectReservation result = new be.recipe.services.executor.RejectReservation();
-			result.setMessage(from.vl);
+			result.setMessage(from.rejectionMessage);
 			return result;
 		}
 
@@ -640,7 +640,7 @@ namespace be.business.connector.recipe.executor
 		private be.recipe.services.executor.FulfillReservation toJAXB(be.recipe.api.executor.FulfillReservation from)
 		{
 			be.recipe.services.executor.FulfillReservation result = new be.recipe.services.executor.FulfillReservation();
-			result.setMessage(from.uo);
+			result.setMessage(from.reservationMessage);
 			return result;
 		}
 
@@ -757,7 +757,7 @@ namespace be.business.connector.recipe.executor
 			be.recipe.services.executor.MarkAsArchivedParam result = new be.recipe.services.executor.MarkAsArchivedParam();
 			// The rid is set only when present. A null rid leaves the field unset instead of
 			// storing null.
-			java8.util.Optional.ofNullable(from.ud).map(AbstractRecipeClient.toText()).ifPresent(RecipeExecutorClient.setRID(result));
+			java8.util.Optional.ofNullable(from.rid).map(AbstractRecipeClient.toText()).ifPresent(RecipeExecutorClient.setRID(result));
 			result.setSymmKey(this.symmKey.getEncoded());
 			return result;
 		}
@@ -802,9 +802,9 @@ namespace be.business.connector.recipe.executor
 		private be.recipe.services.executor.ListRelationsParam toJAXB(be.recipe.api.executor.ListMandatesByMandateHolder from)
 		{
 			be.recipe.services.executor.ListRelationsParam result = new be.recipe.services.executor.ListRelationsParam();
-			if (from.ut != null)
+			if (from.mandateHolder != null)
 			{
-				result.setMandateHolderId(from.ut.ToString());
+				result.setMandateHolderId(from.mandateHolder.ToString());
 			}
 			result.setSymmKey(this.symmKey.getEncoded());
 			// Sends back the session bytes stored by the previous listMandates call for the same
@@ -845,7 +845,7 @@ namespace be.business.connector.recipe.executor
 		{
 			// Two callers with the same requestor and mandate holder share one session slot. A
 			// request with no holder uses null as the second key part.
-			return new MultiKey(StandaloneRequestorProvider.getRequestorIdInformation(), java8.util.Optional.ofNullable(from.ut).map(new RecipeExecutorClient.PatientIdToText()).orElse(null));
+			return new MultiKey(StandaloneRequestorProvider.getRequestorIdInformation(), java8.util.Optional.ofNullable(from.mandateHolder).map(new RecipeExecutorClient.PatientIdToText()).orElse(null));
 		}
 
 		[LineNumberTable(725)]
@@ -863,7 +863,7 @@ namespace be.business.connector.recipe.executor
 		{
 			be.recipe.services.executor.GetPrescriptionStatusParam result = new be.recipe.services.executor.GetPrescriptionStatusParam();
 			// The rid is required; a null uq throws while building the parameters.
-			result.setRid(from.uq.ToString());
+			result.setRid(from.rid.ToString());
 			return result;
 		}
 
@@ -956,7 +956,7 @@ namespace be.business.connector.recipe.executor
 		})]
 		public virtual void update(be.recipe.api.executor.AcceptReservation request)
 		{
-			be.recipe.services.executor.UpdateReservationParam @params = this.updateReservationParams(request.ua);
+			be.recipe.services.executor.UpdateReservationParam @params = this.updateReservationParams(request.prescriptionRid);
 			@params.setAccept(this.toJAXB(request));
 			// Only accept and cancellation-accept check their sub-result for rejection. Reject and
 			// fulfill return once the call and decryption succeed.
@@ -969,7 +969,7 @@ namespace be.business.connector.recipe.executor
 		})]
 		public virtual void update(be.recipe.api.executor.RejectReservation request)
 		{
-			be.recipe.services.executor.UpdateReservationParam @params = this.updateReservationParams(request.vk);
+			be.recipe.services.executor.UpdateReservationParam @params = this.updateReservationParams(request.prescriptionRid);
 			@params.setReject(this.toJAXB(request));
 			this.update(@params, (java.lang.Class)ClassLiteral<be.recipe.api.executor.RejectReservation>.Value);
 		}
@@ -980,7 +980,7 @@ namespace be.business.connector.recipe.executor
 		})]
 		public virtual void update(be.recipe.api.executor.AcceptReservationCancellationRequest request)
 		{
-			be.recipe.services.executor.UpdateReservationParam @params = this.updateReservationParams(request.uc);
+			be.recipe.services.executor.UpdateReservationParam @params = this.updateReservationParams(request.prescriptionRid);
 			@params.setAcceptCancellationRequest(this.toJAXB(request));
 			this.fromJAXB(this.update(@params, (java.lang.Class)ClassLiteral<be.recipe.api.executor.AcceptReservationCancellationRequest>.Value).getAcceptReservationCancellationResult(), (object)request);
 		}
@@ -991,7 +991,7 @@ namespace be.business.connector.recipe.executor
 		})]
 		public virtual void update(be.recipe.api.executor.FulfillReservation request)
 		{
-			be.recipe.services.executor.UpdateReservationParam @params = this.updateReservationParams(request.un);
+			be.recipe.services.executor.UpdateReservationParam @params = this.updateReservationParams(request.reservationRid);
 			@params.setFulfill(this.toJAXB(request));
 			this.update(@params, (java.lang.Class)ClassLiteral<be.recipe.api.executor.FulfillReservation>.Value);
 		}
@@ -1007,6 +1007,15 @@ namespace be.business.connector.recipe.executor
 
 		[LineNumberTable(79)]
 		static RecipeExecutorClient()
+		{
+		}
+
+		/// <summary>
+		/// IKVM's class-initialization trigger (__&lt;clinit&gt;): calling it runs the static
+		/// initializer above; the body has nothing else to do.
+		/// </summary>
+		[HideFromJava]
+		public static void __clinit()
 		{
 		}
 

@@ -30,6 +30,12 @@ using GetExecutorProfileResponse = be.belvilio.draratro.recipe.protocol.v4.GetEx
 using GetPrescriptionStatus = be.recipe.api.patient.GetPrescriptionStatus;
 using RevokePrescriptionResponse = be.belvilio.draratro.recipe.protocol.v4.RevokePrescriptionResponse;
 using UpdateReservationResponse = be.belvilio.draratro.recipe.protocol.v4.UpdateReservationResponse;
+using ListPrescriptions = be.recipe.api.patient.ListPrescriptions;
+using GetExecutorProfile = be.recipe.api.patient.GetExecutorProfile;
+using GetPrescription = be.recipe.api.patient.GetPrescription;
+using PutVisionOtherPrescribers = be.recipe.api.patient.PutVisionOtherPrescribers;
+using RevokePrescription = be.recipe.api.patient.RevokePrescription;
+using ValidationReport = be.recipe.api.constraints.ValidationReport;
 
 namespace be.business.connector.recipe.patient
 {
@@ -39,7 +45,7 @@ namespace be.business.connector.recipe.patient
     /// encrypt them, wrap them with program id and trace id, send, decrypt the reply, then check
     /// its status.
     /// </summary>
-    public class RecipePatientClient : AbstractRecipeClient, RevokePrescription.Command, LockPrescription, UpdateContactDetails.Command, CancelReservation.Command, GetPrescriptionStatus.Command, AddReservation.Command, ReservationService, PrescriptionService, ReservationService.Simplified, GetPrescription.Command, PutVisionOtherPrescribers.Command, ListPrescriptions.Command, PutVisionExecutors, GetExecutorProfile.Command, PrescriptionService.Simplified
+    public class RecipePatientClient : AbstractRecipeClient, RevokePrescription.Command, LockPrescription, UpdateContactDetails.Command, CancelReservation.Command, GetPrescriptionStatus.Command, AddReservation.Command, be.recipe.api.reservation.patient.ReservationService, be.recipe.api.patient.PrescriptionService, be.recipe.api.reservation.patient.ReservationService.Simplified, GetPrescription.Command, PutVisionOtherPrescribers.Command, ListPrescriptions.Command, PutVisionExecutors, GetExecutorProfile.Command, be.recipe.api.patient.PrescriptionService.Simplified
     {
         /// <summary>
         /// Property key for the endpoint address, passed to the base class by every constructor.
@@ -96,18 +102,18 @@ namespace be.business.connector.recipe.patient
         private static ListPrescriptions.Response.Encrypted toResponse(GetOpenPrescriptionForPatient from)
         {
             var simple = ListPrescriptions.Response.Encrypted.Simple.response(Prescription.RID.prescriptionID(@from.getRid()));
-            simple.rid = Prescription.RID.prescriptionID(@from.getRid());
-            simple.patient = Patient.ID.patientID(@from.getPatientId());
-            simple.prescriber = Prescriber.ID.prescriberID(@from.getPrescriberId());
-            simple.prescriptionType = Prescription.Type.prescriptionType(@from.getPrescriptionType());
-            simple.status = Prescription.Status.valueOf(@from.getPrescriptionStatus().name());
-            simple.expirationDate = toLocalDate(@from.getExpirationDate());
-            simple.creationDate = toLocalDateTime(@from.getCreationDate());
-            simple.vision = PrescriptionViewerFormat.parse(@from.getVision());
-            simple.visionOtherPrescribers = JAXB.from(@from.getVisionOtherPrescribers());
+            simple.ridValue = Prescription.RID.prescriptionID(@from.getRid());
+            simple.patientValue = Patient.ID.patientID(@from.getPatientId());
+            simple.prescriberValue = Prescriber.ID.prescriberID(@from.getPrescriberId());
+            simple.typeValue = Prescription.Type.prescriptionType(@from.getPrescriptionType());
+            simple.statusValue = Prescription.Status.valueOf(@from.getPrescriptionStatus().name());
+            simple.expirationDateValue = toLocalDate(@from.getExpirationDate());
+            simple.creationDateValue = toLocalDateTime(@from.getCreationDate());
+            simple.visibleToExecutorsValue = PrescriptionViewerFormat.parse(@from.getVision());
+            simple.visionOtherPrescribersValue = JAXB.from(@from.getVisionOtherPrescribers());
             // A reservation exists only when reservedAtNihii is non-null. The mapper ignores the
             // value it is given and reads every reservation field from the whole source row.
-            simple.reservation = Optional.ofNullable(@from.getReservedAtNihii()).map(new ReservationMapper(@from));
+            simple.reservationValue = Optional.ofNullable(@from.getReservedAtNihii()).map(new ReservationMapper(@from));
             return simple;
         }
 
@@ -117,7 +123,7 @@ namespace be.business.connector.recipe.patient
         {
             var result = new PrescriptionSortedBy.SortedBy();
             result.setAttribute(toJAXB((Prescription.Attribute)from.attribute));
-            result.setOrder(JAXB.toJAXB(from.order));
+            result.setOrder(JAXB.toJAXB(from.sortOrder));
             return result;
         }
 
@@ -141,13 +147,13 @@ namespace be.business.connector.recipe.patient
         private CreateReservationParam toJAXB(AddReservation from)
         {
             var result = new CreateReservationParam();
-            result.setRid(from.rid.ToString());
-            result.setExecutorId((string)Optional.ofNullable(from.executorId).map(toText()).orElse(null));
-            result.setEmailAddress(from.email);
-            result.setTelephoneNumber(from.phoneNumber);
+            result.setRid(from.ridValue.ToString());
+            result.setExecutorId((string)Optional.ofNullable(from.executorIdValue).map(toText()).orElse(null));
+            result.setEmailAddress(from.emailValue);
+            result.setTelephoneNumber(from.phoneNumberValue);
             // The contact preference is matched by enum name, so the API enum and the service enum
             // must share constant names. An unmatched name makes valueOf throw.
-            Optional.ofNullable(from.contactPreference).map(toName()).map(toContactPreference()).ifPresent(setContactPreference(result));
+            Optional.ofNullable(from.contactPreferenceValue).map(toName()).map(toContactPreference()).ifPresent(setContactPreference(result));
             // Always V2 here. toJAXBLegacy reuses this method and overwrites the version
             // afterwards, so the version must stay the last field it depends on.
             result.setVersion(CreateReservationVersion.TWO);
@@ -207,7 +213,7 @@ namespace be.business.connector.recipe.patient
         {
             var result = new ListPatientPrescriptionsParam();
             // A null reserved filter is left out entirely. Otherwise the name must be a valid
-            // value for Reserved.fromValue, or the conversion throws.
+            // name for Reserved.valueOf, or the conversion throws.
             result.setReserved((Reserved)Optional.ofNullable(from.reserved).map(toName()).map(toReserved()).orElse(null));
             result.setPage(JAXB.to(from.page));
             // Sort options are only set when sortedBy is non-null; an empty array still produces
@@ -443,9 +449,9 @@ namespace be.business.connector.recipe.patient
         private ContactDetails toJAXB(UpdateContactDetails from)
         {
             var contactDetails = new ContactDetails();
-            contactDetails.setEmailAddress(from.email);
-            contactDetails.setTelephoneNumber(from.phoneNumber);
-            contactDetails.setContactPreference((ContactPreference)Optional.ofNullable(from.contactPreference).map(toName()).map(toContactPreference()).orElse(null));
+            contactDetails.setEmailAddress(from.contactEmail);
+            contactDetails.setTelephoneNumber(from.contactPhoneNumber);
+            contactDetails.setContactPreference((ContactPreference)Optional.ofNullable(from.preferredContact).map(toName()).map(toContactPreference()).orElse(null));
             return contactDetails;
         }
 
@@ -553,7 +559,7 @@ namespace be.business.connector.recipe.patient
         private RevokePrescriptionParam toJAXB(RevokePrescription from)
         {
             var revokePrescriptionParam = new RevokePrescriptionParam();
-            revokePrescriptionParam.setRid(from.rid.ToString());
+            revokePrescriptionParam.setRid(from.prescription.ToString());
             // The patient revoke call sends no reason of its own; a fixed "-" is always sent.
             revokePrescriptionParam.setReason("-");
             return revokePrescriptionParam;
@@ -697,7 +703,7 @@ namespace be.business.connector.recipe.patient
 
         public virtual UpdateContactDetails.Response update(UpdateContactDetails request)
         {
-            var updateReservationParam = updateReservationParams(request.rid);
+            var updateReservationParam = updateReservationParams(request.prescription);
             updateReservationParam.setContactDetails(toJAXB(request));
             return fromJAXB(update(updateReservationParam, ClassLiteral<UpdateContactDetails>.Value).getContactDetailsResult(), request);
         }
@@ -743,14 +749,14 @@ namespace be.business.connector.recipe.patient
             public object apply(object ignored)
             {
                 var simple = new ListPrescriptions.Response.Reservation.Simple();
-                simple.executor = Executor.ID.executorId(prescription.getReservedAtNihii());
+                simple.executorIdValue = Executor.ID.executorId(prescription.getReservedAtNihii());
                 Optional.ofNullable(prescription.getReservationDateTime()).ifPresent(new DateTimeSetter(simple));
                 Optional.ofNullable(prescription.getReservationStatus()).ifPresent(new StatusSetter(simple));
                 Optional.ofNullable(prescription.isReservationHasUpdates()).ifPresent(new HasUpdatesSetter(simple));
-                simple.contactPreference = JAXB.from(prescription.getContactPreference());
-                simple.email = prescription.getEmailAddress();
-                simple.phoneNumber = prescription.getTelephoneNumber();
-                simple.feedback = prescription.getFeedbackToPatient();
+                simple.contactPreferenceValue = JAXB.from(prescription.getContactPreference());
+                simple.emailValue = prescription.getEmailAddress();
+                simple.phoneNumberValue = prescription.getTelephoneNumber();
+                simple.feedbackToPatientValue = prescription.getFeedbackToPatient();
                 return simple;
             }
 
@@ -765,7 +771,7 @@ namespace be.business.connector.recipe.patient
 
                 public virtual void accept(object calendar)
                 {
-                    reservation.dateTime = RecipePatientClient.fromJAXB((java.util.Calendar)calendar);
+                    reservation.creationDateTimeValue = RecipePatientClient.fromJAXB((java.util.Calendar)calendar);
                 }
 
                 private readonly ListPrescriptions.Response.Reservation.Simple reservation;
@@ -782,7 +788,7 @@ namespace be.business.connector.recipe.patient
                 {
                     // The status is matched by enum name, so both ReservationStatus and
                     // Reservation.Status must share constant names.
-                    reservation.status = Reservation.Status.valueOf(((ReservationStatus)status).name());
+                    reservation.statusValue = Reservation.Status.valueOf(((ReservationStatus)status).name());
                 }
 
                 private readonly ListPrescriptions.Response.Reservation.Simple reservation;
@@ -797,7 +803,7 @@ namespace be.business.connector.recipe.patient
 
                 public virtual void accept(object flag)
                 {
-                    reservation.hasUpdates = ((java.lang.Boolean)flag).booleanValue();
+                    reservation.hasUpdatesValue = ((java.lang.Boolean)flag).booleanValue();
                 }
 
                 private readonly ListPrescriptions.Response.Reservation.Simple reservation;
@@ -933,13 +939,13 @@ namespace be.business.connector.recipe.patient
         }
 
         /// <summary>
-        /// Reserved.fromValue matches the XML value, not the enum name.
+        /// Reserved.valueOf matches the constant name, yes or no.
         /// </summary>
         internal sealed class ReservedParser : java.lang.Object, Function
         {
             public object apply(object it)
             {
-                return Reserved.fromValue((string)it);
+                return Reserved.valueOf((string)it);
             }
         }
 

@@ -159,19 +159,19 @@ namespace be.business.connector.recipe.prescriber
 				// messages appended.
 				try
 				{
-					arrayList.addAll(getEtkHelper().getEtks(KgssIdentifierType.hi, executorId));
+					arrayList.addAll(getEtkHelper().getEtks(KgssIdentifierType.NIHII, executorId));
 				}
 				catch (Exception ex)
 				{
 					try
 					{
-						arrayList.addAll(getEtkHelper().getEtks(KgssIdentifierType.hj, executorId));
+						arrayList.addAll(getEtkHelper().getEtks(KgssIdentifierType.NIHII_PHARMACY, executorId));
 					}
 					catch (Exception ex2)
 					{
 						try
 						{
-							arrayList.addAll(getEtkHelper().getEtks(KgssIdentifierType.hk, hospitalId));
+							arrayList.addAll(getEtkHelper().getEtks(KgssIdentifierType.NIHII_HOSPITAL, hospitalId));
 						}
 						catch (Exception ex3)
 						{
@@ -515,7 +515,7 @@ namespace be.business.connector.recipe.prescriber
 		public HospitalPrescriberIntegrationModuleV4Impl()
 		{
 			prescriberCreateBulkPrescriptionsUseCase = new PrescriberCreateBulkPrescriptionsUseCase(PropertyHandler.getInstance(), EncryptionUtils.getInstance(), keyCache);
-			decryptListPrescriptionsUseCase = new MultiThreadedPrescriberListPrescriptionsUseCase(getEtkHelper(), KgssIdentifierType.hk);
+			decryptListPrescriptionsUseCase = new MultiThreadedPrescriberListPrescriptionsUseCase(getEtkHelper(), KgssIdentifierType.NIHII_HOSPITAL);
 		}
 
 		public virtual string createPrescription(bool feedbackRequested, string patientId, byte[] prescription, string prescriptionType)
@@ -579,7 +579,7 @@ namespace be.business.connector.recipe.prescriber
 					// encryption token for the current requestor. Only then can the content be
 					// unsealed and decompressed; a result without a prescription is returned
 					// unchanged.
-					KeyResult keyFromKgss = getKeyFromKgss(getPrescriptionForPrescriberResult.getEncryptionKeyId(), ((EncryptionToken)getEtkHelper().getEtks(KgssIdentifierType.hk, StandaloneRequestorProvider.getRequestorIdInformation()).get(0)).getEncoded());
+					KeyResult keyFromKgss = getKeyFromKgss(getPrescriptionForPrescriberResult.getEncryptionKeyId(), ((EncryptionToken)getEtkHelper().getEtks(KgssIdentifierType.NIHII_HOSPITAL, StandaloneRequestorProvider.getRequestorIdInformation()).get(0)).getEncoded());
 					byte[] data = IOUtils.decompress(unsealPrescriptionForUnknown(keyFromKgss, getPrescriptionForPrescriberResult.getPrescription()));
 					getPrescriptionForPrescriberResult.setPrescription(data);
 				}

@@ -49,7 +49,7 @@ namespace be.business.connector.recipe.prescriber
 	/// parameter object and encrypts it. It then sends it through GenericWebserviceCaller, decrypts
 	/// the reply and turns a rejected status into an exception that carries a validation report.
 	/// </summary>
-	public class RecipePrescriberClient : AbstractRecipeClient, PrescriptionService.Simplified
+	public class RecipePrescriberClient : AbstractRecipeClient, be.recipe.api.prescriber.PrescriptionService.Simplified
 	{
 		private const string addressKey = "endpoint.prescriber.v4";
 
@@ -117,14 +117,14 @@ namespace be.business.connector.recipe.prescriber
 		private static ListPrescriptions.Response.Encrypted toResponse(ListPrescriptionsResult.Partial.Prescription prescription)
 		{
 			ListPrescriptions.Response.Encrypted.Simple simple = ListPrescriptions.Response.Encrypted.Simple.response(Prescription.RID.prescriptionID(prescription.getRid()));
-			simple.zb = fromJAXB(prescription.getDate());
-			simple.zc = fromJAXB(prescription.getValidUntil());
-			simple.za = Prescription.Status.valueOf(prescription.getStatus().name());
-			simple.yz = toPrescriber(prescription.getPrescriber());
+			simple.creationDateValue = fromJAXB(prescription.getDate());
+			simple.expirationDateValue = fromJAXB(prescription.getValidUntil());
+			simple.statusValue = Prescription.Status.valueOf(prescription.getStatus().name());
+			simple.prescriberValue = toPrescriber(prescription.getPrescriber());
 			// A missing vision setting stays null instead of being mapped by name.
-			simple.zd = (prescription.getVisionOtherPrescribers() == null) ? null : be.recipe.api.prescriber.VisionOtherPrescribers.valueOf(prescription.getVisionOtherPrescribers().name());
-			simple.ze = prescription.getEncryptedContent();
-			simple.zf = prescription.getEncryptionKey();
+			simple.visionOtherPrescribersValue = (prescription.getVisionOtherPrescribers() == null) ? null : be.recipe.api.prescriber.VisionOtherPrescribers.valueOf(prescription.getVisionOtherPrescribers().name());
+			simple.encryptedContentValue = prescription.getEncryptedContent();
+			simple.encryptionKeyValue = prescription.getEncryptionKey();
 			return simple;
 		}
 
@@ -143,8 +143,8 @@ namespace be.business.connector.recipe.prescriber
 			listPrescriptionsParam.setPrescriberId(toJAXB(request.prescriberId));
 			// The page is set only for a positive offset. An offset of zero leaves the page unset
 			// in the request.
-			if (request.window.adk > 0) listPrescriptionsParam.setPage(toJAXB(request.window));
-			listPrescriptionsParam.setSortOptions(JAXB.toJAXB(request.yx));
+			if (request.window.Offset > 0) listPrescriptionsParam.setPage(toJAXB(request.window));
+			listPrescriptionsParam.setSortOptions(JAXB.toJAXB(request.sortedBys));
 			return listPrescriptionsParam;
 		}
 
@@ -244,8 +244,8 @@ namespace be.business.connector.recipe.prescriber
 		private Page toJAXB(Window from)
 		{
 			Page page = PageFactory.defaultPage();
-			BigInteger offset = BigInteger.valueOf((long)from.adk);
-			BigInteger pageSize = BigInteger.valueOf((long)from.adl);
+			BigInteger offset = BigInteger.valueOf((long)from.Offset);
+			BigInteger pageSize = BigInteger.valueOf((long)from.Count);
 			page.setPageNumber(offset.divide(pageSize));
 			return page;
 		}
@@ -329,7 +329,7 @@ namespace be.business.connector.recipe.prescriber
 		private GetPrescriptionStatusParam toJAXB(GetPrescriptionStatus from)
 		{
 			GetPrescriptionStatusParam getPrescriptionStatusParam = new GetPrescriptionStatusParam();
-			getPrescriptionStatusParam.setRid(from.yw.toString());
+			getPrescriptionStatusParam.setRid(from.rid.toString());
 			return getPrescriptionStatusParam;
 		}
 
@@ -380,17 +380,17 @@ namespace be.business.connector.recipe.prescriber
 		private CreatePrescriptionParam toJAXB(CreatePrescription from)
 		{
 			CreatePrescriptionParam createPrescriptionParam = new CreatePrescriptionParam();
-			createPrescriptionParam.setPatientId(((Prescription.Encrypted.Specification)(object)from.yv).patient.id().toString());
-			createPrescriptionParam.setPrescription(((Prescription.Encrypted.Specification)(object)from.yv).encryptedContent);
-			createPrescriptionParam.setPrescriptionType(((Prescription.Encrypted.Specification)(object)from.yv).type.toString());
-			createPrescriptionParam.setFeedbackRequested(((Prescription.Encrypted.Specification)(object)from.yv).feedbackAllowed);
-			createPrescriptionParam.setKeyId(((Prescription.Encrypted.Specification)(object)from.yv).encryptionKeyId);
+			createPrescriptionParam.setPatientId(((Prescription.Encrypted.Specification)(object)from.customizations).patient.id().toString());
+			createPrescriptionParam.setPrescription(((Prescription.Encrypted.Specification)(object)from.customizations).encryptedContent);
+			createPrescriptionParam.setPrescriptionType(((Prescription.Encrypted.Specification)(object)from.customizations).type.toString());
+			createPrescriptionParam.setFeedbackRequested(((Prescription.Encrypted.Specification)(object)from.customizations).feedbackAllowed);
+			createPrescriptionParam.setKeyId(((Prescription.Encrypted.Specification)(object)from.customizations).encryptionKeyId);
 			// An expiration date held in ThreadLocals takes precedence over the one in the
 			// specification. The supplier is consulted only when the thread-local value is null,
 			// and it yields null when the specification has no date either.
 			createPrescriptionParam.setExpirationDate((string)Optional.ofNullable(ThreadLocals.expirationDate()).orElseGet((Supplier)new ExpirationDateSupplier(this, from)));
-			createPrescriptionParam.setVision(toJAXB(((Prescription.Encrypted.Specification)(object)from.yv).visibleToExecutor));
-			createPrescriptionParam.setVisionOtherPrescribers(toJAXB(((Prescription.Encrypted.Specification)(object)from.yv).visionOtherPrescribers));
+			createPrescriptionParam.setVision(toJAXB(((Prescription.Encrypted.Specification)(object)from.customizations).visibleToExecutor));
+			createPrescriptionParam.setVisionOtherPrescribers(toJAXB(((Prescription.Encrypted.Specification)(object)from.customizations).visionOtherPrescribers));
 			return createPrescriptionParam;
 		}
 
@@ -398,7 +398,7 @@ namespace be.business.connector.recipe.prescriber
 		{
 			@params.setSymmKey(symmKey.getEncoded());
 			CreatePrescriptionRequest createPrescriptionRequest = new CreatePrescriptionRequest();
-			createPrescriptionRequest.setAdministrativeInformation(translate(@params, from.yv));
+			createPrescriptionRequest.setAdministrativeInformation(translate(@params, from.customizations));
 			createPrescriptionRequest.setSecuredCreatePrescriptionRequest(content(encrypt(@params)));
 			createPrescriptionRequest.setProgramId(programId());
 			createPrescriptionRequest.setId((string)traceId.get());
@@ -513,7 +513,7 @@ namespace be.business.connector.recipe.prescriber
 		private RevokePrescriptionParam toJAXB(RevokePrescription from)
 		{
 			RevokePrescriptionParam revokePrescriptionParam = new RevokePrescriptionParam();
-			revokePrescriptionParam.setRid(from.zt.toString());
+			revokePrescriptionParam.setRid(from.prescription.toString());
 			// Every revocation sends the same fixed reason, a single dash; nothing from the
 			// request is used.
 			revokePrescriptionParam.setReason("-");
@@ -683,7 +683,7 @@ namespace be.business.connector.recipe.prescriber
 
 			public virtual string get()
 			{
-				return (((Prescription.Encrypted.Specification)(object)from.yv).expirationDate != null) ? ((Prescription.Encrypted.Specification)(object)from.yv).expirationDate.toString() : null;
+				return (((Prescription.Encrypted.Specification)(object)from.customizations).expirationDate != null) ? ((Prescription.Encrypted.Specification)(object)from.customizations).expirationDate.toString() : null;
 			}
 
 			object Supplier.get()

@@ -129,7 +129,7 @@ namespace be.business.connector.recipe.utils
 			// Each sort key converts attribute and order separately; either may throw
 			// IllegalArgumentException for an unmapped value, which aborts the whole conversion.
 			sortedBy.setAttribute(JAXB.toJAXB((Prescription.Attribute)from.attribute));
-			sortedBy.setOrder(JAXB.toJAXB(from.order));
+			sortedBy.setOrder(JAXB.toJAXB(from.sortOrder));
 			return sortedBy;
 		}
 
@@ -295,14 +295,14 @@ namespace be.business.connector.recipe.utils
 				JAXB.SwitchMaps.orderMap = new int[SortedBy.Order.values().Length];
 				try
 				{
-					JAXB.SwitchMaps.orderMap[SortedBy.Order.ASC.ordinal()] = 1;
+					JAXB.SwitchMaps.orderMap[SortedBy.Order.ascending.ordinal()] = 1;
 				}
 				catch (NoSuchFieldError)
 				{
 				}
 				try
 				{
-					JAXB.SwitchMaps.orderMap[SortedBy.Order.DESC.ordinal()] = 2;
+					JAXB.SwitchMaps.orderMap[SortedBy.Order.descending.ordinal()] = 2;
 				}
 				catch (NoSuchFieldError)
 				{

@@ -1280,7 +1280,7 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     }
 
     /// <summary>
-    /// Deprecated MarkAsUnDelivered request wrapper; it adds nothing to the base type except serialization support.
+    /// Deprecated MarkAsUnDelivered request wrapper, converted back to a JAXB element by unwrap().
     /// </summary>
     [Serializable, Obsolete, java.lang.Deprecated]
     public class MarkAsUnDeliveredRequest : MarkAsUnDeliveredRequestType
@@ -1292,6 +1292,21 @@ namespace be.belvilio.draratro.recipe.protocol.v4
         // for serialization
         protected MarkAsUnDeliveredRequest(SerializationInfo info, StreamingContext context) : base(info, context)
         {
+        }
+
+        /// <summary>
+        /// Copies the wire fields into a plain base-type instance so the ObjectFactory element
+        /// wraps the base type rather than this subclass.
+        /// </summary>
+        public virtual JAXBElement unwrap()
+        {
+            MarkAsUnDeliveredRequestType request = new MarkAsUnDeliveredRequestType();
+            request.setSecuredMarkAsUnDeliveredRequest(getSecuredMarkAsUnDeliveredRequest());
+            request.setIssueInstant(getIssueInstant());
+            request.setProgramId(getProgramId());
+            request.setId(getId());
+            ObjectFactory factory = new ObjectFactory();
+            return factory.createMarkAsUnDeliveredRequest(request);
         }
     }
 
@@ -1312,7 +1327,7 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     }
 
     /// <summary>
-    /// Deprecated PutRidsInProcess request wrapper; it adds nothing to the base type except serialization support.
+    /// Deprecated PutRidsInProcess request wrapper, converted back to a JAXB element by unwrap().
     /// </summary>
     [Serializable, Obsolete, java.lang.Deprecated]
     public class PutRidsInProcessRequest : PutRidsInProcessRequestType
@@ -1324,6 +1339,21 @@ namespace be.belvilio.draratro.recipe.protocol.v4
         // for serialization
         protected PutRidsInProcessRequest(SerializationInfo info, StreamingContext context) : base(info, context)
         {
+        }
+
+        /// <summary>
+        /// Copies the wire fields into a plain base-type instance so the ObjectFactory element
+        /// wraps the base type rather than this subclass.
+        /// </summary>
+        public virtual JAXBElement unwrap()
+        {
+            PutRidsInProcessRequestType request = new PutRidsInProcessRequestType();
+            request.setSecuredPutRidsInProcessRequest(getSecuredPutRidsInProcessRequest());
+            request.setIssueInstant(getIssueInstant());
+            request.setProgramId(getProgramId());
+            request.setId(getId());
+            ObjectFactory factory = new ObjectFactory();
+            return factory.createPutRidsInProcessRequest(request);
         }
     }
 
@@ -1344,7 +1374,7 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     }
 
     /// <summary>
-    /// Deprecated ListRidsInProcess request wrapper; it adds nothing to the base type except serialization support.
+    /// Deprecated ListRidsInProcess request wrapper, converted back to a JAXB element by unwrap().
     /// </summary>
     [Serializable, Obsolete, java.lang.Deprecated]
     public class ListRidsInProcessRequest : ListRidsInProcessRequestType
@@ -1356,6 +1386,21 @@ namespace be.belvilio.draratro.recipe.protocol.v4
         // for serialization
         protected ListRidsInProcessRequest(SerializationInfo info, StreamingContext context) : base(info, context)
         {
+        }
+
+        /// <summary>
+        /// Copies the wire fields into a plain base-type instance so the ObjectFactory element
+        /// wraps the base type rather than this subclass.
+        /// </summary>
+        public virtual JAXBElement unwrap()
+        {
+            ListRidsInProcessRequestType request = new ListRidsInProcessRequestType();
+            request.setSecuredListRidsInProcessRequest(getSecuredListRidsInProcessRequest());
+            request.setIssueInstant(getIssueInstant());
+            request.setProgramId(getProgramId());
+            request.setId(getId());
+            ObjectFactory factory = new ObjectFactory();
+            return factory.createListRidsInProcessRequest(request);
         }
     }
 
@@ -1376,7 +1421,7 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     }
 
     /// <summary>
-    /// Deprecated MarkAsDelivered request wrapper; it adds nothing to the base type except serialization support.
+    /// Deprecated MarkAsDelivered request wrapper, converted back to a JAXB element by unwrap().
     /// </summary>
     [Serializable, Obsolete, java.lang.Deprecated]
     public class MarkAsDeliveredRequest : MarkAsDeliveredRequestType
@@ -1388,6 +1433,21 @@ namespace be.belvilio.draratro.recipe.protocol.v4
         // for serialization
         protected MarkAsDeliveredRequest(SerializationInfo info, StreamingContext context) : base(info, context)
         {
+        }
+
+        /// <summary>
+        /// Copies the wire fields into a plain base-type instance so the ObjectFactory element
+        /// wraps the base type rather than this subclass.
+        /// </summary>
+        public virtual JAXBElement unwrap()
+        {
+            MarkAsDeliveredRequestType request = new MarkAsDeliveredRequestType();
+            request.setSecuredMarkAsDeliveredRequest(getSecuredMarkAsDeliveredRequest());
+            request.setIssueInstant(getIssueInstant());
+            request.setProgramId(getProgramId());
+            request.setId(getId());
+            ObjectFactory factory = new ObjectFactory();
+            return factory.createMarkAsDeliveredRequest(request);
         }
     }
 
@@ -1408,7 +1468,7 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     }
 
     /// <summary>
-    /// Deprecated ListNotifications request wrapper; it adds nothing to the base type except serialization support.
+    /// Deprecated ListNotifications request wrapper, converted back to a JAXB element by unwrap().
     /// </summary>
     [Serializable, Obsolete, java.lang.Deprecated]
     public class ListNotificationsRequest : ListNotificationsRequestType
@@ -1420,6 +1480,21 @@ namespace be.belvilio.draratro.recipe.protocol.v4
         // for serialization
         protected ListNotificationsRequest(SerializationInfo info, StreamingContext context) : base(info, context)
         {
+        }
+
+        /// <summary>
+        /// Copies the wire fields into a plain base-type instance so the ObjectFactory element
+        /// wraps the base type rather than this subclass.
+        /// </summary>
+        public virtual JAXBElement unwrap()
+        {
+            ListNotificationsRequestType request = new ListNotificationsRequestType();
+            request.setSecuredListNotificationsRequest(getSecuredListNotificationsRequest());
+            request.setIssueInstant(getIssueInstant());
+            request.setProgramId(getProgramId());
+            request.setId(getId());
+            ObjectFactory factory = new ObjectFactory();
+            return factory.createListNotificationsRequest(request);
         }
     }
 

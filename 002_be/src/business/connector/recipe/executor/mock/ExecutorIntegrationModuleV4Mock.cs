@@ -5,6 +5,9 @@ namespace be.business.connector.recipe.executor.mock
 	using global::be.recipe.services.executor;
 	using global::java.lang;
 	using global::java.util;
+	using GetPrescriptionForExecutorResult = global::be.business.connector.recipe.executor.domain.GetPrescriptionForExecutorResult;
+	using GetPrescriptionStatusParam = global::be.recipe.services.executor.GetPrescriptionStatusParam;
+	using GetPrescriptionStatusResult = global::be.recipe.services.executor.GetPrescriptionStatusResult;
 	
 	
 	/// <summary>

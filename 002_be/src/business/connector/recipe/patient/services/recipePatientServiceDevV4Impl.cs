@@ -72,49 +72,49 @@ namespace be.business.connector.recipe.patient.services
 		{
 			// The request parameter is named after a prescriber, but its type is the patient
 			// request and it is sent unchanged.
-			return (GetPrescriptionForPatientResponse)GenericWebserviceCaller.callGenericWebservice((object)createDefaultGenericWebserviceRequest((object)getPrescriptionForPrescriberRequest), (global::java.lang.Class)ClassLiteral<GetPrescriptionForPatientResponse>.Value);
+			return (GetPrescriptionForPatientResponse)GenericWebserviceCaller.callGenericWebservice(createDefaultGenericWebserviceRequest((object)getPrescriptionForPrescriberRequest), (global::java.lang.Class)ClassLiteral<GetPrescriptionForPatientResponse>.Value);
 		}
 
 		[LineNumberTable(77)]
 		public virtual RevokePrescriptionResponse revokePrescription(RevokePrescription revokePrescriptionRequest)
 		{
-			return (RevokePrescriptionResponse)GenericWebserviceCaller.callGenericWebservice((object)createDefaultGenericWebserviceRequest((object)revokePrescriptionRequest), (global::java.lang.Class)ClassLiteral<RevokePrescriptionResponse>.Value);
+			return (RevokePrescriptionResponse)GenericWebserviceCaller.callGenericWebservice(createDefaultGenericWebserviceRequest((object)revokePrescriptionRequest), (global::java.lang.Class)ClassLiteral<RevokePrescriptionResponse>.Value);
 		}
 
 		[LineNumberTable(90)]
 		public virtual ListPatientPrescriptionResponse listOpenPrescriptions(ListPatientPrescription listOpenPrescriptionsRequest)
 		{
-			return (ListPatientPrescriptionResponse)GenericWebserviceCaller.callGenericWebservice((object)createDefaultGenericWebserviceRequest((object)listOpenPrescriptionsRequest), (global::java.lang.Class)ClassLiteral<ListPatientPrescriptionResponse>.Value);
+			return (ListPatientPrescriptionResponse)GenericWebserviceCaller.callGenericWebservice(createDefaultGenericWebserviceRequest((object)listOpenPrescriptionsRequest), (global::java.lang.Class)ClassLiteral<ListPatientPrescriptionResponse>.Value);
 		}
 
 		[LineNumberTable(118)]
 		public virtual GetVisionResponse getVision(GetVision request)
 		{
-			return (GetVisionResponse)GenericWebserviceCaller.callGenericWebservice((object)createDefaultGenericWebserviceRequest((object)request), (global::java.lang.Class)ClassLiteral<GetVisionResponse>.Value);
+			return (GetVisionResponse)GenericWebserviceCaller.callGenericWebservice(createDefaultGenericWebserviceRequest((object)request), (global::java.lang.Class)ClassLiteral<GetVisionResponse>.Value);
 		}
 
 		[LineNumberTable(126)]
 		public virtual PutVisionResponse putVision(PutVision request)
 		{
-			return (PutVisionResponse)GenericWebserviceCaller.callGenericWebservice((object)createDefaultGenericWebserviceRequest((object)request), (global::java.lang.Class)ClassLiteral<PutVisionResponse>.Value);
+			return (PutVisionResponse)GenericWebserviceCaller.callGenericWebservice(createDefaultGenericWebserviceRequest((object)request), (global::java.lang.Class)ClassLiteral<PutVisionResponse>.Value);
 		}
 
 		[LineNumberTable(134)]
 		public virtual CreateReservationResponse createReservation(CreateReservation request)
 		{
-			return (CreateReservationResponse)GenericWebserviceCaller.callGenericWebservice((object)createDefaultGenericWebserviceRequest((object)request), (global::java.lang.Class)ClassLiteral<CreateReservationResponse>.Value);
+			return (CreateReservationResponse)GenericWebserviceCaller.callGenericWebservice(createDefaultGenericWebserviceRequest((object)request), (global::java.lang.Class)ClassLiteral<CreateReservationResponse>.Value);
 		}
 
 		[LineNumberTable(142)]
 		public virtual GetPrescriptionStatusResponse getPrescriptionStatus(GetPrescriptionStatus request)
 		{
-			return (GetPrescriptionStatusResponse)GenericWebserviceCaller.callGenericWebservice((object)createDefaultGenericWebserviceRequest((object)request), (global::java.lang.Class)ClassLiteral<GetPrescriptionStatusResponse>.Value);
+			return (GetPrescriptionStatusResponse)GenericWebserviceCaller.callGenericWebservice(createDefaultGenericWebserviceRequest((object)request), (global::java.lang.Class)ClassLiteral<GetPrescriptionStatusResponse>.Value);
 		}
 
 		[LineNumberTable(150)]
 		public virtual ListOpenRidsResponse listOpenRids(ListOpenRids listOpenRids)
 		{
-			return (ListOpenRidsResponse)GenericWebserviceCaller.callGenericWebservice((object)createDefaultGenericWebserviceRequest((object)listOpenRids), (global::java.lang.Class)ClassLiteral<ListOpenRidsResponse>.Value);
+			return (ListOpenRidsResponse)GenericWebserviceCaller.callGenericWebservice(createDefaultGenericWebserviceRequest((object)listOpenRids), (global::java.lang.Class)ClassLiteral<ListOpenRidsResponse>.Value);
 		}
 
 		/// <summary>

@@ -186,7 +186,7 @@ namespace be.business.connector.recipe.utils.executorlistopenprescriptions
         private byte[] getPharmacyEtkAsBytes()
         {
             // Uses the first token returned for the requestor; an empty list makes get(0) throw.
-            return ((EncryptionToken)this.etkHelper.getEtks(KgssIdentifierType.hj, StandaloneRequestorProvider.getRequestorIdInformation()).get(0)).getEncoded();
+            return ((EncryptionToken)this.etkHelper.getEtks(KgssIdentifierType.NIHII_PHARMACY, StandaloneRequestorProvider.getRequestorIdInformation()).get(0)).getEncoded();
         }
 
         [LineNumberTable(36)]

@@ -67,7 +67,7 @@ namespace be.business.connector.recipe.utils.executorlistopenprescriptions
         [LineNumberTable(new byte[] { 159, 130, 162, 108, 108, 107, 232, 61 })]
         private byte[] getPharmacyEtkAsBytes()
         {
-            return ((EncryptionToken)this.etkHelper.getEtks(KgssIdentifierType.hj, StandaloneRequestorProvider.getRequestorIdInformation()).get(0)).getEncoded();
+            return ((EncryptionToken)this.etkHelper.getEtks(KgssIdentifierType.NIHII_PHARMACY, StandaloneRequestorProvider.getRequestorIdInformation()).get(0)).getEncoded();
         }
 
         [LineNumberTable(new byte[] { 159, 119, 162, 148, 191, 27, 6, 98, 141 })]
