@@ -96,7 +96,10 @@ namespace be.belvilio.draratro.etee.crypto.encrypt
 		}
 	}
 
-	/// <summary>Builds a sealer as DataSealerFactory does; the signing credential is optional.</summary>
+	/// <summary>
+	/// Builds a sealer as DataSealerFactory does; without a signing credential the holder-of-key credential of the
+	/// current session signs (no session: unsigned), as a signed-in party's messages are.
+	/// </summary>
 	public class DataSealerBuilder : java.lang.Object
 	{
 		private Credential signer;
@@ -111,7 +114,8 @@ namespace be.belvilio.draratro.etee.crypto.encrypt
 			return this;
 		}
 
-		public virtual DataSealer build() => DataSealerFactory.create(signer);
+		public virtual DataSealer build()
+			=> DataSealerFactory.create(signer ?? be.draratro.technicalconnector.session.Session.getInstance().getSession()?.getHolderOfKeyCredential());
 	}
 }
 
