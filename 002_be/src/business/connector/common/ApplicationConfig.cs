@@ -144,8 +144,8 @@ namespace be.business.connector.common
 
         public virtual void initialize()
         {
-            // Both the property file and the validation file are passed as null.
-            this.initialize(null, null);
+            // Without a property file or a validation file only the built-in defaults are loaded.
+            this.initialize(new PropertyHandler((String)null));
             return;
         }
 

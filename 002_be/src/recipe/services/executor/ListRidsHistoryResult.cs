@@ -38,6 +38,11 @@ namespace be.recipe.services.executor
 			return hasMoreResults;
 		}
 
+		public virtual void setHasMoreResults(global::java.lang.Boolean value)
+		{
+			hasMoreResults = value;
+		}
+
 		public virtual byte[] getSession()
 		{
 			return session;

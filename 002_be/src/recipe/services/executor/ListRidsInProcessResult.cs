@@ -34,5 +34,10 @@ namespace be.recipe.services.executor
 		{
 			return hasMoreResults;
 		}
+
+		public virtual void setHasMoreResults(global::java.lang.Boolean value)
+		{
+			hasMoreResults = value;
+		}
 	}
 }

@@ -46,6 +46,7 @@ namespace be.business.connector.recipe.executor.mock
 				prescription.setPatientId(new StringBuilder().append("patient").append(i).toString());
 				listOpenPrescriptionsResult.getPrescriptions().add(prescription);
 			}
+			listOpenPrescriptionsResult.setHasMoreResults(global::java.lang.Boolean.FALSE);
 			return listOpenPrescriptionsResult;
 		}
 		
@@ -78,6 +79,7 @@ namespace be.business.connector.recipe.executor.mock
 				item.setPrescriptionStatus(PrescriptionStatus.values()[num2]);
 				listRidsHistoryResult.getItems().add(item);
 			}
+			listRidsHistoryResult.setHasMoreResults(global::java.lang.Boolean.FALSE);
 			return listRidsHistoryResult;
 		}
 		
@@ -96,6 +98,7 @@ namespace be.business.connector.recipe.executor.mock
 				item.setRid(new StringBuilder().append("BEP0JNT9191").append(i).toString());
 				listReservationsResult.getItems().add(item);
 			}
+			listReservationsResult.setHasMoreResults(global::java.lang.Boolean.FALSE);
 			return listReservationsResult;
 		}
 		
@@ -111,6 +114,7 @@ namespace be.business.connector.recipe.executor.mock
 				// than one entry.
 				listRidsInProcessResult.getRids().add("BEP0JNT9191");
 			}
+			listRidsInProcessResult.setHasMoreResults(global::java.lang.Boolean.FALSE);
 			return listRidsInProcessResult;
 		}
 		
