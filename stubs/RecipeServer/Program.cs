@@ -1,12 +1,16 @@
 // Stand-in for the platform's central services: a console program on 127.0.0.1 (port from the command line) that
-// serves the key directory (/etk) and the key service (/kgss); requests are dispatched by path.
+// serves the key directory (/etk), the key service (/kgss) and the prescription service's port types (Soap.cs);
+// requests are dispatched by path. Program.Start runs it in another program's process (tests).
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Security.Cryptography.X509Certificates;
+using System.Reflection;
 using System.Text;
+using System.Threading;
 using System.Threading.Tasks;
+using be.draratro.technicalconnector.standin;
 
 namespace RecipeServer
 {
@@ -16,25 +20,82 @@ namespace RecipeServer
 		public static int Main(string[] args)
 		{
 			int port = args.Length > 0 ? int.Parse(args[0]) : 8443;
+			Start(port);
+			Console.WriteLine("RecipeServer listening on http://127.0.0.1:" + port + "/");
+			Thread.Sleep(Timeout.Infinite);
+			return 0;
+		}
+
+		/// <summary>Starts the service on 127.0.0.1:port in this process; Dispose stops it.</summary>
+		public static IDisposable Start(int port)
+		{
 			var folder = Path.Combine(AppContext.BaseDirectory, "keystores");
 			var settings = Settings(Path.Combine(AppContext.BaseDirectory, "server.properties"));
 			var directory = new KeyDirectory(folder);
 			var kgss = new KeyService(Load(Path.Combine(folder, settings["kgss.keystore"]), settings["kgss.password"]), directory.Ca);
+			var recipe = Load(Path.Combine(folder, settings["recipe.keystore"]), settings["recipe.password"]);
+			var keys = new java.util.HashMap();
+			keys.put("encryption", new RsaPrivateKey(recipe.GetRSAPrivateKey()));
+			Soap.Keys = keys;
+			Soap.Settings = settings;
+			lock (registered)
+			{
+				// Each *Operations class registers its operations once (static Register()).
+				foreach (var type in typeof(Program).Assembly.GetTypes())
+					if (type.Name.EndsWith("Operations") && registered.Add(type))
+						type.GetMethod("Register", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, Type.EmptyTypes, null)?.Invoke(null, null);
+			}
 
 			var routes = new Dictionary<string, Func<byte[], Answer>>(StringComparer.OrdinalIgnoreCase)
 			{
 				["/etk"] = directory.Handle,
 				["/kgss"] = kgss.Handle,
 			};
+			foreach (var portType in new[] { Soap.EXECUTOR, Soap.PRESCRIBER, Soap.PATIENT })
+			{
+				var path = portType;
+				routes[path] = body => Soap.Handle(path, body);
+			}
 
 			var listener = new HttpListener();
 			listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
 			listener.Start();
-			Console.WriteLine("RecipeServer listening on http://127.0.0.1:" + port + "/");
-			while (true)
+			new Thread(() =>
 			{
-				var context = listener.GetContext();
-				Task.Run(() => Serve(context, routes));
+				while (listener.IsListening)
+				{
+					HttpListenerContext context;
+					try
+					{
+						context = listener.GetContext();
+					}
+					catch (Exception) when (!listener.IsListening)
+					{
+						break;
+					}
+					catch (HttpListenerException)
+					{
+						break;
+					}
+					Task.Run(() => Serve(context, routes));
+				}
+			}) { IsBackground = true, Name = "RecipeServer " + port }.Start();
+			return new Server(listener);
+		}
+
+		private static readonly HashSet<Type> registered = new HashSet<Type>();
+
+		private sealed class Server : IDisposable
+		{
+			private readonly HttpListener listener;
+
+			internal Server(HttpListener listener) { this.listener = listener; }
+
+			public void Dispose()
+			{
+				if (listener.IsListening)
+					listener.Stop();
+				listener.Close();
 			}
 		}
 

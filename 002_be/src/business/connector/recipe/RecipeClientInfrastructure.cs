@@ -65,13 +65,14 @@ public class RecipeClientInfrastructure
   }
 
   /// <summary>
-  /// Only the prescriber client is refreshed with the properties. The executor and patient clients
-  /// keep what their constructors set up.
+  /// Every client is refreshed with the properties: its endpoint and keys come from them.
   /// </summary>
   [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 116, 130, 111 })]
   private void refresh(PropertyHandler propertyHandler)
   {
     this.recipePrescriberClient.refresh(propertyHandler);
+    this.recipeExecutorClient.refresh(propertyHandler);
+    this.recipePatientClient.refresh(propertyHandler);
   }
 
   [global::IKVM.Attributes.LineNumberTable(new byte[]

@@ -30,5 +30,15 @@ namespace be.recipe.services.core
 		{
 			return lang;
 		}
+
+		public virtual void setValue(string value)
+		{
+			this.value = value;
+		}
+
+		public virtual void setLang(global::be.recipe.services.core.LangageType value)
+		{
+			lang = value;
+		}
 	}
 }

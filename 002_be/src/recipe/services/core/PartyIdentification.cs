@@ -40,5 +40,10 @@ namespace be.recipe.services.core
 		{
 			mandateHolderId = value;
 		}
+
+		public virtual void setPatientId(string value)
+		{
+			patientId = value;
+		}
 	}
 }

@@ -54,6 +54,16 @@ namespace be.recipe.services.core
 			{
 				order = value;
 			}
+
+			public virtual global::be.recipe.services.core.PrescriptionAttribute getAttribute()
+			{
+				return attribute;
+			}
+
+			public virtual global::be.recipe.services.core.SortOrder getOrder()
+			{
+				return order;
+			}
 		}
 	}
 }

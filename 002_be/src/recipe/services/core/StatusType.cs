@@ -18,6 +18,7 @@ public class StatusType : object {
     protected internal string messageCode;
     // This list holds LocalisedString items and has no setter. JAXB fills it through the field,
     // and callers change it through getMessages.
+    [global::IKVM.Attributes.Signature("Ljava/util/List<Lbe/recipe/services/core/LocalisedString;>;")]
     protected internal global::java.util.List messages;
     protected internal string statusUpdater;
     protected internal string prescriptionStatus;

@@ -8,6 +8,7 @@ namespace be.recipe.services.core;
 public class ValidationReport : object {
 
     // Holds ValidationReport.Violation items. It stays null until getViolation is first called.
+    [global::IKVM.Attributes.Signature("Ljava/util/List<Lbe/recipe/services/core/ValidationReport$Violation;>;")]
     protected internal global::java.util.List violation;
 
     /// <summary>

@@ -46,6 +46,16 @@ namespace be.recipe.services.executor
 		{
 		}
 
+		public virtual void setPrescriptionStatus(global::be.recipe.services.core.PrescriptionStatus value)
+		{
+			prescriptionStatus = value;
+		}
+
+		public virtual void setVision(string value)
+		{
+			vision = value;
+		}
+
 		public virtual global::java.util.Calendar getCreationDate()
 		{
 			return creationDate;

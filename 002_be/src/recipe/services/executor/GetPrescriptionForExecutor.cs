@@ -29,6 +29,11 @@ namespace be.recipe.services.executor
 		{
 		}
 
+		public virtual byte[] getGetPrescriptionForExecutorParamSealed()
+		{
+			return getPrescriptionForExecutorParamSealed;
+		}
+
 		public virtual void setGetPrescriptionForExecutorParamSealed(byte[] value)
 		{
 			getPrescriptionForExecutorParamSealed = value;

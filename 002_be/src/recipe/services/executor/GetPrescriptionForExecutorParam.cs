@@ -29,6 +29,16 @@ namespace be.recipe.services.executor
 		{
 		}
 
+		public virtual byte[] getSymmKey()
+		{
+			return symmKey;
+		}
+
+		public virtual global::java.lang.Boolean getAlreadyDelivered()
+		{
+			return alreadyDelivered;
+		}
+
 		public virtual string getRid()
 		{
 			return rid;

@@ -18,6 +18,11 @@ namespace be.recipe.services.executor
 		{
 		}
 
+		public virtual void setGetPrescriptionForExecutorResult(GetPrescriptionForExecutorResult value)
+		{
+			getPrescriptionForExecutorResult = value;
+		}
+
 		public virtual GetPrescriptionForExecutorResult getGetPrescriptionForExecutorResult()
 		{
 			return getPrescriptionForExecutorResult;

@@ -18,6 +18,11 @@ namespace be.recipe.services.executor
 		{
 		}
 
+		public virtual void setGetPrescriptionForExecutorResultSealed(byte[] value)
+		{
+			getPrescriptionForExecutorResultSealed = value;
+		}
+
 		public virtual byte[] getGetPrescriptionForExecutorResultSealed()
 		{
 			return getPrescriptionForExecutorResultSealed;

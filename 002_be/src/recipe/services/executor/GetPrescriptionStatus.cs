@@ -25,6 +25,11 @@ namespace be.recipe.services.executor
 		{
 		}
 
+		public virtual byte[] getGetPrescriptionStatusParamSealed()
+		{
+			return getPrescriptionStatusParamSealed;
+		}
+
 		public virtual void setGetPrescriptionStatusParamSealed(byte[] value)
 		{
 			getPrescriptionStatusParamSealed = value;

@@ -21,6 +21,11 @@ namespace be.recipe.services.executor
 		{
 		}
 
+		public virtual byte[] getSymmKey()
+		{
+			return symmKey;
+		}
+
 		public virtual string getRid()
 		{
 			return rid;

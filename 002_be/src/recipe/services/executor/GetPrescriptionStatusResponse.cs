@@ -18,6 +18,11 @@ namespace be.recipe.services.executor
 		{
 		}
 
+		public virtual void setGetPrescriptionStatusResultSealed(byte[] value)
+		{
+			getPrescriptionStatusResultSealed = value;
+		}
+
 		public virtual byte[] getGetPrescriptionStatusResultSealed()
 		{
 			return getPrescriptionStatusResultSealed;

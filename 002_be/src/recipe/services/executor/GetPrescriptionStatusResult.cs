@@ -20,6 +20,11 @@ namespace be.recipe.services.executor
 		{
 		}
 
+		public virtual void setExecutorId(string value)
+		{
+			executorId = value;
+		}
+
 		public virtual global::be.recipe.services.core.PrescriptionStatus getPrescriptionStatus()
 		{
 			return prescriptionStatus;

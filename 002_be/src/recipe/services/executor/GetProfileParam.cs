@@ -18,6 +18,11 @@ namespace be.recipe.services.executor
 		{
 		}
 
+		public virtual byte[] getSymmKey()
+		{
+			return symmKey;
+		}
+
 		public virtual void setSymmKey(byte[] value)
 		{
 			symmKey = value;

@@ -21,6 +21,11 @@ namespace be.recipe.services.executor
 		{
 		}
 
+		public virtual void setProfile(global::be.recipe.services.executor.GetProfileResult.Profile value)
+		{
+			profile = value;
+		}
+
 		public virtual string getId()
 		{
 			return id;
@@ -46,6 +51,16 @@ namespace be.recipe.services.executor
 
 			public Profile()
 			{
+			}
+
+			public virtual void setReservationFeature(global::be.recipe.services.core.ReservationFeature value)
+			{
+				reservationFeature = value;
+			}
+
+			public virtual void setCommunicationChannelSpecification(global::be.recipe.services.core.CommunicationChannelSpecification value)
+			{
+				communicationChannelSpecification = value;
 			}
 
 			public virtual global::be.recipe.services.core.ReservationFeature getReservationFeature()

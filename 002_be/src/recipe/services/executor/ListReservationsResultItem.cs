@@ -63,6 +63,71 @@ namespace be.recipe.services.executor
 		{
 		}
 
+		public virtual void setPatientId(string value)
+		{
+			patientId = value;
+		}
+
+		public virtual void setPrescriberId(string value)
+		{
+			prescriberId = value;
+		}
+
+		public virtual void setCreationDate(global::java.util.Calendar value)
+		{
+			creationDate = value;
+		}
+
+		public virtual void setExpirationDate(global::java.util.Calendar value)
+		{
+			expirationDate = value;
+		}
+
+		public virtual void setPrescriptionStatus(global::be.recipe.services.core.PrescriptionStatus value)
+		{
+			prescriptionStatus = value;
+		}
+
+		public virtual void setVision(string value)
+		{
+			vision = value;
+		}
+
+		public virtual void setStatus(global::be.recipe.services.core.ReservationStatus value)
+		{
+			status = value;
+		}
+
+		public virtual void setCreationDateReservation(global::java.util.Calendar value)
+		{
+			creationDateReservation = value;
+		}
+
+		public virtual void setLastUpdateReservation(global::java.util.Calendar value)
+		{
+			lastUpdateReservation = value;
+		}
+
+		public virtual void setContactPreference(global::be.recipe.services.core.ContactPreference value)
+		{
+			contactPreference = value;
+		}
+
+		public virtual void setEmailAddress(string value)
+		{
+			emailAddress = value;
+		}
+
+		public virtual void setTelephoneNumber(string value)
+		{
+			telephoneNumber = value;
+		}
+
+		public virtual void setPrescription(GetOpenPrescriptionForExecutor value)
+		{
+			prescription = value;
+		}
+
 		public virtual string getRid()
 		{
 			return rid;

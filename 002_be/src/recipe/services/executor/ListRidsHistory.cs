@@ -25,6 +25,11 @@ namespace be.recipe.services.executor
 		{
 		}
 
+		public virtual byte[] getListRidsHistoryParamSealed()
+		{
+			return listRidsHistoryParamSealed;
+		}
+
 		public virtual void setListRidsHistoryParamSealed(byte[] value)
 		{
 			listRidsHistoryParamSealed = value;

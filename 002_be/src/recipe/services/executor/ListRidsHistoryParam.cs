@@ -29,6 +29,21 @@ namespace be.recipe.services.executor
 		{
 		}
 
+		public virtual byte[] getSymmKey()
+		{
+			return symmKey;
+		}
+
+		public virtual global::be.recipe.services.core.Page getPage()
+		{
+			return page;
+		}
+
+		public virtual global::java.lang.Boolean getActiveResults()
+		{
+			return activeResults;
+		}
+
 		public virtual string getPatientId()
 		{
 			return patientId;

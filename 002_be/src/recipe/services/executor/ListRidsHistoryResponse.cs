@@ -18,6 +18,11 @@ namespace be.recipe.services.executor
 		{
 		}
 
+		public virtual void setListRidsHistoryResultSealed(byte[] value)
+		{
+			listRidsHistoryResultSealed = value;
+		}
+
 		public virtual byte[] getListRidsHistoryResultSealed()
 		{
 			return listRidsHistoryResultSealed;

@@ -23,6 +23,11 @@ namespace be.recipe.services.executor
 		{
 		}
 
+		public virtual void setVision(string value)
+		{
+			vision = value;
+		}
+
 		public virtual string getRid()
 		{
 			return rid;

@@ -25,6 +25,11 @@ namespace be.recipe.services.executor
 		{
 		}
 
+		public virtual byte[] getListRidsInProcessParamSealed()
+		{
+			return listRidsInProcessParamSealed;
+		}
+
 		public virtual void setListRidsInProcessParamSealed(byte[] value)
 		{
 			listRidsInProcessParamSealed = value;

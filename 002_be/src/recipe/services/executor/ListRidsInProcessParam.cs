@@ -20,6 +20,16 @@ namespace be.recipe.services.executor
 		{
 		}
 
+		public virtual byte[] getSymmKey()
+		{
+			return symmKey;
+		}
+
+		public virtual global::be.recipe.services.core.Page getPage()
+		{
+			return page;
+		}
+
 		public virtual void setSymmKey(byte[] value)
 		{
 			symmKey = value;

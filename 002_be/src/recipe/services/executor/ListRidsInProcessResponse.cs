@@ -18,6 +18,11 @@ namespace be.recipe.services.executor
 		{
 		}
 
+		public virtual void setListRidsInProcessResultSealed(byte[] value)
+		{
+			listRidsInProcessResultSealed = value;
+		}
+
 		public virtual byte[] getListRidsInProcessResultSealed()
 		{
 			return listRidsInProcessResultSealed;

@@ -25,6 +25,11 @@ namespace be.recipe.services.executor
 		{
 		}
 
+		public virtual byte[] getMarkAsArchivedParamSealed()
+		{
+			return markAsArchivedParamSealed;
+		}
+
 		public virtual void setMarkAsArchivedParamSealed(byte[] value)
 		{
 			markAsArchivedParamSealed = value;

@@ -21,6 +21,16 @@ namespace be.recipe.services.executor
 		{
 		}
 
+		public virtual string getRid()
+		{
+			return rid;
+		}
+
+		public virtual byte[] getSymmKey()
+		{
+			return symmKey;
+		}
+
 		public virtual void setRid(string value)
 		{
 			rid = value;

@@ -18,6 +18,11 @@ namespace be.recipe.services.executor
 		{
 		}
 
+		public virtual void setMarkAsArchivedResultSealed(byte[] value)
+		{
+			markAsArchivedResultSealed = value;
+		}
+
 		public virtual byte[] getMarkAsArchivedResultSealed()
 		{
 			return markAsArchivedResultSealed;

@@ -25,6 +25,11 @@ namespace be.recipe.services.executor
 		{
 		}
 
+		public virtual byte[] getMarkAsDeliveredParamSealed()
+		{
+			return markAsDeliveredParamSealed;
+		}
+
 		public virtual void setMarkAsDeliveredParamSealed(byte[] value)
 		{
 			markAsDeliveredParamSealed = value;

@@ -18,6 +18,11 @@ namespace be.recipe.services.executor
 		{
 		}
 
+		public virtual void setMarkAsDeliveredResultSealed(byte[] value)
+		{
+			markAsDeliveredResultSealed = value;
+		}
+
 		public virtual byte[] getMarkAsDeliveredResultSealed()
 		{
 			return markAsDeliveredResultSealed;

@@ -25,6 +25,11 @@ namespace be.recipe.services.executor
 		{
 		}
 
+		public virtual byte[] getMarkAsUndeliveredParamSealed()
+		{
+			return markAsUndeliveredParamSealed;
+		}
+
 		public virtual void setMarkAsUndeliveredParamSealed(byte[] value)
 		{
 			markAsUndeliveredParamSealed = value;

@@ -18,6 +18,11 @@ namespace be.recipe.services.executor
 		{
 		}
 
+		public virtual void setMarkAsUnDeliveredResultSealed(byte[] value)
+		{
+			markAsUnDeliveredResultSealed = value;
+		}
+
 		public virtual byte[] getMarkAsUnDeliveredResultSealed()
 		{
 			return markAsUnDeliveredResultSealed;

@@ -24,6 +24,21 @@ namespace be.recipe.services.executor
 		{
 		}
 
+		public virtual string getRid()
+		{
+			return rid;
+		}
+
+		public virtual string getReason()
+		{
+			return reason;
+		}
+
+		public virtual byte[] getSymmKey()
+		{
+			return symmKey;
+		}
+
 		public virtual void setRid(string value)
 		{
 			rid = value;

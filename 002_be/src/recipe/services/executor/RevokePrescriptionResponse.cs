@@ -18,6 +18,11 @@ namespace be.recipe.services.executor
 		{
 		}
 
+		public virtual void setRevokePrescriptionResultSealed(byte[] value)
+		{
+			revokePrescriptionResultSealed = value;
+		}
+
 		public virtual byte[] getRevokePrescriptionResultSealed()
 		{
 			return revokePrescriptionResultSealed;

@@ -24,6 +24,21 @@ namespace be.recipe.services.executor
 		{
 		}
 
+		public virtual byte[] getSymmKey()
+		{
+			return symmKey;
+		}
+
+		public virtual global::be.recipe.services.core.ReservationFeature getReservationFeature()
+		{
+			return reservationFeature;
+		}
+
+		public virtual global::be.recipe.services.core.CommunicationChannelSpecification getCommunicationChannelSpecification()
+		{
+			return communicationChannelSpecification;
+		}
+
 		public virtual void setSymmKey(byte[] value)
 		{
 			symmKey = value;

@@ -30,6 +30,36 @@ namespace be.recipe.services.executor
 		{
 		}
 
+		public virtual string getRid()
+		{
+			return rid;
+		}
+
+		public virtual byte[] getSymmKey()
+		{
+			return symmKey;
+		}
+
+		public virtual AcceptReservation getAccept()
+		{
+			return accept;
+		}
+
+		public virtual RejectReservation getReject()
+		{
+			return reject;
+		}
+
+		public virtual AcceptCancellationRequest getAcceptCancellationRequest()
+		{
+			return acceptCancellationRequest;
+		}
+
+		public virtual FulfillReservation getFulfill()
+		{
+			return fulfill;
+		}
+
 		public virtual void setRid(string value)
 		{
 			rid = value;

@@ -100,6 +100,51 @@ namespace be.recipe.services.patient
 			return reservation;
 		}
 
+		public virtual void setRid(string value)
+		{
+			rid = value;
+		}
+
+		public virtual void setCreationDate(global::java.util.Calendar value)
+		{
+			creationDate = value;
+		}
+
+		public virtual void setPrescriberId(global::java.lang.Long value)
+		{
+			prescriberId = value;
+		}
+
+		public virtual void setPatientId(string value)
+		{
+			patientId = value;
+		}
+
+		public virtual void setFeedbackAllowed(global::java.lang.Boolean value)
+		{
+			feedbackAllowed = value;
+		}
+
+		public virtual void setEncryptionKeyId(string value)
+		{
+			encryptionKeyId = value;
+		}
+
+		public virtual void setExpirationDate(global::java.util.Calendar value)
+		{
+			expirationDate = value;
+		}
+
+		public virtual void setVisionOtherPrescribers(global::be.recipe.services.core.VisionOtherPrescribers value)
+		{
+			visionOtherPrescribers = value;
+		}
+
+		public virtual void setReservation(global::be.recipe.services.patient.GetPrescriptionForPatientResult.Reservation value)
+		{
+			reservation = value;
+		}
+
 		/// <summary>
 		/// The reservation made on the prescription.
 		/// </summary>
@@ -146,6 +191,31 @@ namespace be.recipe.services.patient
 			public virtual string getPhoneNumber()
 			{
 				return phoneNumber;
+			}
+
+			public virtual void setExecutorId(string value)
+			{
+				executorId = value;
+			}
+
+			public virtual void setStatus(global::be.recipe.services.core.ReservationStatus value)
+			{
+				status = value;
+			}
+
+			public virtual void setContactPreference(global::be.recipe.services.core.ContactPreference value)
+			{
+				contactPreference = value;
+			}
+
+			public virtual void setEmail(string value)
+			{
+				email = value;
+			}
+
+			public virtual void setPhoneNumber(string value)
+			{
+				phoneNumber = value;
 			}
 		}
 	}

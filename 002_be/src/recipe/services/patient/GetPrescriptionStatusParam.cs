@@ -35,5 +35,10 @@ namespace be.recipe.services.patient
 		{
 			symmKey = value;
 		}
+
+		public virtual byte[] getSymmKey()
+		{
+			return symmKey;
+		}
 	}
 }

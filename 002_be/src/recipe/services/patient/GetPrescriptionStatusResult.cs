@@ -29,5 +29,15 @@ namespace be.recipe.services.patient
 		{
 			return executorId;
 		}
+
+		public virtual void setPrescriptionStatus(global::be.recipe.services.core.PrescriptionStatus value)
+		{
+			prescriptionStatus = value;
+		}
+
+		public virtual void setExecutorId(string value)
+		{
+			executorId = value;
+		}
 	}
 }

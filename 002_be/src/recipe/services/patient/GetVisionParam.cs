@@ -26,9 +26,19 @@ namespace be.recipe.services.patient
 			return rid;
 		}
 
+		public virtual void setRid(string value)
+		{
+			rid = value;
+		}
+
 		public virtual void setSymmKey(byte[] value)
 		{
 			symmKey = value;
+		}
+
+		public virtual byte[] getSymmKey()
+		{
+			return symmKey;
 		}
 	}
 }

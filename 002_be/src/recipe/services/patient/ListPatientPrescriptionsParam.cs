@@ -44,5 +44,25 @@ namespace be.recipe.services.patient
 		{
 			sortOptions = value;
 		}
+
+		public virtual byte[] getSymmKey()
+		{
+			return symmKey;
+		}
+
+		public virtual global::be.recipe.services.core.Page getPage()
+		{
+			return page;
+		}
+
+		public virtual global::be.recipe.api.reservation.Reserved getReserved()
+		{
+			return reserved;
+		}
+
+		public virtual global::be.recipe.services.core.PrescriptionSortedBy getSortOptions()
+		{
+			return sortOptions;
+		}
 	}
 }

@@ -73,6 +73,31 @@ namespace be.recipe.services.prescriber
 			sortOptions = value;
 		}
 
+		public virtual byte[] getSymmKey()
+		{
+			return symmKey;
+		}
+
+		public virtual string getPatientId()
+		{
+			return patientId;
+		}
+
+		public virtual string getPrescriberId()
+		{
+			return prescriberId;
+		}
+
+		public virtual global::be.recipe.services.prescriber.ListPrescriptionsParam.Status getStatus()
+		{
+			return status;
+		}
+
+		public virtual global::be.recipe.services.core.Page getPage()
+		{
+			return page;
+		}
+
 		/// <summary>
 		/// The statuses to list; an empty list filters nothing out.
 		/// </summary>
@@ -81,6 +106,7 @@ namespace be.recipe.services.prescriber
 		public class Status : global::java.lang.Object
 		{
 			[XmlElement(Name="status")]
+			[global::IKVM.Attributes.Signature("Ljava/util/List<Lbe/recipe/services/core/PrescriptionStatus;>;")]
 			protected internal global::java.util.List statuses;
 
 			public Status()

@@ -22,6 +22,11 @@ namespace be.recipe.services.prescriber
 			return partial;
 		}
 
+		public virtual void setPartial(global::be.recipe.services.prescriber.ListPrescriptionsResult.Partial value)
+		{
+			partial = value;
+		}
+
 		/// <summary>
 		/// The prescriptions of this page, whether more pages follow and whether some
 		/// prescriptions were hidden from the caller.
@@ -31,6 +36,7 @@ namespace be.recipe.services.prescriber
 		public class Partial : global::java.lang.Object
 		{
 			[XmlElement(Name="prescription")]
+			[global::IKVM.Attributes.Signature("Ljava/util/List<Lbe/recipe/services/prescriber/ListPrescriptionsResult$Partial$Prescription;>;")]
 			protected internal global::java.util.List prescriptions;
 
 			protected internal bool hasMoreResults;
@@ -59,6 +65,16 @@ namespace be.recipe.services.prescriber
 			public virtual bool isHasHidden()
 			{
 				return hasHidden;
+			}
+
+			public virtual void setHasMoreResults(bool value)
+			{
+				hasMoreResults = value;
+			}
+
+			public virtual void setHasHidden(bool value)
+			{
+				hasHidden = value;
 			}
 
 			/// <summary>
@@ -131,6 +147,46 @@ namespace be.recipe.services.prescriber
 				public virtual string getEncryptionKey()
 				{
 					return encryptionKey;
+				}
+
+				public virtual void setRid(string value)
+				{
+					rid = value;
+				}
+
+				public virtual void setDate(global::javax.xml.datatype.XMLGregorianCalendar value)
+				{
+					date = value;
+				}
+
+				public virtual void setValidUntil(global::javax.xml.datatype.XMLGregorianCalendar value)
+				{
+					validUntil = value;
+				}
+
+				public virtual void setStatus(global::be.recipe.services.core.PrescriptionStatus value)
+				{
+					status = value;
+				}
+
+				public virtual void setPrescriber(global::be.recipe.services.prescriber.PrescriberForSearchResult value)
+				{
+					prescriber = value;
+				}
+
+				public virtual void setVisionOtherPrescribers(global::be.recipe.services.core.VisionOtherPrescribers value)
+				{
+					visionOtherPrescribers = value;
+				}
+
+				public virtual void setEncryptedContent(byte[] value)
+				{
+					encryptedContent = value;
+				}
+
+				public virtual void setEncryptionKey(string value)
+				{
+					encryptionKey = value;
 				}
 			}
 		}

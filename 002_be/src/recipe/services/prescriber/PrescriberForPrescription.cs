@@ -28,5 +28,15 @@ namespace be.recipe.services.prescriber
 		{
 			return type;
 		}
+
+		public virtual void setId(string value)
+		{
+			id = value;
+		}
+
+		public virtual void setType(string value)
+		{
+			type = value;
+		}
 	}
 }

@@ -28,12 +28,14 @@ namespace be.business.connector.core.utils
 		}
 
 		/// <summary>
-		/// STSHelper.getType gives "NIHII" for a pharmacist's assertion.
+		/// STSHelper.getType gives "NIHII" for a pharmacist's assertion and "HOSPITAL" for a hospital
+		/// pharmacy's; both are pharmacies (the hospital executor modules make this check too).
 		/// </summary>
 		public static void assertValidPharmacySession(SessionItem sessionItem)
 		{
 			assertValidSession(sessionItem);
-			if (!"NIHII".Equals(STSHelper.getType(sessionItem.getSAMLToken().getAssertion())))
+			string type = STSHelper.getType(sessionItem.getSAMLToken().getAssertion());
+			if (!"NIHII".Equals(type) && !Qualities.NIHII_HOSPITAL.value().Equals(type))
 			{
 				throw new IntegrationModuleException(I18nHelper.getLabel("error.session.not.pharmacy"));
 			}

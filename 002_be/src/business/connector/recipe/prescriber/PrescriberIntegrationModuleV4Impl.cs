@@ -1275,9 +1275,9 @@ namespace be.business.connector.recipe.prescriber
         [Signature("(Lbe/recipe/api/prescriber/ListPrescriptions;)Lbe/recipe/api/prescriber/ListPrescriptions$PartialResult<Lbe/recipe/api/prescriber/ListPrescriptions$Response$PlainText;>;")]
         public override be.recipe.api.prescriber.ListPrescriptions.PartialResult list(be.recipe.api.prescriber.ListPrescriptions request)
         {
-            // The base call returns encrypted entries, and this step decrypts them before they
+            // The client returns the entries encrypted, and this step decrypts them before they
             // reach the caller.
-            be.recipe.api.prescriber.ListPrescriptions.PartialResult partialResult = base.list(request);
+            be.recipe.api.prescriber.ListPrescriptions.PartialResult partialResult = prescriberClient.list(request);
             return decryptListPrescriptionsUseCase.execute(partialResult);
         }
 
