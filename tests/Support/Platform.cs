@@ -16,11 +16,12 @@ namespace Program.Tests.Support
 	/// </summary>
 	public static class Platform
 	{
-		public const int Port = 8443;
-
 		private static IDisposable server;
 
 		public static string Root { get; } = FindRoot();
+
+		/// <summary>The port of the key directory endpoint that config/executor.properties names.</summary>
+		public static int Port { get; } = new Uri(System.Text.RegularExpressions.Regex.Match(File.ReadAllText(Config("executor")), @"endpoint\.etk=(\S+)").Groups[1].Value).Port;
 
 		public static string Config(string profile) => Path.Combine(Root, "config", profile + ".properties");
 
