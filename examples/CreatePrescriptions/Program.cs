@@ -27,7 +27,7 @@ namespace CreatePrescriptions
 			var expiration = DateTime.Today.AddMonths(2).ToString("yyyy-MM-dd");
 			for (int i = 1; i <= count; i++)
 			{
-				var rid = prescriber.createPrescription(false, PATIENT, Encoding.UTF8.GetBytes(Kmehr(i, expiration)), "P0", null, expiration);
+				var rid = prescriber.createPrescription(true, PATIENT, Encoding.UTF8.GetBytes(Kmehr(i, expiration)), "P0", null, expiration);
 				Console.WriteLine(rid);
 			}
 			return 0;
