@@ -303,7 +303,7 @@ namespace RecipeServer
 
 		/// <summary>The refusal of an operation that the prescription's status does not allow.</summary>
 		private static T NotAllowed<T>(T result, StoredPrescription prescription, string operation) where T : ResponseType
-			=> Soap.Error(result, Soap.NOT_ALLOWED, "The prescription {0} is {1}: it cannot be {2}.", prescription.Rid,
+			=> Soap.Error(result, Soap.NOT_ALLOWED, "error.prescription.status.change", prescription.Rid,
 				prescription.Status.ToLowerInvariant().Replace('_', ' '), operation);
 
 		/// <summary>
@@ -447,7 +447,7 @@ namespace RecipeServer
 				if (!Visible(prescription, executorId, false))
 					return Soap.Error(result, Soap.FORBIDDEN, "error.getPrescription.illegalaccess");
 				if (!prescription.FeedbackAllowed)
-					return Soap.Error(result, Soap.NOT_ALLOWED, "The prescriber of {0} did not ask for feedback.", prescription.Rid);
+					return Soap.Error(result, Soap.NOT_ALLOWED, "error.feedback.not.requested", prescription.Rid);
 				store.Feedbacks.Add(new Message
 				{
 					Rid = prescription.Rid,
@@ -575,7 +575,9 @@ namespace RecipeServer
 					result.getItem().add(item);
 				}
 			}
-			return Soap.Ok(result);
+			// Putting RIDs in process is answered with code 100, on which the tool reloads its list.
+			Soap.Ok(result).getStatus().setCode("100");
+			return result;
 		}
 
 		/// <summary>The RIDs of the patient's prescriptions this executor may see (activeResults: only the open ones), newest first.</summary>
@@ -678,9 +680,9 @@ namespace RecipeServer
 		{
 			var result = new VoidResult();
 			if (reservation == null)
-				return Soap.Error(result, "300", "There is no reservation of this prescription at this executor.");
+				return Soap.Error(result, "300", "error.reservation.not.here");
 			if (Array.IndexOf(from, reservation.Status) < 0)
-				return Soap.Error(result, "300", "The reservation of {0} is {1}: it cannot become {2}.", reservation.Rid, reservation.Status, to.name());
+				return Soap.Error(result, "300", "error.reservation.status.change", reservation.Rid, reservation.Status, to.name());
 			reservation.Status = to.name();
 			reservation.LastUpdate = DateTime.Now;
 			return Soap.Ok(result);

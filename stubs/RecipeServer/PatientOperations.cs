@@ -228,7 +228,7 @@ namespace RecipeServer
 					return result;
 				var status = Store.StatusOf(prescription);
 				if (status != PrescriptionStatus.NOT_DELIVERED.name())
-					return Rejected(result, "The prescription is {0}; it cannot be revoked.", "prescriptionId", prescription.Rid, status);
+					return Rejected(result, "error.prescription.status.revoke.patient", "prescriptionId", prescription.Rid, status);
 				Store.SetStatus(prescription, PrescriptionStatus.REVOKED.name(), call.Ssin);
 			}
 			return Soap.Ok(result);
@@ -292,21 +292,21 @@ namespace RecipeServer
 				if (param.getExecutorId() == null)
 				{
 					if (active == null)
-						return Rejected(result, "The prescription {0} has no reservation to cancel.", "prescriptionId", prescription.Rid, prescription.Rid);
+						return Rejected(result, "error.reservation.cancel.none", "prescriptionId", prescription.Rid, prescription.Rid);
 					Cancel(active);
 					return Soap.Ok(result);
 				}
 				var status = Store.StatusOf(prescription);
 				if (status != PrescriptionStatus.NOT_DELIVERED.name())
-					return Rejected(result, "The prescription is {0}; it cannot be reserved.", "prescriptionId", prescription.Rid, status);
+					return Rejected(result, "error.reservation.status", "prescriptionId", prescription.Rid, status);
 				if (active != null)
-					return Rejected(result, "The prescription {0} is already reserved.", "prescriptionId", prescription.Rid, prescription.Rid);
+					return Rejected(result, "error.reservation.exists", "prescriptionId", prescription.Rid, prescription.Rid);
 				var viewer = PrescriptionViewerFormat.parse(prescription.Vision);
 				if (viewer is be.recipe.api.viewer.PatientViewer
 					|| (viewer is be.recipe.api.viewer.ExecutorViewer executor && executor.executorId.ToString() != param.getExecutorId()))
 					return Rejected(result, "error.vision.reservation.notcompatible1", "vision", prescription.Vision);
 				if (store.Profiles.TryGetValue(param.getExecutorId(), out var profile) && profile.ReservationFeature == ReservationFeature.DISABLED)
-					return Rejected(result, "The executor {0} does not take reservations.", "executorId", param.getExecutorId(), param.getExecutorId());
+					return Rejected(result, "error.reservation.executor.disabled", "executorId", param.getExecutorId(), param.getExecutorId());
 				var now = DateTime.Now;
 				store.Reservations[prescription.Rid] = new StoredReservation
 				{
@@ -343,7 +343,7 @@ namespace RecipeServer
 				var prescription = Own(store, call, param.getRid(), outcome);
 				var reservation = prescription == null ? null : ActiveReservation(store, prescription.Rid);
 				if (prescription != null && reservation == null)
-					Rejected(outcome, "The prescription {0} has no reservation.", "prescriptionId", prescription.Rid, prescription.Rid);
+					Rejected(outcome, "error.reservation.none", "prescriptionId", prescription.Rid, prescription.Rid);
 				if (reservation != null)
 				{
 					if (param.getCancel() != null)
@@ -479,7 +479,7 @@ namespace RecipeServer
 			var status = new StatusType();
 			if (param.getExecutorId() == null)
 			{
-				var refusal = Rejected(new ResponseType(), "The executor id is missing.", "", null);
+				var refusal = Rejected(new ResponseType(), "error.reservation.executor.missing", "", null);
 				result.setStatus(refusal.getStatus());
 				return result;
 			}

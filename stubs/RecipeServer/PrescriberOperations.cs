@@ -179,7 +179,7 @@ namespace RecipeServer
 					return result;
 				var status = Store.StatusOf(prescription);
 				if (status != PrescriptionStatus.NOT_DELIVERED.name())
-					return Soap.Error(result, Soap.NOT_ALLOWED, "The prescription {0} is {1}: it cannot be revoked.", prescription.Rid, status);
+					return Soap.Error(result, Soap.NOT_ALLOWED, "error.prescription.status.revoke", prescription.Rid, status);
 				Store.SetStatus(prescription, PrescriptionStatus.REVOKED.name(), PrescriberId(call));
 			}
 			return Soap.Ok(result);

@@ -19,7 +19,7 @@
 //   (Dev responses).
 // - Error: `Soap.Error(result, Soap.NOT_ALLOWED, "error.prescription.rid.unknown", args...)` fills the status the
 //   connector's checkStatus reads (code, messageCode = the label key, messages = the connector's label text in
-//   each language; a key unknown to label.properties is taken as the English text itself); seal and answer as
+//   each language, or the service's own message of that key, in Soap.Messages); seal and answer as
 //   above. `throw new SoapFault("text")` answers a SOAP fault instead (the request itself was not acceptable).
 using System;
 using System.Collections.Generic;
@@ -100,11 +100,12 @@ namespace RecipeServer
 		internal const string PRESCRIBER = "/recipe/v4/prescriber";
 		internal const string PATIENT = "/recipe/v4/patient";
 
-		/// <summary>Status codes: success as the connector's DRARATRO_SUCCESS_CODE_200; refusals.</summary>
+		/// <summary>Status codes: success as the connector's DRARATRO_SUCCESS_CODE_200; refusals all "300", the one code
+		/// the typed clients take as a rejection (AbstractRecipeClient.rejected); the modules take any other code as an error.</summary>
 		internal const string SUCCESS = "200";
-		internal const string NOT_ALLOWED = "400";
-		internal const string FORBIDDEN = "403";
-		internal const string UNKNOWN = "404";
+		internal const string NOT_ALLOWED = "300";
+		internal const string FORBIDDEN = "300";
+		internal const string UNKNOWN = "300";
 
 		private static readonly Dictionary<string, Dictionary<string, Operation>> ports =
 			new Dictionary<string, Dictionary<string, Operation>>(StringComparer.OrdinalIgnoreCase);
@@ -172,7 +173,8 @@ namespace RecipeServer
 			return result;
 		}
 
-		/// <summary>An error status: the code, the message key and its text in the languages of the connector's labels.</summary>
+		/// <summary>An error status: the code, the message key and its text in the languages of the connector's labels, and a
+		/// validation report (read by the typed clients) naming the key for the whole request.</summary>
 		internal static T Error<T>(T result, string code, string key, params object[] args) where T : be.recipe.services.core.ResponseType
 		{
 			var status = new be.recipe.services.core.StatusType();
@@ -185,11 +187,33 @@ namespace RecipeServer
 				message.setValue(Label(key, args));
 				status.getMessages().add(message);
 			}
+			var violation = new be.recipe.services.core.ValidationReport.Violation();
+			violation.setName(key);
+			violation.setPropertyPath("");
+			status.setValidationReport(new be.recipe.services.core.ValidationReport());
+			status.getValidationReport().getViolations().add(violation);
 			result.setStatus(status);
 			return result;
 		}
 
-		/// <summary>The connector's label for the key (placeholders filled), or the key itself when it has none.</summary>
+		/// <summary>The service's own messages, for the refusals the connector has no label of.</summary>
+		private static readonly Dictionary<string, string> Messages = new Dictionary<string, string>
+		{
+			["error.feedback.not.requested"] = "The prescriber of {0} did not ask for feedback.",
+			["error.prescription.status.revoke"] = "The prescription {0} is {1}: it cannot be revoked.",
+			["error.prescription.status.change"] = "The prescription {0} is {1}: it cannot be {2}.",
+			["error.reservation.status.change"] = "The reservation of {0} is {1}: it cannot become {2}.",
+			["error.reservation.not.here"] = "There is no reservation of this prescription at this executor.",
+			["error.reservation.executor.missing"] = "The executor id is missing.",
+			["error.reservation.executor.disabled"] = "The executor {0} does not take reservations.",
+			["error.reservation.status"] = "The prescription is {0}; it cannot be reserved.",
+			["error.prescription.status.revoke.patient"] = "The prescription is {0}; it cannot be revoked.",
+			["error.reservation.cancel.none"] = "The prescription {0} has no reservation to cancel.",
+			["error.reservation.none"] = "The prescription {0} has no reservation.",
+			["error.reservation.exists"] = "The prescription {0} is already reserved.",
+		};
+
+		/// <summary>The connector's label for the key (placeholders filled), else the service's own message.</summary>
 		internal static string Label(string key, params object[] args)
 		{
 			try
@@ -198,7 +222,7 @@ namespace RecipeServer
 			}
 			catch (Exception)
 			{
-				return java.text.MessageFormat.format(key, args);
+				return java.text.MessageFormat.format(Messages.TryGetValue(key, out var text) ? text : key, args);
 			}
 		}
 

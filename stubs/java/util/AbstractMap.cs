@@ -223,23 +223,45 @@ namespace java.util
 
 		internal override IEnumerable<MapEntry> Entries => order;
 
-		internal override MapEntry Find(object key) => index.TryGetValue(key ?? NullKey, out var node) ? node.Value : null;
+		// Java's HashMap never throws when threads share it (the connector's caches are filled from worker threads);
+		// .NET's Dictionary does, so each access holds the table's lock, and adding a key that a racing put added
+		// replaces its value as put would.
+		internal override MapEntry Find(object key)
+		{
+			lock (index)
+				return index.TryGetValue(key ?? NullKey, out var node) ? node.Value : null;
+		}
 
-		internal override void Add(MapEntry entry) => index.Add(entry.key ?? NullKey, order.AddLast(entry));
+		internal override void Add(MapEntry entry)
+		{
+			lock (index)
+			{
+				if (index.TryGetValue(entry.key ?? NullKey, out var node))
+					node.Value.setValue(entry.value);
+				else
+					index.Add(entry.key ?? NullKey, order.AddLast(entry));
+			}
+		}
 
 		internal override MapEntry Remove(object key)
 		{
-			if (!index.TryGetValue(key ?? NullKey, out var node))
-				return null;
-			index.Remove(key ?? NullKey);
-			order.Remove(node);
-			return node.Value;
+			lock (index)
+			{
+				if (!index.TryGetValue(key ?? NullKey, out var node))
+					return null;
+				index.Remove(key ?? NullKey);
+				order.Remove(node);
+				return node.Value;
+			}
 		}
 
 		internal override void Clear()
 		{
-			index.Clear();
-			order.Clear();
+			lock (index)
+			{
+				index.Clear();
+				order.Clear();
+			}
 		}
 	}
 

@@ -111,6 +111,8 @@ namespace be.business.connector.recipe.patient
             simple.creationDateValue = toLocalDateTime(@from.getCreationDate());
             simple.visibleToExecutorsValue = PrescriptionViewerFormat.parse(@from.getVision());
             simple.visionOtherPrescribersValue = JAXB.from(@from.getVisionOtherPrescribers());
+            simple.encryptedContent = @from.getPrescription();
+            simple.encryptionKeyText = @from.getEncryptionKeyId();
             // A reservation exists only when reservedAtNihii is non-null. The mapper ignores the
             // value it is given and reads every reservation field from the whole source row.
             simple.reservationValue = Optional.ofNullable(@from.getReservedAtNihii()).map(new ReservationMapper(@from));

@@ -173,9 +173,9 @@ namespace be.business.connector.recipe.utils
 			// only the later thread.
 			HashMap hashMap = new HashMap();
             string requestorIdInformation = StandaloneRequestorProvider.getRequestorIdInformation();
-			// Only the first encryption token of the requestor (looked up by SSIN) and the
+			// Only the first encryption token of the requestor (looked up by its pharmacy NIHII) and the
 			// first key service token are used, and they are shared by every thread.
-			byte[] encoded = ((EncryptionToken)((List)this.etkHelper.getEtks(KgssIdentifierType.SSIN, requestorIdInformation)).get(0)).getEncoded();
+			byte[] encoded = ((EncryptionToken)((List)this.etkHelper.getEtks(KgssIdentifierType.NIHII_PHARMACY, requestorIdInformation)).get(0)).getEncoded();
 			byte[] encoded2 = ((EncryptionToken)((List)this.etkHelper.getKGSS_ETK()).get(0)).getEncoded();
 			Iterator enumerator = listReservationsResult.getItems().iterator();
 			while (enumerator.hasNext())
