@@ -588,20 +588,6 @@ namespace ExecutorTool
             }
         }
 
-        internal virtual Label Label79
-        {
-            get
-            {
-                return _Label79;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _Label79 = value;
-            }
-        }
-
         internal virtual TabControl tabPage
         {
             get
@@ -1019,20 +1005,6 @@ namespace ExecutorTool
             set
             {
                 _Label4 = value;
-            }
-        }
-
-        internal virtual Label Label3
-        {
-            get
-            {
-                return _Label3;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _Label3 = value;
             }
         }
 

@@ -451,7 +451,6 @@ namespace RecipeServer
 				store.Feedbacks.Add(new Message
 				{
 					Rid = prescription.Rid,
-					PatientId = prescription.PatientId,
 					From = executorId,
 					To = param.getPrescriberId(),
 					Content = param.getContent(),

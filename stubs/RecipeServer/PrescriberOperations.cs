@@ -103,19 +103,6 @@ namespace RecipeServer
 				return Soap.Error(result, Soap.NOT_ALLOWED, "error.validation.expirationdate4", param.getExpirationDate());
 			if (expiration < DateTime.Today)
 				return Soap.Error(result, Soap.NOT_ALLOWED, "error.validation.expirationdate2");
-			string version = null, referenceSourceVersion = null;
-			if (call.Body.LocalName == "CreatePrescriptionRequest")
-			{
-				var information = call.Request<CreatePrescriptionRequestType>().getAdministrativeInformation();
-				version = information?.getPrescriptionVersion();
-				referenceSourceVersion = information?.getReferenceSourceVersion();
-			}
-			else
-			{
-				var request = call.Request<prescriber.CreatePrescription>();
-				version = request.getPrescriptionVersion();
-				referenceSourceVersion = request.getReferenceSourceVersion();
-			}
 			var store = Store.Instance;
 			lock (store)
 			{
@@ -123,14 +110,11 @@ namespace RecipeServer
 				{
 					Rid = store.NewRid(),
 					PrescriberId = PrescriberId(call),
-					PrescriberSsin = call.Ssin,
 					PrescriberType = PrescriberType(call),
 					PatientId = param.getPatientId(),
 					PrescriptionType = param.getPrescriptionType(),
 					Content = param.getPrescription(),
 					KeyId = param.getKeyId(),
-					PrescriptionVersion = version,
-					ReferenceSourceVersion = referenceSourceVersion,
 					CreationDate = DateTime.Now,
 					ExpirationDate = expiration,
 					FeedbackAllowed = param.isFeedbackRequested(),
@@ -266,7 +250,6 @@ namespace RecipeServer
 			lock (Store.Instance)
 				Store.Instance.Notifications.Add(new Message
 				{
-					PatientId = param.getPatientId(),
 					From = PrescriberId(call),
 					To = param.getExecutorId(),
 					Content = param.getContent(),

@@ -10,7 +10,7 @@
 //   `var param = call.Param<GetPrescriptionForExecutorParam>(request.getSecuredGetPrescriptionForExecutorRequest()
 //   .getSecuredContent());` (or just `call.Param<GetPrescriptionForExecutorParam>()`, which finds the request's
 //   SecuredContent / *ParamSealed element itself) unseals with the service's key, records the sender (call.Sender, call.Id("NIHII"),
-//   call.Ssin, call.Attributes) and unmarshals the param. The shared data is Store.Instance (Store.cs; add what
+//   call.Ssin) and unmarshals the param. The shared data is Store.Instance (Store.cs; add what
 //   your operations need in a `partial class Store` of your own file).
 // - Answer: build the result (be.recipe.services.*), `Soap.Ok(result)` sets the success status ("200"), then seal
 //   it with the param's key: `Soap.Secured(result, param.getSymmKey())` gives the SecuredContentType of a V4
@@ -46,7 +46,6 @@ namespace RecipeServer
 	/// <summary>One SOAP request to a port type: its body element, and after Param the sender.</summary>
 	internal sealed class SoapCall
 	{
-		internal string Port;
 		internal XmlElement Body;
 		internal X509Certificate2 Sender;
 
@@ -89,9 +88,6 @@ namespace RecipeServer
 		internal string Id(string type) => Parties.Identifier(Sender, type);
 
 		internal string Ssin => Id("SSIN");
-
-		/// <summary>The attributes (namespace, name, value) the platform certifies for the sender.</summary>
-		internal List<string[]> Attributes => Parties.Attributes(Sender);
 	}
 
 	internal static class Soap
@@ -124,11 +120,6 @@ namespace RecipeServer
 					ports[port] = operations = new Dictionary<string, Operation>();
 				operations[element] = operation;
 			}
-		}
-
-		internal static IEnumerable<string> Ports
-		{
-			get { lock (ports) return new List<string>(ports.Keys); }
 		}
 
 		/// <summary>Reads XML bytes as T (root element or declared type).</summary>
@@ -229,7 +220,7 @@ namespace RecipeServer
 		/// <summary>The answer to a SOAP request to the port at that path.</summary>
 		internal static Answer Handle(string port, byte[] body)
 		{
-			var call = new SoapCall { Port = port };
+			var call = new SoapCall();
 			try
 			{
 				var document = new XmlDocument { XmlResolver = null };

@@ -11,9 +11,8 @@ namespace RecipeServer
 	internal sealed class StoredPrescription
 	{
 		internal string Rid;
-		/// <summary>The prescriber's NIHII and SSIN (from the certificate that signed the request).</summary>
+		/// <summary>The prescriber's NIHII (from the certificate that signed the request).</summary>
 		internal string PrescriberId;
-		internal string PrescriberSsin;
 		/// <summary>As be.recipe.api.prescriber.PrescriberType names it (DOCTOR, HOSPITAL ...).</summary>
 		internal string PrescriberType;
 		/// <summary>The patient's SSIN.</summary>
@@ -22,8 +21,6 @@ namespace RecipeServer
 		/// <summary>The content exactly as sent (compressed, encrypted with the KGSS key of that id).</summary>
 		internal byte[] Content;
 		internal string KeyId;
-		internal string PrescriptionVersion;
-		internal string ReferenceSourceVersion;
 		internal DateTime CreationDate;
 		internal DateTime ExpirationDate;
 		/// <summary>A be.recipe.services.core.PrescriptionStatus name.</summary>
@@ -37,11 +34,9 @@ namespace RecipeServer
 		internal readonly List<StatusChange> History = new List<StatusChange>();
 	}
 
-	/// <summary>One change of a prescription's status: when, to what, by whom (an identifier).</summary>
+	/// <summary>One change of a prescription's status: by whom (an identifier).</summary>
 	internal sealed class StatusChange
 	{
-		internal DateTime Date;
-		internal string Status;
 		internal string By;
 	}
 
@@ -49,7 +44,6 @@ namespace RecipeServer
 	internal sealed class Message
 	{
 		internal string Rid;
-		internal string PatientId;
 		internal string From;
 		internal string To;
 		internal byte[] Content;
@@ -142,7 +136,7 @@ namespace RecipeServer
 		internal static void SetStatus(StoredPrescription prescription, string status, string by)
 		{
 			prescription.Status = status;
-			prescription.History.Add(new StatusChange { Date = DateTime.Now, Status = status, By = by });
+			prescription.History.Add(new StatusChange { By = by });
 		}
 
 		/// <summary>The status as of now: an open prescription past its expiration date is expired.</summary>

@@ -19,7 +19,6 @@ namespace IKVM.Attributes
 	public sealed class ModifiersAttribute : Attribute
 	{
 		public ModifiersAttribute(Modifiers modifiers) { this.modifiers = modifiers; }
-		public ModifiersAttribute(Modifiers modifiers, bool isInternal) { this.modifiers = modifiers; }
 		public readonly Modifiers modifiers;
 	}
 

@@ -126,11 +126,7 @@ namespace be.belvilio.draratro.commons.core.v2
 
 		public virtual string getStatusCode() => statusCode;
 
-		public virtual void setStatusCode(string value) { statusCode = value; }
-
 		public virtual string getStatusMessage() => statusMessage;
-
-		public virtual void setStatusMessage(string value) { statusMessage = value; }
 	}
 
 	[XmlRegistry]
@@ -216,10 +212,6 @@ namespace be.belvilio.draratro.commons.protocol.v2
 		public virtual string getId() => id;
 
 		public virtual void setId(string value) { id = value; }
-
-		public virtual string getInResponseTo() => inResponseTo;
-
-		public virtual void setInResponseTo(string value) { inResponseTo = value; }
 
 		public virtual org.joda.time.DateTime getIssueInstant() => issueInstant;
 

@@ -97,25 +97,17 @@ namespace be.belvilio.draratro.etee.crypto.encrypt
 	}
 
 	/// <summary>
-	/// Builds a sealer as DataSealerFactory does; without a signing credential the holder-of-key credential of the
-	/// current session signs (no session: unsigned), as a signed-in party's messages are.
+	/// Builds a sealer as DataSealerFactory does; the holder-of-key credential of the current session signs (no
+	/// session: unsigned), as a signed-in party's messages are.
 	/// </summary>
 	public class DataSealerBuilder : java.lang.Object
 	{
-		private Credential signer;
-
 		private DataSealerBuilder() { }
 
 		public static DataSealerBuilder newBuilder() => new DataSealerBuilder();
 
-		public virtual DataSealerBuilder addSigningCredential(Credential credential)
-		{
-			signer = credential;
-			return this;
-		}
-
 		public virtual DataSealer build()
-			=> DataSealerFactory.create(signer ?? be.draratro.technicalconnector.session.Session.getInstance().getSession()?.getHolderOfKeyCredential());
+			=> DataSealerFactory.create(be.draratro.technicalconnector.session.Session.getInstance().getSession()?.getHolderOfKeyCredential());
 	}
 }
 

@@ -1,6 +1,5 @@
 // Stand-in for java.io.OutputStream: write(int) writes the low byte, as in Java.
-// Bridge to .NET both ways: OutputStream.wrap(System.IO.Stream) writes to a .NET stream as a Java one,
-// and asStream() hands a Java stream to .NET code as a write-only System.IO.Stream.
+// asStream() hands a Java stream to .NET code as a write-only System.IO.Stream.
 using System;
 using System.IO;
 
@@ -22,26 +21,7 @@ namespace java.io
 
 		public virtual void close() { }
 
-		public static OutputStream wrap(Stream stream) => stream == null ? null : new StreamOutputStream(stream);
-
 		public virtual Stream asStream() => new JavaOutputStreamAdapter(this);
-
-		private sealed class StreamOutputStream : OutputStream
-		{
-			private readonly Stream stream;
-
-			internal StreamOutputStream(Stream stream) { this.stream = stream; }
-
-			public override void write(int b) => InputStream.Translate(() => { stream.WriteByte((byte)b); return 0; });
-
-			public override void write(byte[] b, int off, int len) => InputStream.Translate(() => { stream.Write(b, off, len); return 0; });
-
-			public override void flush() => InputStream.Translate(() => { stream.Flush(); return 0; });
-
-			public override void close() => stream.Dispose();
-
-			public override Stream asStream() => stream;
-		}
 
 		private sealed class JavaOutputStreamAdapter : Stream
 		{

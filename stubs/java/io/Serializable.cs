@@ -20,7 +20,5 @@ namespace java.io
 
 		// Strings, arrays and exceptions are serializable in Java as well.
 		private static bool IsInstance(object o) => o is __Interface || o is string || o is System.Array || o is System.Exception;
-
-		public object ToObject() => __n419d09ce27d40ccf8a2fb2a7;
 	}
 }

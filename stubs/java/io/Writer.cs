@@ -1,5 +1,4 @@
 // Stand-in for java.io.Writer and its writers: StringWriter, FileWriter, BufferedWriter.
-// asTextWriter() hands a Java writer to .NET code as a System.IO.TextWriter.
 using System.IO;
 using System.Text;
 
@@ -7,8 +6,6 @@ namespace java.io
 {
 	public abstract class Writer : java.lang.Object
 	{
-		public virtual void write(int c) => write(new[] { (char)c }, 0, 1);
-
 		public virtual void write(string str) => write(str.ToCharArray(), 0, str.Length);
 
 		public abstract void write(char[] cbuf, int off, int len);
@@ -16,44 +13,12 @@ namespace java.io
 		public virtual void flush() { }
 
 		public virtual void close() { }
-
-		public virtual TextWriter asTextWriter() => new JavaWriterAdapter(this);
-
-		private sealed class JavaWriterAdapter : TextWriter
-		{
-			private readonly Writer writer;
-
-			internal JavaWriterAdapter(Writer writer) { this.writer = writer; }
-
-			public override Encoding Encoding => Encoding.Unicode;
-
-			public override void Write(char value) => writer.write(value);
-
-			public override void Write(char[] buffer, int index, int count) => writer.write(buffer, index, count);
-
-			public override void Write(string value)
-			{
-				if (value != null)
-					writer.write(value);
-			}
-
-			public override void Flush() => writer.flush();
-
-			protected override void Dispose(bool disposing)
-			{
-				if (disposing)
-					writer.close();
-				base.Dispose(disposing);
-			}
-		}
 	}
 
 	public class StringWriter : Writer
 	{
 		// Java hands out the live buffer, a StringBuffer; java.lang.StringBuilder has the same use here.
 		private readonly java.lang.StringBuilder buffer = new java.lang.StringBuilder();
-
-		public override void write(int c) => buffer.append(((char)c).ToString());
 
 		public override void write(string str) => buffer.append(str);
 
@@ -81,8 +46,6 @@ namespace java.io
 		public override void flush() => InputStream.Translate(() => { text.Flush(); return 0; });
 
 		public override void close() => text.Dispose();
-
-		public override TextWriter asTextWriter() => text;
 	}
 
 	public class BufferedWriter : Writer

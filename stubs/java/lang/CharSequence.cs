@@ -29,10 +29,6 @@ namespace java.lang
 
 		public object ToObject() => __ref;
 
-		public int length() => __ref is string s ? s.Length : ((__Interface)__ref).length();
-
-		public char charAt(int index) => __ref is string s ? s[index] : ((__Interface)__ref).charAt(index);
-
 		public string toString() => __ref is string s ? s : ((__Interface)__ref).toString();
 
 		public static class __DefaultMethods

@@ -7,13 +7,9 @@ namespace java.lang
 {
 	public class ClassLoader : Object
 	{
-		private static readonly ClassLoader system = new ClassLoader(null);
-
 		private readonly Assembly assembly;
 
 		internal ClassLoader(Assembly assembly) { this.assembly = assembly; }
-
-		internal static ClassLoader getSystemClassLoader() => system;
 
 		public virtual java.net.URL getResource(string name)
 		{

@@ -9,7 +9,6 @@ namespace java.lang
 	{
 		public IllegalArgumentException() { }
 		public IllegalArgumentException(string message) : base(message) { }
-		public IllegalArgumentException(string message, global::System.Exception cause) : base(message, cause) { }
 		public IllegalArgumentException(global::System.Exception cause) : base(cause) { }
 		protected IllegalArgumentException(SerializationInfo info, StreamingContext context) : base(info, context) { }
 	}
@@ -17,17 +16,13 @@ namespace java.lang
 	[Serializable]
 	public class IllegalStateException : RuntimeException
 	{
-		public IllegalStateException() { }
 		public IllegalStateException(string message) : base(message) { }
-		protected IllegalStateException(SerializationInfo info, StreamingContext context) : base(info, context) { }
 	}
 
 	[Serializable]
 	public class UnsupportedOperationException : RuntimeException
 	{
 		public UnsupportedOperationException() { }
-		public UnsupportedOperationException(string message) : base(message) { }
-		protected UnsupportedOperationException(SerializationInfo info, StreamingContext context) : base(info, context) { }
 	}
 
 	[Serializable]
@@ -35,31 +30,24 @@ namespace java.lang
 	{
 		public NullPointerException() { }
 		public NullPointerException(string message) : base(message) { }
-		protected NullPointerException(SerializationInfo info, StreamingContext context) : base(info, context) { }
 	}
 
 	[Serializable]
 	public class ClassCastException : RuntimeException
 	{
-		public ClassCastException() { }
 		public ClassCastException(string message) : base(message) { }
-		protected ClassCastException(SerializationInfo info, StreamingContext context) : base(info, context) { }
 	}
 
 	[Serializable]
 	public class IndexOutOfBoundsException : RuntimeException
 	{
-		public IndexOutOfBoundsException() { }
 		public IndexOutOfBoundsException(string message) : base(message) { }
-		protected IndexOutOfBoundsException(SerializationInfo info, StreamingContext context) : base(info, context) { }
 	}
 
 	[Serializable]
 	public class NumberFormatException : IllegalArgumentException
 	{
-		public NumberFormatException() { }
 		public NumberFormatException(string message) : base(message) { }
-		protected NumberFormatException(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
 		internal static NumberFormatException forInputString(string s) => new NumberFormatException("For input string: \"" + s + "\"");
 	}
@@ -67,16 +55,11 @@ namespace java.lang
 	[Serializable]
 	public class InterruptedException : Exception
 	{
-		public InterruptedException() { }
 		public InterruptedException(string message) : base(message) { }
-		protected InterruptedException(SerializationInfo info, StreamingContext context) : base(info, context) { }
 	}
 
 	[Serializable]
 	public class NoSuchFieldError : Error
 	{
-		public NoSuchFieldError() { }
-		public NoSuchFieldError(string message) : base(message) { }
-		protected NoSuchFieldError(SerializationInfo info, StreamingContext context) : base(info, context) { }
 	}
 }

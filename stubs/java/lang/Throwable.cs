@@ -37,17 +37,11 @@ namespace java.lang
 
 		public override string ToString() => toString();
 
-		public void printStackTrace() => Console.Error.WriteLine(base.ToString());
-
 		public static string instancehelper_getMessage(global::System.Exception e) => e is Throwable t ? t.getMessage() : e.Message;
 
 		public static string instancehelper_getLocalizedMessage(global::System.Exception e) => e is Throwable t ? t.getLocalizedMessage() : e.Message;
 
 		public static global::System.Exception instancehelper_getCause(global::System.Exception e) => e is Throwable t ? t.getCause() : e.InnerException;
-
-		public static string instancehelper_toString(global::System.Exception e) => e.ToString();
-
-		public static void instancehelper_printStackTrace(global::System.Exception e) => Console.Error.WriteLine(e);
 
 		private readonly global::System.Collections.Generic.List<global::System.Exception> suppressed = new global::System.Collections.Generic.List<global::System.Exception>();
 
@@ -81,9 +75,5 @@ namespace java.lang
 	[Serializable]
 	public class Error : Throwable
 	{
-		public Error() { }
-		public Error(string message) : base(message) { }
-		public Error(string message, global::System.Exception cause) : base(message, cause) { }
-		protected Error(SerializationInfo info, StreamingContext context) : base(info, context) { }
 	}
 }

@@ -4,7 +4,6 @@
 using System;
 using System.IO;
 using System.Net;
-using System.Runtime.Serialization;
 
 namespace java.net
 {
@@ -137,15 +136,12 @@ namespace java.net
 	[Serializable]
 	public class MalformedURLException : java.io.IOException
 	{
-		public MalformedURLException() { }
 		public MalformedURLException(string msg) : base(msg) { }
-		protected MalformedURLException(SerializationInfo info, StreamingContext context) : base(info, context) { }
 	}
 
 	[Serializable]
 	public class URISyntaxException : java.lang.Exception
 	{
 		public URISyntaxException(string input, string reason) : base(reason + ": " + input) { }
-		protected URISyntaxException(SerializationInfo info, StreamingContext context) : base(info, context) { }
 	}
 }

@@ -11,8 +11,4 @@ namespace java.security
 	public interface PrivateKey : Key
 	{
 	}
-
-	public interface PublicKey : Key
-	{
-	}
 }

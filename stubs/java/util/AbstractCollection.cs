@@ -24,32 +24,12 @@ namespace java.util
 
 		public virtual bool add(object e) => throw new java.lang.UnsupportedOperationException();
 
-		public virtual bool remove(object o)
-		{
-			for (var it = iterator(); it.hasNext();)
-				if (JavaSemantics.Eq(o, it.next()))
-				{
-					it.remove();
-					return true;
-				}
-			return false;
-		}
-
 		public virtual bool addAll(Collection c)
 		{
 			bool modified = false;
 			foreach (var e in Elements(c))
 				modified |= add(e);
 			return modified;
-		}
-
-		public virtual void clear()
-		{
-			for (var it = iterator(); it.hasNext();)
-			{
-				it.next();
-				it.remove();
-			}
 		}
 
 		public virtual object[] toArray() => Elements(this).ToArray();
@@ -102,8 +82,6 @@ namespace java.util
 
 		public virtual void add(int index, object element) => throw new java.lang.UnsupportedOperationException();
 
-		public virtual object remove(int index) => throw new java.lang.UnsupportedOperationException();
-
 		public override bool add(object e)
 		{
 			add(size(), e);
@@ -119,12 +97,6 @@ namespace java.util
 		}
 
 		public override bool contains(object o) => indexOf(o) >= 0;
-
-		public override void clear()
-		{
-			for (int i = size() - 1; i >= 0; i--)
-				remove(i);
-		}
 
 		public override Iterator iterator() => new ListItr(this);
 
@@ -162,7 +134,6 @@ namespace java.util
 		{
 			private readonly AbstractList list;
 			private int cursor;
-			private int last = -1;
 
 			internal ListItr(AbstractList list) { this.list = list; }
 
@@ -172,17 +143,7 @@ namespace java.util
 			{
 				if (cursor >= list.size())
 					throw new NoSuchElementException();
-				last = cursor;
 				return list.get(cursor++);
-			}
-
-			public void remove()
-			{
-				if (last < 0)
-					throw new java.lang.IllegalStateException();
-				list.remove(last);
-				cursor = last;
-				last = -1;
 			}
 		}
 	}

@@ -108,14 +108,6 @@ namespace java.util
 				last = entries[cursor++];
 				return project(last);
 			}
-
-			public void remove()
-			{
-				if (last == null)
-					throw new java.lang.IllegalStateException();
-				map.table.Remove(last.key);
-				last = null;
-			}
 		}
 
 		private sealed class KeySetView : AbstractSet
@@ -127,10 +119,6 @@ namespace java.util
 			public override int size() => map.size();
 
 			public override bool contains(object o) => map.containsKey(o);
-
-			public override bool remove(object o) => map.table.Remove(o) != null;
-
-			public override void clear() => map.clear();
 
 			public override Iterator iterator() => new ViewIterator(map, e => e.key);
 		}
@@ -145,8 +133,6 @@ namespace java.util
 
 			public override bool contains(object o) => map.containsValue(o);
 
-			public override void clear() => map.clear();
-
 			public override Iterator iterator() => new ViewIterator(map, e => e.value);
 		}
 
@@ -159,10 +145,6 @@ namespace java.util
 			public override int size() => map.size();
 
 			public override bool contains(object o) => o is Map.Entry e && map.table.Find(e.getKey()) is MapEntry own && JavaSemantics.Eq(own.value, e.getValue());
-
-			public override bool remove(object o) => contains(o) && map.table.Remove(((Map.Entry)o).getKey()) != null;
-
-			public override void clear() => map.clear();
 
 			public override Iterator iterator() => new ViewIterator(map, e => e);
 		}

@@ -9,15 +9,6 @@ namespace java.util
 
 		public ArrayList() { items = new List<object>(); }
 
-		public ArrayList(int initialCapacity)
-		{
-			if (initialCapacity < 0)
-				throw new java.lang.IllegalArgumentException("Illegal Capacity: " + initialCapacity);
-			items = new List<object>(initialCapacity);
-		}
-
-		public ArrayList(Collection c) { items = new List<object>(Elements(c)); }
-
 		public override int size() => items.Count;
 
 		public override object get(int index) => items[index];
@@ -37,15 +28,6 @@ namespace java.util
 			return true;
 		}
 
-		public override object remove(int index)
-		{
-			var old = items[index];
-			items.RemoveAt(index);
-			return old;
-		}
-
-		public override void clear() => items.Clear();
-
 		public override object[] toArray() => items.ToArray();
 	}
 
@@ -55,8 +37,6 @@ namespace java.util
 
 		public LinkedList() { }
 
-		public LinkedList(Collection c) { items.addAll(c); }
-
 		public override int size() => items.size();
 
 		public override object get(int index) => items.get(index);
@@ -64,9 +44,5 @@ namespace java.util
 		public override object set(int index, object element) => items.set(index, element);
 
 		public override void add(int index, object element) => items.add(index, element);
-
-		public override object remove(int index) => items.remove(index);
-
-		public override void clear() => items.clear();
 	}
 }

@@ -59,22 +59,6 @@ namespace java.util
 
 		public virtual TimeZone getTimeZone() => zone;
 
-		public virtual void setTimeZone(TimeZone value)
-		{
-			getTimeInMillis();
-			zone = value;
-			fieldsValid = false;
-		}
-
-		public virtual int get(int field)
-		{
-			if (!timeValid)
-				ComputeTime();
-			else if (!fieldsValid)
-				ComputeFields();
-			return fields[field];
-		}
-
 		public virtual void set(int field, int value)
 		{
 			if (timeValid && !fieldsValid)

@@ -11,11 +11,7 @@ namespace java.util
 
 		bool add(object e);
 
-		bool remove(object o);
-
 		bool addAll(Collection c);
-
-		void clear();
 
 		object[] toArray();
 

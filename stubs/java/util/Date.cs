@@ -15,10 +15,6 @@ namespace java.util
 
 		public virtual long getTime() => fastTime;
 
-		public virtual bool before(Date when) => fastTime < when.getTime();
-
-		public virtual bool after(Date when) => fastTime > when.getTime();
-
 		public override bool equals(object obj) => obj is Date d && d.getTime() == fastTime;
 
 		public override int hashCode() => (int)(fastTime ^ (long)((ulong)fastTime >> 32));

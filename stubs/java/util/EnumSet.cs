@@ -41,8 +41,6 @@ namespace java.util
 				return true;
 			}
 
-			public override bool remove(object o) => items.remove(o);
-
 			public override Iterator iterator() => items.iterator();
 		}
 	}

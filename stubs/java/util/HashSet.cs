@@ -8,17 +8,11 @@ namespace java.util
 
 		public HashSet() { }
 
-		public HashSet(Collection c) { addAll(c); }
-
 		public override int size() => map.size();
 
 		public override bool contains(object o) => map.containsKey(o);
 
 		public override bool add(object e) => map.put(e, Present) == null;
-
-		public override bool remove(object o) => map.remove(o) == Present;
-
-		public override void clear() => map.clear();
 
 		public override Iterator iterator() => map.keySet().iterator();
 	}

@@ -6,8 +6,6 @@ namespace java.util
 		bool hasNext();
 
 		object next();
-
-		void remove();
 	}
 
 	public interface Enumeration

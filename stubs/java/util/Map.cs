@@ -15,8 +15,6 @@ namespace java.util
 
 		object remove(object key);
 
-		void putAll(Map m);
-
 		void clear();
 
 		Set keySet();

@@ -8,21 +8,15 @@ namespace org.slf4j
 		void debug(string msg);
 		void debug(string format, object arg);
 		void debug(string format, object arg1, object arg2);
-		void debug(string msg, System.Exception t);
 
 		void info(string msg);
 		void info(string format, object arg);
-		void info(string format, object arg1, object arg2);
 		void info(string msg, System.Exception t);
 
 		void warn(string msg);
-		void warn(string format, object arg);
-		void warn(string format, object arg1, object arg2);
 		void warn(string msg, System.Exception t);
 
 		void error(string msg);
-		void error(string format, object arg);
-		void error(string format, object arg1, object arg2);
 		void error(string msg, System.Exception t);
 	}
 }

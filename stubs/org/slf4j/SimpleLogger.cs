@@ -18,21 +18,15 @@ namespace org.slf4j
 		public void debug(string msg) => log(LogLevel.DEBUG, msg, null);
 		public void debug(string format, object arg) => log(LogLevel.DEBUG, format, new[] { arg });
 		public void debug(string format, object arg1, object arg2) => log(LogLevel.DEBUG, format, new[] { arg1, arg2 });
-		public void debug(string msg, Exception t) => write(LogLevel.DEBUG, msg, t);
 
 		public void info(string msg) => log(LogLevel.INFO, msg, null);
 		public void info(string format, object arg) => log(LogLevel.INFO, format, new[] { arg });
-		public void info(string format, object arg1, object arg2) => log(LogLevel.INFO, format, new[] { arg1, arg2 });
 		public void info(string msg, Exception t) => write(LogLevel.INFO, msg, t);
 
 		public void warn(string msg) => log(LogLevel.WARN, msg, null);
-		public void warn(string format, object arg) => log(LogLevel.WARN, format, new[] { arg });
-		public void warn(string format, object arg1, object arg2) => log(LogLevel.WARN, format, new[] { arg1, arg2 });
 		public void warn(string msg, Exception t) => write(LogLevel.WARN, msg, t);
 
 		public void error(string msg) => log(LogLevel.ERROR, msg, null);
-		public void error(string format, object arg) => log(LogLevel.ERROR, format, new[] { arg });
-		public void error(string format, object arg1, object arg2) => log(LogLevel.ERROR, format, new[] { arg1, arg2 });
 		public void error(string msg, Exception t) => write(LogLevel.ERROR, msg, t);
 
 		private void write(LogLevel level, string msg, Exception t)

@@ -52,8 +52,6 @@ namespace java.nio.charset
 			return new Simple(encoding.WebName.ToUpperInvariant());
 		}
 
-		public string name() => canonicalName;
-
 		public virtual Encoding getEncoding() => encoding;
 
 		public override bool equals(object obj) => obj is Charset c && string.Equals(c.canonicalName, canonicalName, System.StringComparison.OrdinalIgnoreCase);
@@ -79,6 +77,5 @@ namespace java.nio.charset
 	public class UnsupportedCharsetException : java.lang.IllegalArgumentException
 	{
 		public UnsupportedCharsetException(string charsetName) : base(charsetName) { }
-		protected UnsupportedCharsetException(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
 	}
 }

@@ -79,7 +79,6 @@ namespace java.nio.file
 	public class NoSuchFileException : java.io.IOException
 	{
 		public NoSuchFileException(string file) : base(file) { }
-		protected NoSuchFileException(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
 	}
 
 	internal sealed class FsPath : java.lang.Object, Path

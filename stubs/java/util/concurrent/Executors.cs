@@ -2,7 +2,6 @@
 // a fixed pool of background threads taking tasks in order from a queue.
 using System;
 using System.Collections.Concurrent;
-using System.Runtime.Serialization;
 using System.Threading;
 
 namespace java.util.concurrent
@@ -101,6 +100,5 @@ namespace java.util.concurrent
 	public class ExecutionException : java.lang.Exception
 	{
 		public ExecutionException(Exception cause) : base(cause) { }
-		protected ExecutionException(SerializationInfo info, StreamingContext context) : base(info, context) { }
 	}
 }

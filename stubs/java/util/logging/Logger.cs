@@ -6,8 +6,6 @@ namespace java.util.logging
 {
 	public class Level : java.lang.Object
 	{
-		public static readonly Level SEVERE = new Level("SEVERE", 1000);
-		public static readonly Level WARNING = new Level("WARNING", 900);
 		public static readonly Level INFO = new Level("INFO", 800);
 
 		private readonly string name;
@@ -44,8 +42,6 @@ namespace java.util.logging
 				return logger;
 			}
 		}
-
-		public string getName() => name;
 
 		// {0} in the message takes the parameter, as java.text.MessageFormat would.
 		public virtual void log(Level level, string msg, object param1)

@@ -62,6 +62,5 @@ namespace java.util.zip
 	public class ZipException : java.io.IOException
 	{
 		public ZipException(string s) : base(s) { }
-		protected ZipException(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
 	}
 }

@@ -11,7 +11,6 @@ namespace javax.jws.soap
 			private ParameterStyle() { }
 
 			public const __Enum BARE = __Enum.BARE;
-			public const __Enum WRAPPED = __Enum.WRAPPED;
 
 			[Serializable]
 			public enum __Enum

@@ -28,7 +28,5 @@ namespace javax.xml.bind
 		public virtual java.lang.Class getDeclaredType() => declaredType;
 
 		public virtual object getValue() => value;
-
-		public virtual void setValue(object value) { this.value = value; }
 	}
 }

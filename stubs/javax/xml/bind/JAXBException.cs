@@ -13,11 +13,7 @@ namespace javax.xml.bind
 
 		public JAXBException(string message, System.Exception exception) : base(message, exception) { linkedException = exception; }
 
-		public JAXBException(System.Exception exception) : base(null, exception) { linkedException = exception; }
-
 		public virtual System.Exception getLinkedException() => linkedException;
-
-		public virtual void setLinkedException(System.Exception exception) { linkedException = exception; }
 
 		public override string toString()
 			=> linkedException == null ? base.toString() : base.toString() + "\n - with linked exception:\n[" + linkedException + "]";
@@ -29,7 +25,5 @@ namespace javax.xml.bind
 		public UnmarshalException(string message) : base(message) { }
 
 		public UnmarshalException(string message, System.Exception exception) : base(message, exception) { }
-
-		public UnmarshalException(System.Exception exception) : base(exception) { }
 	}
 }

@@ -1,5 +1,5 @@
 // Stand-in for javax.xml.bind.Marshaller: writes a bound object (or JAXBElement) as XML to a byte stream,
-// a writer, a DOM node or a transform Result; honours jaxb.formatted.output, jaxb.encoding and jaxb.fragment.
+// a writer or a DOM node; honours jaxb.formatted.output, jaxb.encoding and jaxb.fragment.
 using System;
 using System.IO;
 using System.Reflection;
@@ -15,8 +15,6 @@ namespace javax.xml.bind
 		void marshal(object jaxbElement, java.io.Writer writer);
 
 		void marshal(object jaxbElement, org.w3c.dom.Node node);
-
-		void marshal(object jaxbElement, javax.xml.transform.Result result);
 
 		void setProperty(string name, object value);
 	}
@@ -70,26 +68,6 @@ namespace javax.xml.bind
 			var target = org.w3c.dom.DomNodes.unwrap(node);
 			var document = target as XmlDocument ?? target.OwnerDocument;
 			target.AppendChild(Build(jaxbElement, document));
-		}
-
-		public void marshal(object jaxbElement, javax.xml.transform.Result result)
-		{
-			switch (result)
-			{
-				case javax.xml.transform.stream.StreamResult stream when stream.getOutputStream() != null:
-					marshal(jaxbElement, stream.getOutputStream());
-					break;
-				case javax.xml.transform.stream.StreamResult stream:
-					marshal(jaxbElement, stream.getWriter());
-					break;
-				case javax.xml.transform.dom.DOMResult dom:
-					if (dom.getNode() == null)
-						dom.setNode(org.w3c.dom.DomNodes.wrap(new XmlDocument()));
-					marshal(jaxbElement, dom.getNode());
-					break;
-				default:
-					throw new java.lang.IllegalArgumentException("unsupported Result " + result);
-			}
 		}
 
 		private Encoding TextEncoding()

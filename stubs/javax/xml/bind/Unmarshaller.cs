@@ -1,4 +1,4 @@
-// Stand-in for javax.xml.bind.Unmarshaller: reads XML (byte stream, reader, DOM node, transform Source or
+// Stand-in for javax.xml.bind.Unmarshaller: reads XML (byte stream, reader, DOM node or
 // StAX reader) back into the bound classes; a root element of a known class gives the object, one declared
 // by an ObjectFactory (or read as a given class) gives a JAXBElement.
 using System;
@@ -13,13 +13,7 @@ namespace javax.xml.bind
 
 		object unmarshal(java.io.Reader reader);
 
-		object unmarshal(org.w3c.dom.Node node);
-
-		object unmarshal(javax.xml.transform.Source source);
-
 		JAXBElement unmarshal(org.w3c.dom.Node node, java.lang.Class declaredType);
-
-		JAXBElement unmarshal(javax.xml.transform.Source source, java.lang.Class declaredType);
 
 		JAXBElement unmarshal(javax.xml.stream.XMLStreamReader reader, java.lang.Class declaredType);
 	}
@@ -34,15 +28,8 @@ namespace javax.xml.bind
 
 		public object unmarshal(java.io.Reader reader) => Read(() => Load(XmlReader.Create(reader.asTextReader(), Settings())), e => binding.Unmarshal(e));
 
-		public object unmarshal(org.w3c.dom.Node node) => Read(() => ElementOf(node), e => binding.Unmarshal(e));
-
-		public object unmarshal(javax.xml.transform.Source source) => Read(() => ElementOf(source), e => binding.Unmarshal(e));
-
 		public JAXBElement unmarshal(org.w3c.dom.Node node, java.lang.Class declaredType)
 			=> (JAXBElement)Read(() => ElementOf(node), e => binding.Wrap(e, declaredType));
-
-		public JAXBElement unmarshal(javax.xml.transform.Source source, java.lang.Class declaredType)
-			=> (JAXBElement)Read(() => ElementOf(source), e => binding.Wrap(e, declaredType));
 
 		public JAXBElement unmarshal(javax.xml.stream.XMLStreamReader reader, java.lang.Class declaredType)
 			=> (JAXBElement)Read(() => Load(reader.XmlReader), e => binding.Wrap(e, declaredType));
@@ -62,23 +49,6 @@ namespace javax.xml.bind
 			var xml = org.w3c.dom.DomNodes.unwrap(node);
 			return xml as XmlElement ?? (xml as XmlDocument)?.DocumentElement
 				?? throw new java.lang.IllegalArgumentException("not an element or document node");
-		}
-
-		private static XmlElement ElementOf(javax.xml.transform.Source source)
-		{
-			switch (source)
-			{
-				case javax.xml.transform.dom.DOMSource dom:
-					return ElementOf(dom.getNode());
-				case javax.xml.transform.stream.StreamSource stream when stream.getInputStream() != null:
-					return Load(XmlReader.Create(stream.getInputStream().asStream(), Settings()));
-				case javax.xml.transform.stream.StreamSource stream when stream.getReader() != null:
-					return Load(XmlReader.Create(stream.getReader().asTextReader(), Settings()));
-				case javax.xml.transform.stream.StreamSource stream when stream.getSystemId() != null:
-					return Load(XmlReader.Create(stream.getSystemId(), Settings()));
-				default:
-					throw new java.lang.IllegalArgumentException("unsupported Source " + source);
-			}
 		}
 
 		private static object Read(Func<XmlElement> load, Func<XmlElement, object> bind)

@@ -14,9 +14,5 @@ namespace javax.xml.datatype
 
 	public class DatatypeConfigurationException : java.lang.Exception
 	{
-		public DatatypeConfigurationException() { }
-		public DatatypeConfigurationException(string message) : base(message) { }
-		public DatatypeConfigurationException(string message, System.Exception cause) : base(message, cause) { }
-		public DatatypeConfigurationException(System.Exception cause) : base(cause) { }
 	}
 }

@@ -24,8 +24,6 @@ namespace javax.xml.@namespace
 
 		public virtual string getLocalPart() => localPart;
 
-		public virtual string getPrefix() => prefix;
-
 		public override bool equals(object obj) =>
 			obj is QName other && other.namespaceURI == namespaceURI && other.localPart == localPart;
 

@@ -97,8 +97,6 @@ namespace javax.xml.parsers
 
 		public virtual void setErrorHandler(org.xml.sax.ErrorHandler errorHandler) { this.errorHandler = errorHandler; }
 
-		public virtual org.w3c.dom.Document newDocument() => (org.w3c.dom.Document)org.w3c.dom.DomNodes.wrap(new XmlDocument());
-
 		public virtual org.w3c.dom.Document parse(java.io.InputStream input)
 		{
 			if (input == null)
@@ -184,7 +182,6 @@ namespace javax.xml.parsers
 
 	public class ParserConfigurationException : java.lang.Exception
 	{
-		public ParserConfigurationException() { }
 		public ParserConfigurationException(string message) : base(message) { }
 	}
 }

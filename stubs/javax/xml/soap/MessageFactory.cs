@@ -42,14 +42,5 @@ namespace javax.xml.soap
 
 	public class MimeHeaders : java.lang.Object
 	{
-		private readonly List<KeyValuePair<string, string>> headers = new List<KeyValuePair<string, string>>();
-
-		public virtual void addHeader(string name, string value) => headers.Add(new KeyValuePair<string, string>(name, value));
-
-		public virtual string[] getHeader(string name)
-		{
-			var found = headers.FindAll(h => string.Equals(h.Key, name, System.StringComparison.OrdinalIgnoreCase));
-			return found.Count == 0 ? null : found.ConvertAll(h => h.Value).ToArray();
-		}
 	}
 }

@@ -27,10 +27,6 @@ namespace javax.xml.soap
 		SOAPFault getFault();
 
 		bool hasFault();
-
-		SOAPBodyElement addDocument(org.w3c.dom.Document document);
-
-		org.w3c.dom.Document extractContentAsDocument();
 	}
 
 	public interface SOAPFault : SOAPBodyElement

@@ -3,9 +3,7 @@ namespace javax.xml.soap
 {
 	public class SOAPException : java.lang.Exception
 	{
-		public SOAPException() { }
 		public SOAPException(string reason) : base(reason) { }
 		public SOAPException(string reason, System.Exception cause) : base(reason, cause) { }
-		public SOAPException(System.Exception cause) : base(cause) { }
 	}
 }

@@ -76,36 +76,6 @@ namespace javax.xml.soap
 		public SOAPFault getFault() => (SOAPFault)DomNodes.wrap(SoapElements.ChildElement(element, element.NamespaceURI, "Fault"));
 
 		public bool hasFault() => getFault() != null;
-
-		public SOAPBodyElement addDocument(Document document)
-		{
-			var root = ((XmlDocument)document.XmlNode).DocumentElement;
-			if (root == null)
-				throw new SOAPException("The document has no element to add to the body");
-			var imported = element.OwnerDocument.ImportNode(root, true);
-			element.AppendChild(imported);
-			return (SOAPBodyElement)DomNodes.wrap(imported);
-		}
-
-		public Document extractContentAsDocument()
-		{
-			XmlElement content = null;
-			foreach (XmlNode child in element.ChildNodes)
-			{
-				if (child is XmlElement e)
-				{
-					if (content != null)
-						throw new SOAPException("The body holds more than one element");
-					content = e;
-				}
-			}
-			if (content == null)
-				throw new SOAPException("The body holds no element");
-			var document = new XmlDocument { PreserveWhitespace = true };
-			document.AppendChild(document.ImportNode(content, true));
-			element.RemoveChild(content);
-			return (Document)DomNodes.wrap(document);
-		}
 	}
 
 	internal sealed class Fault : BodyElement, SOAPFault

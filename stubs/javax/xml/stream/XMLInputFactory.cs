@@ -51,8 +51,6 @@ namespace javax.xml.stream
 	public interface XMLStreamReader
 	{
 		XmlReader XmlReader { get; }
-
-		void close();
 	}
 
 	internal sealed class StreamReaderOf : java.lang.Object, XMLStreamReader
@@ -60,14 +58,10 @@ namespace javax.xml.stream
 		internal StreamReaderOf(XmlReader reader) { XmlReader = reader; }
 
 		public XmlReader XmlReader { get; }
-
-		public void close() => XmlReader.Dispose();
 	}
 
 	public class XMLStreamException : java.lang.Exception
 	{
-		public XMLStreamException(string message) : base(message) { }
-		public XMLStreamException(System.Exception cause) : base(cause) { }
 		public XMLStreamException(string message, System.Exception cause) : base(message, cause) { }
 	}
 }

@@ -29,10 +29,6 @@ namespace javax.xml.ws
 
 	public class WebServiceException : java.lang.RuntimeException
 	{
-		public WebServiceException() { }
 		public WebServiceException(string message) : base(message) { }
-		public WebServiceException(string message, System.Exception cause) : base(message, cause) { }
-		public WebServiceException(System.Exception cause) : base(cause) { }
-		protected WebServiceException(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
 	}
 }

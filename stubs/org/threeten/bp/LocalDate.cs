@@ -1,7 +1,6 @@
 // Stand-in for org.threeten.bp.LocalDate (and DateTimeException): an ISO calendar date without zone, over System.DateTime, with java.time's semantics.
 using System;
 using System.Globalization;
-using System.Runtime.Serialization;
 
 namespace org.threeten.bp
 {
@@ -60,7 +59,5 @@ namespace org.threeten.bp
 	public class DateTimeException : java.lang.RuntimeException
 	{
 		public DateTimeException(string message) : base(message) { }
-
-		protected DateTimeException(SerializationInfo info, StreamingContext context) : base(info, context) { }
 	}
 }

@@ -16,13 +16,7 @@ namespace org.xml.sax
 		private java.io.Reader characterStream;
 		private string systemId;
 
-		public InputSource() { }
-
-		public InputSource(string systemId) { this.systemId = systemId; }
-
 		public InputSource(java.io.InputStream byteStream) { this.byteStream = byteStream; }
-
-		public InputSource(java.io.Reader characterStream) { this.characterStream = characterStream; }
 
 		public virtual java.io.InputStream getByteStream() => byteStream;
 

@@ -3,9 +3,7 @@ namespace org.xml.sax
 {
 	public class SAXException : java.lang.Exception
 	{
-		public SAXException() { }
 		public SAXException(string message) : base(message) { }
-		public SAXException(System.Exception e) : base(e) { }
 		public SAXException(string message, System.Exception e) : base(message, e) { }
 
 		// Without a message of its own, a SAXException reports the message of the exception it wraps.
@@ -19,8 +17,6 @@ namespace org.xml.sax
 		private readonly int lineNumber;
 		private readonly int columnNumber;
 
-		public SAXParseException(string message, string publicId, string systemId, int lineNumber, int columnNumber) : this(message, publicId, systemId, lineNumber, columnNumber, null) { }
-
 		public SAXParseException(string message, string publicId, string systemId, int lineNumber, int columnNumber, System.Exception e) : base(message, e)
 		{
 			this.publicId = publicId;
@@ -28,10 +24,6 @@ namespace org.xml.sax
 			this.lineNumber = lineNumber;
 			this.columnNumber = columnNumber;
 		}
-
-		public virtual string getPublicId() => publicId;
-
-		public virtual string getSystemId() => systemId;
 
 		public virtual int getLineNumber() => lineNumber;
 

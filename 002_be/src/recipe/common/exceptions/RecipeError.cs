@@ -8,8 +8,6 @@ namespace be.recipe.common.exceptions
 	[Serializable]
 	public class RecipeError : global::java.lang.Exception
 	{
-		private const long serialVersionUID = 1L;
-
 		public RecipeError(string message) : base(message)
 		{
 		}

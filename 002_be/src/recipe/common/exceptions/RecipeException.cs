@@ -9,8 +9,6 @@ namespace be.recipe.common.exceptions
 	[Serializable]
 	public class RecipeException : global::java.lang.Exception
 	{
-		private const long serialVersionUID = 1L;
-
 		private RecipeExceptionDetails faultInfo;
 
 		public RecipeException(string message, RecipeExceptionDetails faultInfo) : base(message)

@@ -23,11 +23,6 @@ namespace be.recipe.services.executor
 		{
 		}
 
-		public virtual void setSession(byte[] value)
-		{
-			session = value;
-		}
-
 		public virtual global::java.util.List getItems()
 		{
 			// Created on first access, so the live list is never null.

@@ -29,11 +29,6 @@ namespace be.recipe.services.executor
 			return rid;
 		}
 
-		public virtual string getReason()
-		{
-			return reason;
-		}
-
 		public virtual byte[] getSymmKey()
 		{
 			return symmKey;

@@ -34,15 +34,6 @@ namespace javax.xml.bind.annotation
 			return System.Array.ConvertAll((object[])v, o => (string)o);
 		}
 
-		internal Type[] Types(string key)
-		{
-			if (!values.TryGetValue(key, out var v))
-				return null;
-			if (v is Type t)
-				return new[] { t };
-			return System.Array.ConvertAll((object[])v, o => (Type)o);
-		}
-
 		// Enum constants decode to their name; classes to the System.Type; arrays to object[].
 		private static object Decode(object value)
 		{

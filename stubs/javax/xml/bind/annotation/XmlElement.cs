@@ -32,11 +32,9 @@ namespace javax.xml.bind.annotation
 		public string name { get; set; }
 		public string Name { get => name; set => name = value; }
 		public string @namespace { get; set; }
-		public string Namespace { get => @namespace; set => @namespace = value; }
 		public bool required { get; set; }
 		public bool Required { get => required; set => required = value; }
 		public bool nillable { get; set; }
-		public bool IsNullable { get => nillable; set => nillable = value; }
 		public Type type { get; set; }
 		public Type Type { get => type; set => type = value; }
 	}

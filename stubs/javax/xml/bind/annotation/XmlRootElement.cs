@@ -19,7 +19,6 @@ namespace javax.xml.bind.annotation
 		}
 
 		public string name { get; set; }
-		public string Name { get => name; set => name = value; }
 		public string @namespace { get; set; }
 		public string Namespace { get => @namespace; set => @namespace = value; }
 		public string namespace_ { get => @namespace; set => @namespace = value; }

@@ -28,7 +28,6 @@ namespace javax.xml.bind.annotation
 		public string name { get; set; }
 		public string Name { get => name; set => name = value; }
 		public string @namespace { get; set; }
-		public string Namespace { get => @namespace; set => @namespace = value; }
 		public string[] propOrder { get; set; }
 		public string[] PropOrder { get => propOrder; set => propOrder = value; }
 	}

@@ -14,10 +14,6 @@ namespace javax.xml.transform.dom
 	{
 		private org.w3c.dom.Node node;
 
-		public DOMResult() { }
-
-		public DOMResult(org.w3c.dom.Node node) { this.node = node; }
-
 		public virtual org.w3c.dom.Node getNode() => node;
 
 		public virtual void setNode(org.w3c.dom.Node node) { this.node = node; }

@@ -1,5 +1,5 @@
 // Stand-in for javax.xml.transform.stream.StreamSource and StreamResult: XML read from a byte stream, a reader or a
-// system id (file path or URL), and written to a byte stream or a writer.
+// system id (file path or URL), and written to a writer.
 namespace javax.xml.transform.stream
 {
 	public class StreamSource : java.lang.Object, Source
@@ -13,12 +13,6 @@ namespace javax.xml.transform.stream
 		public StreamSource(java.io.Reader reader) { this.reader = reader; }
 
 		public StreamSource(string systemId) { this.systemId = systemId; }
-
-		public virtual java.io.InputStream getInputStream() => inputStream;
-
-		public virtual java.io.Reader getReader() => reader;
-
-		public virtual string getSystemId() => systemId;
 
 		// Opens the source as a System.Xml reader.
 		internal System.Xml.XmlReader OpenReader(System.Xml.XmlReaderSettings settings)
@@ -39,8 +33,6 @@ namespace javax.xml.transform.stream
 		private readonly java.io.OutputStream outputStream;
 
 		public StreamResult(java.io.Writer writer) { this.writer = writer; }
-
-		public StreamResult(java.io.OutputStream outputStream) { this.outputStream = outputStream; }
 
 		public virtual java.io.Writer getWriter() => writer;
 

@@ -206,11 +206,6 @@ namespace be.belvilio.draratro.recipe.protocol.v4
         {
         }
 
-        // for serialization
-        protected GetPrescriptionStatusRequest(SerializationInfo info, StreamingContext context) : base(info, context)
-        {
-        }
-
         /// <summary>
         /// Copies the wire fields into a plain base-type instance so the ObjectFactory element
         /// wraps the base type rather than this subclass.
@@ -228,17 +223,12 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     }
 
     /// <summary>
-    /// Deprecated response wrapper with serialization support only.
+    /// Deprecated response wrapper; it adds nothing to the base type.
     /// </summary>
     [Serializable, Obsolete, java.lang.Deprecated]
     public class GetPrescriptionStatusResponse : GetPrescriptionStatusResponseType
     {
         public GetPrescriptionStatusResponse()
-        {
-        }
-
-        // for serialization
-        protected GetPrescriptionStatusResponse(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
@@ -250,11 +240,6 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     public class RevokePrescriptionRequest : RevokePrescriptionRequestType
     {
         public RevokePrescriptionRequest()
-        {
-        }
-
-        // for serialization
-        protected RevokePrescriptionRequest(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
 
@@ -275,17 +260,12 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     }
 
     /// <summary>
-    /// Deprecated response wrapper with serialization support only.
+    /// Deprecated response wrapper; it adds nothing to the base type.
     /// </summary>
     [Serializable, Obsolete, java.lang.Deprecated]
     public class RevokePrescriptionResponse : RevokePrescriptionResponseType
     {
         public RevokePrescriptionResponse()
-        {
-        }
-
-        // for serialization
-        protected RevokePrescriptionResponse(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
@@ -297,11 +277,6 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     public class GetPrescriptionRequest : GetPrescriptionRequestType
     {
         public GetPrescriptionRequest()
-        {
-        }
-
-        // for serialization
-        protected GetPrescriptionRequest(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
 
@@ -322,17 +297,12 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     }
 
     /// <summary>
-    /// Deprecated response wrapper with serialization support only.
+    /// Deprecated response wrapper; it adds nothing to the base type.
     /// </summary>
     [Serializable, Obsolete, java.lang.Deprecated]
     public class GetPrescriptionResponse : GetPrescriptionResponseType
     {
         public GetPrescriptionResponse()
-        {
-        }
-
-        // for serialization
-        protected GetPrescriptionResponse(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
@@ -344,11 +314,6 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     public class ListOpenPrescriptionsRequest : ListOpenPrescriptionsRequestType
     {
         public ListOpenPrescriptionsRequest()
-        {
-        }
-
-        // for serialization
-        protected ListOpenPrescriptionsRequest(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
 
@@ -369,17 +334,12 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     }
 
     /// <summary>
-    /// Deprecated response wrapper with serialization support only.
+    /// Deprecated response wrapper; it adds nothing to the base type.
     /// </summary>
     [Serializable, Obsolete, java.lang.Deprecated]
     public class ListOpenPrescriptionsResponse : ListOpenPrescriptionsResponseType
     {
         public ListOpenPrescriptionsResponse()
-        {
-        }
-
-        // for serialization
-        protected ListOpenPrescriptionsResponse(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
@@ -391,11 +351,6 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     public class ListRidsHistoryRequest : ListRidsHistoryRequestType
     {
         public ListRidsHistoryRequest()
-        {
-        }
-
-        // for serialization
-        protected ListRidsHistoryRequest(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
 
@@ -416,17 +371,12 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     }
 
     /// <summary>
-    /// Deprecated response wrapper with serialization support only.
+    /// Deprecated response wrapper; it adds nothing to the base type.
     /// </summary>
     [Serializable, Obsolete, java.lang.Deprecated]
     public class ListRidsHistoryResponse : ListRidsHistoryResponseType
     {
         public ListRidsHistoryResponse()
-        {
-        }
-
-        // for serialization
-        protected ListRidsHistoryResponse(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
@@ -438,11 +388,6 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     public class ListOpenRidsRequest : ListOpenRidsRequestType
     {
         public ListOpenRidsRequest()
-        {
-        }
-
-        // for serialization
-        protected ListOpenRidsRequest(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
 
@@ -463,17 +408,12 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     }
 
     /// <summary>
-    /// Deprecated response wrapper with serialization support only.
+    /// Deprecated response wrapper; it adds nothing to the base type.
     /// </summary>
     [Serializable, Obsolete, java.lang.Deprecated]
     public class ListOpenRidsResponse : ListOpenRidsResponseType
     {
         public ListOpenRidsResponse()
-        {
-        }
-
-        // for serialization
-        protected ListOpenRidsResponse(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
@@ -485,11 +425,6 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     public class PutVisionForPrescriberRequest : PutVisionForPrescriberRequestType
     {
         public PutVisionForPrescriberRequest()
-        {
-        }
-
-        // for serialization
-        protected PutVisionForPrescriberRequest(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
 
@@ -511,17 +446,12 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     }
 
     /// <summary>
-    /// Deprecated response wrapper with serialization support only.
+    /// Deprecated response wrapper; it adds nothing to the base type.
     /// </summary>
     [Serializable, Obsolete, java.lang.Deprecated]
     public class PutVisionForPrescriberResponse : PutVisionForPrescriberResponseType
     {
         public PutVisionForPrescriberResponse()
-        {
-        }
-
-        // for serialization
-        protected PutVisionForPrescriberResponse(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
@@ -533,11 +463,6 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     public class PutVisionForPatientRequest : PutVisionForPatientRequestType
     {
         public PutVisionForPatientRequest()
-        {
-        }
-
-        // for serialization
-        protected PutVisionForPatientRequest(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
 
@@ -558,17 +483,12 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     }
 
     /// <summary>
-    /// Deprecated response wrapper with serialization support only.
+    /// Deprecated response wrapper; it adds nothing to the base type.
     /// </summary>
     [Serializable, Obsolete, java.lang.Deprecated]
     public class PutVisionForPatientResponse : PutVisionForPatientResponseType
     {
         public PutVisionForPatientResponse()
-        {
-        }
-
-        // for serialization
-        protected PutVisionForPatientResponse(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
@@ -580,11 +500,6 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     public class ListRelationsRequest : ListRelationsRequestType
     {
         public ListRelationsRequest()
-        {
-        }
-
-        // for serialization
-        protected ListRelationsRequest(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
 
@@ -605,17 +520,12 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     }
 
     /// <summary>
-    /// Deprecated response wrapper with serialization support only.
+    /// Deprecated response wrapper; it adds nothing to the base type.
     /// </summary>
     [Serializable, Obsolete, java.lang.Deprecated]
     public class ListRelationsResponse : ListRelationsResponseType
     {
         public ListRelationsResponse()
-        {
-        }
-
-        // for serialization
-        protected ListRelationsResponse(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
@@ -627,11 +537,6 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     public class GetValidationPropertiesRequest : GetValidationPropertiesRequestType
     {
         public GetValidationPropertiesRequest()
-        {
-        }
-
-        // for serialization
-        protected GetValidationPropertiesRequest(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
 
@@ -652,17 +557,12 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     }
 
     /// <summary>
-    /// Deprecated response wrapper with serialization support only.
+    /// Deprecated response wrapper; it adds nothing to the base type.
     /// </summary>
     [Serializable, Obsolete, java.lang.Deprecated]
     public class GetValidationPropertiesResponse : GetValidationPropertiesResponseType
     {
         public GetValidationPropertiesResponse()
-        {
-        }
-
-        // for serialization
-        protected GetValidationPropertiesResponse(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
@@ -674,11 +574,6 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     public class PutFeedbackFlagRequest : PutFeedbackFlagRequestType
     {
         public PutFeedbackFlagRequest()
-        {
-        }
-
-        // for serialization
-        protected PutFeedbackFlagRequest(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
 
@@ -699,17 +594,12 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     }
 
     /// <summary>
-    /// Deprecated response wrapper with serialization support only.
+    /// Deprecated response wrapper; it adds nothing to the base type.
     /// </summary>
     [Serializable, Obsolete, java.lang.Deprecated]
     public class PutFeedbackFlagResponse : PutFeedbackFlagResponseType
     {
         public PutFeedbackFlagResponse()
-        {
-        }
-
-        // for serialization
-        protected PutFeedbackFlagResponse(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
@@ -721,11 +611,6 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     public class GetVisionRequest : GetVisionRequestType
     {
         public GetVisionRequest()
-        {
-        }
-
-        // for serialization
-        protected GetVisionRequest(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
 
@@ -746,17 +631,12 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     }
 
     /// <summary>
-    /// Deprecated response wrapper with serialization support only.
+    /// Deprecated response wrapper; it adds nothing to the base type.
     /// </summary>
     [Serializable, Obsolete, java.lang.Deprecated]
     public class GetVisionResponse : GetVisionResponseType
     {
         public GetVisionResponse()
-        {
-        }
-
-        // for serialization
-        protected GetVisionResponse(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
@@ -768,11 +648,6 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     public class ListReservationsRequest : ListReservationsRequestType
     {
         public ListReservationsRequest()
-        {
-        }
-
-        // for serialization
-        protected ListReservationsRequest(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
 
@@ -793,17 +668,12 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     }
 
     /// <summary>
-    /// Deprecated response wrapper with serialization support only.
+    /// Deprecated response wrapper; it adds nothing to the base type.
     /// </summary>
     [Serializable, Obsolete, java.lang.Deprecated]
     public class ListReservationsResponse : ListReservationsResponseType
     {
         public ListReservationsResponse()
-        {
-        }
-
-        // for serialization
-        protected ListReservationsResponse(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
@@ -815,11 +685,6 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     public class SendNotificationRequest : SendNotificationRequestType
     {
         public SendNotificationRequest()
-        {
-        }
-
-        // for serialization
-        protected SendNotificationRequest(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
 
@@ -840,17 +705,12 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     }
 
     /// <summary>
-    /// Deprecated response wrapper with serialization support only.
+    /// Deprecated response wrapper; it adds nothing to the base type.
     /// </summary>
     [Serializable, Obsolete, java.lang.Deprecated]
     public class SendNotificationResponse : SendNotificationResponseType
     {
         public SendNotificationResponse()
-        {
-        }
-
-        // for serialization
-        protected SendNotificationResponse(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
@@ -862,11 +722,6 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     public class ListFeedbacksRequest : ListFeedbacksRequestType
     {
         public ListFeedbacksRequest()
-        {
-        }
-
-        // for serialization
-        protected ListFeedbacksRequest(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
 
@@ -887,17 +742,12 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     }
 
     /// <summary>
-    /// Deprecated response wrapper with serialization support only.
+    /// Deprecated response wrapper; it adds nothing to the base type.
     /// </summary>
     [Serializable, Obsolete, java.lang.Deprecated]
     public class ListFeedbacksResponse : ListFeedbacksResponseType
     {
         public ListFeedbacksResponse()
-        {
-        }
-
-        // for serialization
-        protected ListFeedbacksResponse(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
@@ -909,11 +759,6 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     public class GetPrescriptionForExecutorRequest : GetPrescriptionForExecutorRequestType
     {
         public GetPrescriptionForExecutorRequest()
-        {
-        }
-
-        // for serialization
-        protected GetPrescriptionForExecutorRequest(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
 
@@ -935,17 +780,12 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     }
 
     /// <summary>
-    /// Deprecated response wrapper with serialization support only.
+    /// Deprecated response wrapper; it adds nothing to the base type.
     /// </summary>
     [Serializable, Obsolete, java.lang.Deprecated]
     public class GetPrescriptionForExecutorResponse : GetPrescriptionForExecutorResponseType
     {
         public GetPrescriptionForExecutorResponse()
-        {
-        }
-
-        // for serialization
-        protected GetPrescriptionForExecutorResponse(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
@@ -957,11 +797,6 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     public class MarkAsArchivedRequest : MarkAsArchivedRequestType
     {
         public MarkAsArchivedRequest()
-        {
-        }
-
-        // for serialization
-        protected MarkAsArchivedRequest(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
 
@@ -982,17 +817,12 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     }
 
     /// <summary>
-    /// Deprecated response wrapper with serialization support only.
+    /// Deprecated response wrapper; it adds nothing to the base type.
     /// </summary>
     [Serializable, Obsolete, java.lang.Deprecated]
     public class MarkAsArchivedResponse : MarkAsArchivedResponseType
     {
         public MarkAsArchivedResponse()
-        {
-        }
-
-        // for serialization
-        protected MarkAsArchivedResponse(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
@@ -1004,11 +834,6 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     public class UpdateReservationRequest : UpdateReservationRequestType
     {
         public UpdateReservationRequest()
-        {
-        }
-
-        // for serialization
-        protected UpdateReservationRequest(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
 
@@ -1029,17 +854,12 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     }
 
     /// <summary>
-    /// Deprecated response wrapper with serialization support only.
+    /// Deprecated response wrapper; it adds nothing to the base type.
     /// </summary>
     [Serializable, Obsolete, java.lang.Deprecated]
     public class UpdateReservationResponse : UpdateReservationResponseType
     {
         public UpdateReservationResponse()
-        {
-        }
-
-        // for serialization
-        protected UpdateReservationResponse(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
@@ -1051,11 +871,6 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     public class GetExecutorProfileRequest : GetExecutorProfileRequestType
     {
         public GetExecutorProfileRequest()
-        {
-        }
-
-        // for serialization
-        protected GetExecutorProfileRequest(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
 
@@ -1076,17 +891,12 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     }
 
     /// <summary>
-    /// Deprecated response wrapper with serialization support only.
+    /// Deprecated response wrapper; it adds nothing to the base type.
     /// </summary>
     [Serializable, Obsolete, java.lang.Deprecated]
     public class GetExecutorProfileResponse : GetExecutorProfileResponseType
     {
         public GetExecutorProfileResponse()
-        {
-        }
-
-        // for serialization
-        protected GetExecutorProfileResponse(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
@@ -1098,11 +908,6 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     public class ListPrescriptionsRequest : ListPrescriptionsRequestType
     {
         public ListPrescriptionsRequest()
-        {
-        }
-
-        // for serialization
-        protected ListPrescriptionsRequest(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
 
@@ -1123,17 +928,12 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     }
 
     /// <summary>
-    /// Deprecated response wrapper with serialization support only.
+    /// Deprecated response wrapper; it adds nothing to the base type.
     /// </summary>
     [Serializable, Obsolete, java.lang.Deprecated]
     public class ListPrescriptionsResponse : ListPrescriptionsResponseType
     {
         public ListPrescriptionsResponse()
-        {
-        }
-
-        // for serialization
-        protected ListPrescriptionsResponse(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
@@ -1145,11 +945,6 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     public class UpdateProfileRequest : UpdateProfileRequestType
     {
         public UpdateProfileRequest()
-        {
-        }
-
-        // for serialization
-        protected UpdateProfileRequest(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
 
@@ -1170,17 +965,12 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     }
 
     /// <summary>
-    /// Deprecated response wrapper with serialization support only.
+    /// Deprecated response wrapper; it adds nothing to the base type.
     /// </summary>
     [Serializable, Obsolete, java.lang.Deprecated]
     public class UpdateProfileResponse : UpdateProfileResponseType
     {
         public UpdateProfileResponse()
-        {
-        }
-
-        // for serialization
-        protected UpdateProfileResponse(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
@@ -1192,11 +982,6 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     public class GetProfileRequest : GetProfileRequestType
     {
         public GetProfileRequest()
-        {
-        }
-
-        // for serialization
-        protected GetProfileRequest(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
 
@@ -1217,17 +1002,12 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     }
 
     /// <summary>
-    /// Deprecated response wrapper with serialization support only.
+    /// Deprecated response wrapper; it adds nothing to the base type.
     /// </summary>
     [Serializable, Obsolete, java.lang.Deprecated]
     public class GetProfileResponse : GetProfileResponseType
     {
         public GetProfileResponse()
-        {
-        }
-
-        // for serialization
-        protected GetProfileResponse(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
@@ -1239,11 +1019,6 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     public class RevokeRelationRequest : RevokeRelationRequestType
     {
         public RevokeRelationRequest()
-        {
-        }
-
-        // for serialization
-        protected RevokeRelationRequest(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
 
@@ -1264,17 +1039,12 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     }
 
     /// <summary>
-    /// Deprecated response wrapper with serialization support only.
+    /// Deprecated response wrapper; it adds nothing to the base type.
     /// </summary>
     [Serializable, Obsolete, java.lang.Deprecated]
     public class RevokeRelationResponse : RevokeRelationResponseType
     {
         public RevokeRelationResponse()
-        {
-        }
-
-        // for serialization
-        protected RevokeRelationResponse(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
@@ -1286,11 +1056,6 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     public class MarkAsUnDeliveredRequest : MarkAsUnDeliveredRequestType
     {
         public MarkAsUnDeliveredRequest()
-        {
-        }
-
-        // for serialization
-        protected MarkAsUnDeliveredRequest(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
 
@@ -1311,17 +1076,12 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     }
 
     /// <summary>
-    /// Deprecated response wrapper with serialization support only.
+    /// Deprecated response wrapper; it adds nothing to the base type.
     /// </summary>
     [Serializable, Obsolete, java.lang.Deprecated]
     public class MarkAsUnDeliveredResponse : MarkAsUnDeliveredResponseType
     {
         public MarkAsUnDeliveredResponse()
-        {
-        }
-
-        // for serialization
-        protected MarkAsUnDeliveredResponse(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
@@ -1333,11 +1093,6 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     public class PutRidsInProcessRequest : PutRidsInProcessRequestType
     {
         public PutRidsInProcessRequest()
-        {
-        }
-
-        // for serialization
-        protected PutRidsInProcessRequest(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
 
@@ -1358,17 +1113,12 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     }
 
     /// <summary>
-    /// Deprecated response wrapper with serialization support only.
+    /// Deprecated response wrapper; it adds nothing to the base type.
     /// </summary>
     [Serializable, Obsolete, java.lang.Deprecated]
     public class PutRidsInProcessResponse : PutRidsInProcessResponseType
     {
         public PutRidsInProcessResponse()
-        {
-        }
-
-        // for serialization
-        protected PutRidsInProcessResponse(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
@@ -1380,11 +1130,6 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     public class ListRidsInProcessRequest : ListRidsInProcessRequestType
     {
         public ListRidsInProcessRequest()
-        {
-        }
-
-        // for serialization
-        protected ListRidsInProcessRequest(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
 
@@ -1405,17 +1150,12 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     }
 
     /// <summary>
-    /// Deprecated response wrapper with serialization support only.
+    /// Deprecated response wrapper; it adds nothing to the base type.
     /// </summary>
     [Serializable, Obsolete, java.lang.Deprecated]
     public class ListRidsInProcessResponse : ListRidsInProcessResponseType
     {
         public ListRidsInProcessResponse()
-        {
-        }
-
-        // for serialization
-        protected ListRidsInProcessResponse(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
@@ -1427,11 +1167,6 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     public class MarkAsDeliveredRequest : MarkAsDeliveredRequestType
     {
         public MarkAsDeliveredRequest()
-        {
-        }
-
-        // for serialization
-        protected MarkAsDeliveredRequest(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
 
@@ -1452,17 +1187,12 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     }
 
     /// <summary>
-    /// Deprecated response wrapper with serialization support only.
+    /// Deprecated response wrapper; it adds nothing to the base type.
     /// </summary>
     [Serializable, Obsolete, java.lang.Deprecated]
     public class MarkAsDeliveredResponse : MarkAsDeliveredResponseType
     {
         public MarkAsDeliveredResponse()
-        {
-        }
-
-        // for serialization
-        protected MarkAsDeliveredResponse(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
@@ -1474,11 +1204,6 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     public class ListNotificationsRequest : ListNotificationsRequestType
     {
         public ListNotificationsRequest()
-        {
-        }
-
-        // for serialization
-        protected ListNotificationsRequest(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
 
@@ -1499,17 +1224,12 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     }
 
     /// <summary>
-    /// Deprecated response wrapper with serialization support only.
+    /// Deprecated response wrapper; it adds nothing to the base type.
     /// </summary>
     [Serializable, Obsolete, java.lang.Deprecated]
     public class ListNotificationsResponse : ListNotificationsResponseType
     {
         public ListNotificationsResponse()
-        {
-        }
-
-        // for serialization
-        protected ListNotificationsResponse(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }

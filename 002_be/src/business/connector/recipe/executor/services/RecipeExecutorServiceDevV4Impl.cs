@@ -11,8 +11,6 @@ namespace be.business.connector.recipe.executor.services
 	/// </summary>
 	public class RecipeExecutorServiceDevV4Impl : RecipeExecutorServiceDevV4
 	{
-		private const string ENDPOINT_NAME = "endpoint.executor.v4";
-
 		private static string SERVICE_NAME;
 
 		private static RecipeExecutorServiceDevV4 recipeExecutorService;

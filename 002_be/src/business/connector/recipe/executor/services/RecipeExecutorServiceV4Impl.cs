@@ -11,11 +11,6 @@ namespace be.business.connector.recipe.executor.services
 	/// </summary>
 	public class RecipeExecutorServiceV4Impl : RecipeExecutorServiceV4
 	{
-		/// <summary>
-		/// Not used by the methods below, which repeat the literal key; keep the two in step.
-		/// </summary>
-		private const string ENDPOINT_NAME = "endpoint.executor.v4";
-
 		private static RecipeExecutorServiceV4Impl recipeExecutorService;
 
 		/// <summary>
