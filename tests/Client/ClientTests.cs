@@ -15,8 +15,6 @@ using prescriber = be.recipe.api.prescriber;
 
 namespace Program.Tests.Client
 {
-	using Platform = Program.Tests.Support.Platform;
-
 	/// <summary>
 	/// The typed client API as its users get it from RecipeClientInfrastructure.client(): a prescriber, the pharmacy
 	/// (NIHII 21000001) and the patient (84071230581) of config/, each signed in, against the stand-in service.

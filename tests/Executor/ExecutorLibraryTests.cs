@@ -14,9 +14,6 @@ using static Program.Tests.Support.Prescriptions;
 
 namespace Program.Tests.Executor
 {
-	// The namespace Program.Tests.Platform would hide the helper class.
-	using Platform = Program.Tests.Support.Platform;
-
 	/// <summary>The executor module's calls beyond the tool, as a library user makes them.</summary>
 	public class ExecutorLibraryTests
 	{

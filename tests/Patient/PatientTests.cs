@@ -11,8 +11,6 @@ using Xunit;
 
 namespace Program.Tests.Patient
 {
-	using Platform = Program.Tests.Support.Platform;
-
 	/// <summary>The patient's jobs through PatientIntegrationModuleV4Impl, on prescriptions a prescriber created.</summary>
 	public class PatientTests
 	{

@@ -17,9 +17,6 @@ using static Program.Tests.Support.Prescriptions;
 
 namespace Program.Tests.Tool
 {
-	// The namespace Program.Tests.Platform would hide the helper class.
-	using Platform = Program.Tests.Support.Platform;
-
 	/// <summary>
 	/// The jobs of ExecutorTool's tabs, through the module calls its handlers make with the params they build (mandate
 	/// holder fields empty, no mandate holder type, the check boxes as the designer sets them).
