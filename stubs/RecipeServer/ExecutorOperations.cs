@@ -309,6 +309,7 @@ namespace RecipeServer
 		/// <summary>
 		/// Reads an available prescription (or one in process at this executor) with its content as the prescriber
 		/// sealed it; unless alreadyDelivered (the module's skipInProcess) it puts it in process for the executor.
+		/// With alreadyDelivered the executor that delivered a prescription reads it too, its status unchanged.
 		/// </summary>
 		private static executor.GetPrescriptionForExecutorResultSealed GetPrescription(SoapCall call, executor.GetPrescriptionForExecutorParam param)
 		{
@@ -320,9 +321,11 @@ namespace RecipeServer
 				var prescription = Accessible(result, param.getRid(), executorId);
 				if (prescription == null)
 					return result;
-				if (!Open(prescription, executorId))
+				var alreadyDelivered = param.getAlreadyDelivered()?.booleanValue() == true;
+				var deliveredHere = Store.StatusOf(prescription) == DELIVERED && prescription.ExecutorId == executorId;
+				if (!Open(prescription, executorId) && !(alreadyDelivered && deliveredHere))
 					return NotAllowed(result, prescription, "read for execution");
-				if (param.getAlreadyDelivered()?.booleanValue() != true && prescription.Status == NOT_DELIVERED)
+				if (!alreadyDelivered && prescription.Status == NOT_DELIVERED)
 				{
 					prescription.ExecutorId = executorId;
 					Store.SetStatus(prescription, IN_PROCESS, executorId);

@@ -38,6 +38,14 @@ namespace RecipeServer
 			keys.put("encryption", new RsaPrivateKey(recipe.GetRSAPrivateKey()));
 			Soap.Keys = keys;
 			Soap.Settings = settings;
+			lock (Store.Instance)
+				if (Store.Instance.Relations.Count == 0)
+					foreach (var setting in settings)
+						if (setting.Key.StartsWith("mandate."))
+						{
+							var fields = setting.Value.Split(',');
+							Store.Instance.Relations.Add(new Relation { MandateHolderId = fields[0].Trim(), MandateHolderType = be.recipe.services.core.MandateHolderType.valueOf(fields[1].Trim()), PatientId = fields[2].Trim(), PatientFirstname = fields[3].Trim(), PatientLastname = fields[4].Trim() });
+						}
 			lock (registered)
 			{
 				// Each *Operations class registers its operations once (static Register()).

@@ -116,7 +116,7 @@ namespace Program.Tests.Client
 			Platform.SignIn("executor");
 			var mandates = new RecipeClientInfrastructure(PropertyHandler.getInstance()).mandateService()
 				.listMandates(executor.ListMandatesByMandateHolder.requestByMandateHolder(patient.Patient.ID.patientID(Prescriptions.PATIENT)));
-			Assert.Equal(0, ((java.util.List)mandates.collect(Collectors.toList())).size());
+			Assert.Equal(1, ((java.util.List)mandates.collect(Collectors.toList())).size());
 		}
 
 		[Theory]

@@ -90,8 +90,8 @@ namespace Program.Tests.Executor
 			Platform.SignIn("executor");
 			var request = be.recipe.api.executor.ListMandatesByMandateHolder.requestByMandateHolder(be.recipe.api.patient.Patient.ID.patientID(PATIENT));
 			var mandates = (java.util.List)new ExecutorIntegrationModuleV4Impl().listMandates(request).collect(java8.util.stream.Collectors.toList());
-			// Nothing in the code creates a mandate, so none is held.
-			Assert.Equal(0, mandates.size());
+			// The patient holds one mandate of the stand-in's settings (stubs/RecipeServer/server.properties).
+			Assert.Equal(1, mandates.size());
 		}
 
 		[Fact]

@@ -4,6 +4,8 @@ using be.belvilio.draratro.etee.crypto.decrypt;
 using be.belvilio.draratro.etee.crypto.encrypt;
 using be.business.connector.common.draratro;
 using be.business.connector.core.utils;
+using be.business.connector.session;
+using be.draratro.technicalconnector.exception;
 using be.draratro.technicalconnector.service.sts.security.impl;
 using be.draratro.technicalconnector.session;
 using Xunit;
@@ -24,6 +26,16 @@ namespace Program.Tests
 			Assert.Equal("NIHII", STSHelper.getType(assertion));
 			Assert.Equal("21000001", STSHelper.getNihii(assertion));
 			Assert.Equal("71010100112", STSHelper.getNiss(assertion));
+		}
+
+		[Fact]
+		public void FallbackSessionOpensOnlyWithTheTypedPassword()
+		{
+			Support.Platform.SignIn("executor");
+			// btnFallbackSession_Click: the SSIN and the password typed in the prompt.
+			Assert.Throws<TechnicalConnectorException>(() => SessionUtil.createSession(SessionType.FALLBACK_SESSION, PropertyHandler.getInstance().getPropertiesCopy(), "71010100112", "wrong"));
+			var session = SessionUtil.createSession(SessionType.FALLBACK_SESSION, PropertyHandler.getInstance().getPropertiesCopy(), "71010100112", "pharmacy");
+			Assert.Equal("71010100112", STSHelper.getNiss(session.getSAMLToken().getAssertion()));
 		}
 
 		[Fact]

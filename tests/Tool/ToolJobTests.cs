@@ -52,6 +52,10 @@ namespace Program.Tests.Tool
 			Assert.Equal(rid, result.getRid());
 			Assert.Equal(content, IOUtils.strConvert(result.getPrescription()));
 			Assert.Equal("DELIVERED", Status(rid));
+
+			// GetDeliverdPrescriptionButton_Click: the pharmacy that delivered it reads it again.
+			Assert.Equal(content, IOUtils.strConvert(new ExecutorIntegrationModuleV4Impl().getPrescription(rid, "", null, true).getPrescription()));
+			Assert.Equal("DELIVERED", Status(rid));
 		}
 
 		[Fact]
@@ -130,6 +134,7 @@ namespace Program.Tests.Tool
 				.Cast<be.business.connector.recipe.executor.domain.ListNotificationsItem>();
 			var notification = notifications.Single(n => IOUtils.strConvert(n.getContent()) == text);
 			Assert.Equal(PRESCRIBER, notification.getSentBy());
+			Assert.Equal(DateTime.Today.ToString("yyyy-MM-dd"), new java.text.SimpleDateFormat("yyyy-MM-dd").format(notification.getSentDate().getTime()));
 		}
 
 		[Fact]
@@ -217,8 +222,10 @@ namespace Program.Tests.Tool
 				Assert.Equal("NOT_DELIVERED", listed.Single(i => i.getRid() == rid).getPrescriptionStatus().name());
 		}
 
-		[Fact]
-		public void ReservationsArePagedAndViewed()
+		[Theory]
+		[InlineData("executor", PHARMACY)]
+		[InlineData("hospital-executor", "71000001")]
+		public void ReservationsArePagedAndViewed(string profile, string executorId)
 		{
 			var created = Create(PAGE_SIZE + 1);
 			Platform.SignIn("patient");
@@ -227,11 +234,11 @@ namespace Program.Tests.Tool
 			{
 				var reservation = new be.recipe.services.patient.CreateReservationParam();
 				reservation.setRid(rid);
-				reservation.setExecutorId(PHARMACY);
+				reservation.setExecutorId(executorId);
 				patient.putData(reservation);
 			}
 
-			Platform.SignIn("executor");
+			Platform.SignIn(profile);
 			var module = new ExecutorIntegrationModuleV4Impl();
 			var listed = new List<ListReservationsResultItem>();
 			ListReservationsResult page;
@@ -259,11 +266,11 @@ namespace Program.Tests.Tool
 		public void MandatesOfTheUserAreListed()
 		{
 			Platform.SignIn("executor");
-			// ListMandates: the mandate holder is the user (user.inss); nothing in the code creates a relation.
+			// ListMandates: the mandate holder is the user (user.inss); the mandates are the stand-in's settings.
 			var param = new ListRelationsParam();
 			param.setMandateHolderId(PropertyHandler.getInstance().getProperty("user.inss"));
-			var result = new ExecutorIntegrationModuleV4Impl().getData(param);
-			Assert.Equal(0, result.getItems().size());
+			var mandates = new ExecutorIntegrationModuleV4Impl().getData(param).getItems().toArray().Cast<ListRelationsItem>();
+			Assert.Equal(new[] { PATIENT + " GMH", "85073003328 PMH" }, mandates.Select(m => m.getPatientId() + " " + m.getMandateHolderType().name()));
 		}
 
 		/// <summary>GetPrescriptionStatusButton_Click: the status the tool shows.</summary>

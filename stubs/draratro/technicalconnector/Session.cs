@@ -48,11 +48,14 @@ namespace be.draratro.technicalconnector.session
 		}
 
 		/// <summary>
-		/// The fallback sign-in replaces the eID by a personal keystore; the stand-in STS takes the person from
-		/// user.inss either way, so the identification password is not needed.
+		/// The fallback sign-in replaces the eID by a personal keystore: the configured holder-of-key keystore must
+		/// open with the identification password; the stand-in STS takes the person from user.inss.
 		/// </summary>
 		public virtual SessionItem createFallbackSession(string identificationPassword, string hokPassword, string encryptionPassword)
-			=> createSession(hokPassword, encryptionPassword);
+		{
+			HolderOfKey(ConfigFactory.getConfigValidator(), identificationPassword);
+			return createSession(hokPassword, encryptionPassword);
+		}
 
 		/// <summary>Takes up a session of which only the assertion was kept, with the configured keystores.</summary>
 		public virtual void loadSession(SAMLToken token, string hokPassword, string encryptionPassword)

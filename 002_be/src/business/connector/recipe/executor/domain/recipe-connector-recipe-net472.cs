@@ -528,6 +528,11 @@ namespace be.business.connector.recipe.executor.domain
             this.root.setSentBy(arg0);
         }
 
+        public override global::java.util.Calendar getSentDate()
+        {
+            return this.root.getSentDate();
+        }
+
         [global::IKVM.Attributes.LineNumberTable(new byte[] {
         159, 115, 66, 103, 104, 111})]
         [global::IKVM.Attributes.Throws(new string[] {
