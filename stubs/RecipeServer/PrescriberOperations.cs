@@ -102,7 +102,10 @@ namespace RecipeServer
 			if (!DateTime.TryParseExact(param.getExpirationDate(), "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out var expiration))
 				return Soap.Error(result, Soap.NOT_ALLOWED, "error.validation.expirationdate4", param.getExpirationDate());
 			if (expiration < DateTime.Today)
-				return Soap.Error(result, Soap.NOT_ALLOWED, "error.validation.expirationdate2");
+				return Soap.Error(result, Soap.NOT_ALLOWED, "error.validation.expirationdate3");
+			// expirationdate2 names the last valid expiration date; the connector reads it from the English message.
+			if (expiration > DateTime.Today.AddYears(1))
+				return Soap.Error(result, Soap.NOT_ALLOWED, "error.validation.expirationdate2", DateTime.Today.AddYears(1).ToString("yyyy-MM-dd"));
 			var store = Store.Instance;
 			lock (store)
 			{

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Text;
 using be.business.connector.core.exceptions;
 using be.business.connector.core.utils;
@@ -71,6 +73,24 @@ namespace Program.Tests.Patient
 			Assert.Contains(rid, module.getData(new ListOpenRidsParam()).getRids().toArray());
 			var decrypted = module.decryptListPatientPrescriptionsResult(module.listOpenPrescriptions(new ListPatientPrescriptionsParam()));
 			Assert.Equal(content, Encoding.UTF8.GetString(Listed(decrypted, rid).getPrescription()));
+		}
+
+		[Fact]
+		public void ListsOpenPrescriptionsInTheOrderAsked()
+		{
+			Prescriptions.Create(2);
+			Platform.SignIn("patient");
+			var sortedBy = new PrescriptionSortedBy.SortedBy();
+			sortedBy.setAttribute(PrescriptionAttribute.CREATION_DATE);
+			sortedBy.setOrder(SortOrder.ASCENDING);
+			var param = new ListPatientPrescriptionsParam();
+			param.setSortOptions(new PrescriptionSortedBy());
+			param.getSortOptions().getSortedBies().add(sortedBy);
+			var dates = new List<long>();
+			for (var iterator = Module().listOpenPrescriptions(param).getPrescriptions().iterator(); iterator.hasNext();)
+				dates.Add(((GetOpenPrescriptionForPatient)iterator.next()).getCreationDate().getTimeInMillis());
+			Assert.True(dates.Count > 1);
+			Assert.Equal(dates.OrderBy(date => date), dates);
 		}
 
 		[Theory]

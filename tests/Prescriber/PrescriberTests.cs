@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Text;
 using be.business.connector.core.exceptions;
+using be.business.connector.core.utils;
 using be.business.connector.recipe.executor;
 using be.business.connector.recipe.prescriber;
 using be.business.connector.recipe.prescriber.dto;
@@ -39,6 +40,19 @@ namespace Program.Tests.Prescriber
 			var history = new ListRidsHistoryParam();
 			history.setPatientId(PATIENT);
 			Assert.Contains(rid, prescriber.getData(history).getItems().toArray().Cast<ListRidsHistoryResultItem>().Select(i => i.getRid()));
+		}
+
+		[Fact]
+		public void ExpirationDateOutOfRangeIsRefusedWithItsLabel()
+		{
+			var prescriber = SignIn();
+			var (past, yesterday) = Kmehr("past", DateTime.Today.AddDays(-1));
+			var e = Assert.Throws<IntegrationModuleValidationException>(() => prescriber.createPrescription(false, PATIENT, past, "P0", null, yesterday));
+			Assert.Equal(I18nHelper.getLabel("error.validation.expirationdate3"), e.getMessage());
+			// The service names the last valid expiration date, which the connector puts into its label.
+			var (late, later) = Kmehr("late", DateTime.Today.AddYears(2));
+			e = Assert.Throws<IntegrationModuleValidationException>(() => prescriber.createPrescription(false, PATIENT, late, "P0", null, later));
+			Assert.Equal(I18nHelper.getLabel("error.validation.expirationdate2", DateTime.Today.AddYears(1).ToString("yyyy-MM-dd")), e.getMessage());
 		}
 
 		[Theory]
@@ -113,6 +127,9 @@ namespace Program.Tests.Prescriber
 			var prescriber = SignIn();
 			var (notification, _) = Kmehr("notification");
 			prescriber.sendNotification(notification, PATIENT, PHARMACY);
+			// An element that the KMEHR schema does not declare is no notification.
+			var e = Assert.Throws<IntegrationModuleValidationException>(() => prescriber.sendNotification(Encoding.UTF8.GetBytes("<note>hello</note>"), PATIENT, PHARMACY));
+			Assert.Equal(I18nHelper.getLabel("error.xml.invalid"), e.getMessage());
 
 			Support.Platform.SignIn("executor");
 			var items = new ExecutorIntegrationModuleV4Impl().listNotifications(true).toArray().Cast<be.recipe.services.executor.ListNotificationsItem>();

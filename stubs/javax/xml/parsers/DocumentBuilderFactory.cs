@@ -167,13 +167,16 @@ namespace javax.xml.parsers
 		{
 			var problem = new org.xml.sax.SAXParseException(e.Message, null, e.Exception?.SourceUri ?? systemId,
 				e.Exception?.LineNumber ?? -1, e.Exception?.LinePosition ?? -1, e.Exception);
+			// Against a schema, System.Xml's warnings are elements and attributes that the schema does not declare,
+			// which a validating parser reports as errors.
+			bool warning = e.Severity == XmlSeverityType.Warning && schemas == null;
 			if (errorHandler == null)
 			{
 				// Java's default handler only reports problems and goes on.
-				System.Console.Error.WriteLine((e.Severity == XmlSeverityType.Warning ? "Warning: " : "Error: ") + problem.toString());
+				System.Console.Error.WriteLine((warning ? "Warning: " : "Error: ") + problem.toString());
 				return;
 			}
-			if (e.Severity == XmlSeverityType.Warning)
+			if (warning)
 				errorHandler.warning(problem);
 			else
 				errorHandler.error(problem);

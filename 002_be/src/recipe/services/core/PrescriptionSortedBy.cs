@@ -12,6 +12,7 @@ namespace be.recipe.services.core
 	{
 		// Sort keys in priority order, first one first.
 		[XmlElement(Name="sortedBy")]
+		[global::IKVM.Attributes.Signature("Ljava/util/List<Lbe/recipe/services/core/PrescriptionSortedBy$SortedBy;>;")]
 		protected internal global::java.util.List sortedBies;
 
 		public PrescriptionSortedBy()
