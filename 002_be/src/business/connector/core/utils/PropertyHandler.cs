@@ -244,7 +244,12 @@ namespace be.business.connector.core.utils
         /// </summary>
         public static string parentPath(string propertyfile)
         {
-            return ((string)PropertyHandler.parentPathGenerator.apply(PropertyHandler.path(propertyfile).getParent())).Replace("\\", "/");
+            Path parent = PropertyHandler.path(propertyfile).getParent();
+            if (parent == null)
+            {
+                parent = PropertyHandler.path(propertyfile).toAbsolutePath().getParent();
+            }
+            return ((string)PropertyHandler.parentPathGenerator.apply(parent)).Replace("\\", "/");
         }
 
         /// <summary>
