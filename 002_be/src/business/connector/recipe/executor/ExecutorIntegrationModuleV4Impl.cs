@@ -69,8 +69,8 @@ namespace be.business.connector.recipe.executor
         {
             // The lookup key uses the mandate holder id when it is not blank and the patient id
             // otherwise. The session stored after a successful list (see getData for open
-            // prescriptions) is always keyed by patient id, so the two keys match only when no
-            // mandate holder id is given. A missing entry yields null, and the request goes out
+            // prescriptions) is keyed the same way, so a later list sends it back. A missing entry
+            // yields null, and the request goes out
             // without a session.
             listOpenPrescriptionsParam.setSession((byte[])sessionMap.get((object)new MultiKey((object)StandaloneRequestorProvider.getRequestorIdInformation(), 
                     (object)(!StringUtils.isNotBlank(listOpenPrescriptionsParam.getMandateHolderId()) ? listOpenPrescriptionsParam.getPatientId() : listOpenPrescriptionsParam.getMandateHolderId()))));
@@ -1019,9 +1019,10 @@ namespace be.business.connector.recipe.executor
                     ListOpenPrescriptionsResponse executorResponse = RecipeExecutorServiceV4Impl.getInstance().listOpenPrescriptions(request);
                     ListOpenPrescriptionsResult prescriptionsResult = this.unsealGetDataResponse(executorResponse);
                     this.checkStatus((ResponseType)prescriptionsResult);
-                    // The new session is stored by patient id, and only after the status check
-                    // passes.
-                    sessionMap.put((object)new MultiKey((object)StandaloneRequestorProvider.getRequestorIdInformation(), (object)param.getPatientId()), (object)prescriptionsResult.getSession());
+                    // The new session is stored by mandate holder id when given, else by patient
+                    // id, and only after the status check passes.
+                    sessionMap.put((object)new MultiKey((object)StandaloneRequestorProvider.getRequestorIdInformation(), 
+                        (object)(!StringUtils.isNotBlank(param.getMandateHolderId()) ? param.getPatientId() : param.getMandateHolderId())), (object)prescriptionsResult.getSession());
                     long num = java.lang.System.currentTimeMillis();
                     LOG.debug("List Open Prescriptions took {} ms", (object)(num - currentTimeMillis));
                     return prescriptionsResult;
