@@ -37,8 +37,8 @@ namespace be.business.connector.recipe.patient.domain
 		private const long serialVersionUID = 1L;
 
 		/// <summary>
-		/// Stays null until set or unmarshalled; getPrescriptions does not create a list, so
-		/// callers must check for null before adding items.
+		/// Stays null until set, unmarshalled or first read; getPrescriptions creates an empty
+		/// list when none is held, so callers can add items directly.
 		/// </summary>
 		private List prescriptions;
 
@@ -65,6 +65,10 @@ namespace be.business.connector.recipe.patient.domain
 		{
 			// Returns the stored list itself, not a copy, so changes made through it show up in
 			// this object.
+			if (this.prescriptions == null)
+			{
+				this.prescriptions = new java.util.ArrayList();
+			}
 			return this.prescriptions;
 		}
 
