@@ -139,13 +139,13 @@ namespace be.business.connector.recipe.patient.domain
 		}
 
 		/// <summary>
-		/// Returns a copy, so changing the returned array leaves this object untouched. Throws if
-		/// no prescription was ever set.
+		/// Returns a copy, so changing the returned array leaves this object untouched. Returns null
+		/// if no prescription was ever set.
 		/// </summary>
 		[LineNumberTable(213)]
 		public virtual byte[] getPrescription()
 		{
-			return (byte[])this.prescription.Clone();
+			return this.prescription == null ? null : (byte[])this.prescription.Clone();
 		}
 
 		/// <summary>
