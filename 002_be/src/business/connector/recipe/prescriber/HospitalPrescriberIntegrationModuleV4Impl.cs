@@ -303,7 +303,14 @@ namespace be.business.connector.recipe.prescriber
 					string text = (string)iterator.next();
 					try
 					{
-						unzip((byte[])xsdValidationFile.get(text), getPropertyHandler().getProperty("online.xsd.path") + File.separator + text.Split(':')[0]);
+						string xsdPath = getPropertyHandler().getProperty("online.xsd.path");
+						File targetFolder = new File(xsdPath + File.separator + text.Split(':')[0]);
+						if (!targetFolder.getCanonicalPath().StartsWith(new File(xsdPath).getCanonicalPath() + File.separator, StringComparison.Ordinal))
+						{
+							LOG.error("Skipping xsd folder outside of the xsd directory: " + text);
+							continue;
+						}
+						unzip((byte[])xsdValidationFile.get(text), xsdPath + File.separator + text.Split(':')[0]);
 					}
 					catch (Exception ex)
 					{
