@@ -367,8 +367,10 @@ namespace be.business.connector.recipe.prescriber
             try
             {
                 // This removes the whole online.properties.file directory, including
-                // online.properties.txt. A failure is logged and not thrown, so getData continues.
+                // online.properties.txt, and recreates it empty. A failure is logged and not
+                // thrown, so getData continues.
                 org.apache.commons.io.FileUtils.deleteDirectory(new java.io.File(property));
+                new java.io.File(property).mkdirs();
             }
             catch (java.io.IOException ex)
             {
