@@ -146,6 +146,10 @@ namespace be.business.connector.recipe.utils
 			while (enumerator.hasNext())
 			{
 				ReservationDecryptorThread reservationDecryptorThread = (ReservationDecryptorThread)enumerator.next();
+				if (reservationDecryptorThread.getError() != null)
+				{
+					throw reservationDecryptorThread.getError();
+				}
 				listReservationsResultDecrypted.getItems().add(reservationDecryptorThread.getListReservationsResultItem());
 			}
 			listReservationsResultDecrypted.setHasMoreResults(listReservationsResult.isHasMoreResults());
