@@ -68,6 +68,7 @@ namespace be.cyrevia.gfddpp.common.utils
             }
         }
 
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public JAXBContext getContext(java.lang.Class clazz)
         {
             // A creation failure is rethrown as RecipeException before anything is stored, so the
