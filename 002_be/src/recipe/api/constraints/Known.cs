@@ -55,7 +55,11 @@ namespace be.recipe.api.constraints
 			[LineNumberTable(new byte[] { 159, 132, 66, 127, 24 })]
 			public virtual bool isValid(object it, ConstraintValidatorContext context)
 			{
-				// A null value throws here, because getClass is called on it.
+				// A null value is treated as valid, since getClass cannot be called on it.
+				if (it == null)
+				{
+					return true;
+				}
 				if (map.containsKey(it.getClass()))
 				{
 					return ((Validator)map.get(it.getClass())).isValid(it, context);
