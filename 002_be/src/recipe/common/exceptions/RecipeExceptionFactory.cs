@@ -260,11 +260,22 @@ namespace be.recipe.common.exceptions
 			{
 				locale = RecipeExceptionFactory.ENGLISH_LOCALE;
 			}
-			global::java.util.Locale.setDefault(locale);
             java.util.ResourceBundle bundle;
             try
 			{
-                bundle = java.util.ResourceBundle.getBundle(RecipeExceptionFactory.RESOURCE_BUNDLE, locale, new be.recipe.util.UTF8Control(), GetCallerID());
+				lock (RecipeExceptionFactory.defaultLocaleLock)
+				{
+					global::java.util.Locale previousDefault = global::java.util.Locale.getDefault();
+					global::java.util.Locale.setDefault(locale);
+					try
+					{
+						bundle = java.util.ResourceBundle.getBundle(RecipeExceptionFactory.RESOURCE_BUNDLE, locale, new be.recipe.util.UTF8Control(), GetCallerID());
+					}
+					finally
+					{
+						global::java.util.Locale.setDefault(previousDefault);
+					}
+				}
 				if (bundle != null && bundle.containsKey(errorCode))
 				{
 					string @string = bundle.getString(errorCode);
@@ -435,6 +446,8 @@ namespace be.recipe.common.exceptions
 
 		[SpecialName]
 		private static global::ikvm.@internal.CallerID callerID;
+
+		private static readonly object defaultLocaleLock = new object();
 
         private sealed class FactoryCallerID : global::ikvm.@internal.CallerID
         {
