@@ -273,8 +273,8 @@ namespace be.business.connector.recipe.prescriber
 		}
 
 		/// <summary>
-		/// The whole cached properties directory is removed. A failure is only logged, so stale
-		/// files may remain on disk.
+		/// The whole cached properties directory is removed and recreated empty. A failure is only
+		/// logged, so stale files may remain on disk.
 		/// </summary>
 		private void deleteOnlineProperties()
 		{
@@ -282,6 +282,7 @@ namespace be.business.connector.recipe.prescriber
 			try
 			{
 				FileUtils.deleteDirectory(new File(property));
+				new File(property).mkdirs();
 			}
 			catch (IOException ex)
 			{

@@ -328,8 +328,8 @@ namespace be.business.connector.recipe.prescriber
 		}
 
 		/// <summary>
-		/// Removes the whole directory named by "online.properties.file", not a single file. A
-		/// failure is only logged, so the old cache may stay on disk.
+		/// Removes the whole directory named by "online.properties.file", not a single file, and
+		/// recreates it empty. A failure is only logged, so the old cache may stay on disk.
 		/// </summary>
 		private void deleteOnlineProperties()
 		{
@@ -337,6 +337,7 @@ namespace be.business.connector.recipe.prescriber
 			try
 			{
 				global::org.apache.commons.io.FileUtils.deleteDirectory(new global::java.io.File(property));
+				new global::java.io.File(property).mkdirs();
 			}
 			catch (global::java.io.IOException ex)
 			{
@@ -359,7 +360,13 @@ namespace be.business.connector.recipe.prescriber
 					string text = (string)iterator.next();
 					try
 					{
-						unzip((byte[])xsdValidationFile.get(text), getPropertyHandler().getProperty("online.xsd.path") + global::java.io.File.separator + global::java.lang.String.instancehelper_split(text, ":")[0]);
+						string xsdPath = getPropertyHandler().getProperty("online.xsd.path");
+						if (!new global::java.io.File(xsdPath + global::java.io.File.separator + global::java.lang.String.instancehelper_split(text, ":")[0]).getCanonicalPath().StartsWith(new global::java.io.File(xsdPath).getCanonicalPath() + global::java.io.File.separator, global::System.StringComparison.Ordinal))
+						{
+							LOG.error("Skipping xsd folder outside of the xsd directory: " + text);
+							continue;
+						}
+						unzip((byte[])xsdValidationFile.get(text), xsdPath + global::java.io.File.separator + global::java.lang.String.instancehelper_split(text, ":")[0]);
 					}
 					catch (global::System.Exception obj)
 					{
