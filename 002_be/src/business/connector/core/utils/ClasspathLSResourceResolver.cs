@@ -27,8 +27,7 @@ namespace be.business.connector.core.utils
 			// instead of falling back to default resolution.
 			if (fileMapping.containsKey(@namespace))
 			{
-				var fMapping = (string)fileMapping.get(@namespace);
-				return fMapping;
+				return (string)fileMapping.get(@namespace);
 			}
 			var a = new java.lang.StringBuilder().append("No mapping found for ").append(@namespace).toString();
 			throw new java.lang.IllegalStateException(a);

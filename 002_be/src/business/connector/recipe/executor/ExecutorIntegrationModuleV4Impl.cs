@@ -257,10 +257,9 @@ namespace be.business.connector.recipe.executor
                 }
                 catch (WebServiceException ex)
                 {
-                    WebServiceException webServiceException = ex;
                     // Transport failures are wrapped with a localized label. The outer catch then
                     // hands the wrapped exception to the error handler along with the request id.
-                    throw new IntegrationModuleException(I18nHelper.getLabel("error.connection.executor"), (Exception)webServiceException);
+                    throw new IntegrationModuleException(I18nHelper.getLabel("error.connection.executor"), ex);
                 }
                 byte[] securedContent = executorResponse.getSecuredGetPrescriptionForExecutorResponse().getSecuredContent();
                 // Unsealing also runs checkStatus and fetches the key from KGSS, so a refused
@@ -354,8 +353,7 @@ namespace be.business.connector.recipe.executor
                 }
                 catch (WebServiceException ex)
                 {
-                    WebServiceException webServiceException = ex;
-                    throw new IntegrationModuleException(I18nHelper.getLabel("error.connection.executor"), (Exception)webServiceException);
+                    throw new IntegrationModuleException(I18nHelper.getLabel("error.connection.executor"), ex);
                 }
             }
             catch (Exception ex)
@@ -401,8 +399,7 @@ namespace be.business.connector.recipe.executor
                 }
                 catch (WebServiceException ex)
                 {
-                    WebServiceException webServiceException = ex;
-                    throw new IntegrationModuleException(I18nHelper.getLabel("error.connection.executor"), (Exception)webServiceException);
+                    throw new IntegrationModuleException(I18nHelper.getLabel("error.connection.executor"), ex);
                 }
             }
             catch (Exception ex)
@@ -453,8 +450,7 @@ namespace be.business.connector.recipe.executor
                 }
                 catch (WebServiceException ex)
                 {
-                    WebServiceException webServiceException = ex;
-                    throw new IntegrationModuleException(I18nHelper.getLabel("error.connection.executor"), (Exception)webServiceException);
+                    throw new IntegrationModuleException(I18nHelper.getLabel("error.connection.executor"), ex);
                 }
             }
             catch (Exception ex)
@@ -497,8 +493,7 @@ namespace be.business.connector.recipe.executor
                 }
                 catch (WebServiceException ex)
                 {
-                    WebServiceException webServiceException = ex;
-                    throw new IntegrationModuleException(I18nHelper.getLabel("error.connection.executor"), (Exception)webServiceException);
+                    throw new IntegrationModuleException(I18nHelper.getLabel("error.connection.executor"), ex);
                 }
             }
             catch (Exception ex)
@@ -540,8 +535,7 @@ namespace be.business.connector.recipe.executor
                 }
                 catch (WebServiceException ex)
                 {
-                    WebServiceException webServiceException = ex;
-                    throw new IntegrationModuleException(I18nHelper.getLabel("error.connection.executor"), (Exception)webServiceException);
+                    throw new IntegrationModuleException(I18nHelper.getLabel("error.connection.executor"), ex);
                 }
                 // createListNotificationItems reads the same secured content after the status has
                 // been accepted.
@@ -591,26 +585,23 @@ namespace be.business.connector.recipe.executor
                 }
                 catch (Exception ex)
                 {
-                    Exception exception = ex;
                     try
                     {
                         identificationMaterials.addAll((java.util.Collection)getEtkHelper().getEtks(KgssIdentifierType.NIHII_PHARMACY, prescriberId));
                     }
                     catch (Exception ex2)
                     {
-                        Exception exception2 = ex2;
                         try
                         {
                             identificationMaterials.addAll((java.util.Collection)getEtkHelper().getEtks(KgssIdentifierType.NIHII_HOSPITAL, prescriberId));
                         }
                         catch (Exception ex3)
                         {
-                            Exception exception3 = ex3;
                             // This is reached only when all three lookups throw. The NIHII_PHARMACY failure is
                             // passed to the handler, and the messages of the NIHII and NIHII_HOSPITAL failures
                             // are joined as its text. If the handler returns, the token list is
                             // empty and the loop below sends nothing.
-                            Exceptionutils.errorHandler(exception2, exception.Message + exception3.Message);
+                            Exceptionutils.errorHandler(ex2, ex.Message + ex3.Message);
                         }
                     }
                 }
@@ -636,9 +627,7 @@ namespace be.business.connector.recipe.executor
                     }
                     catch (WebServiceException ex)
                     {
-                        WebServiceException webServiceException = ex;
-                        throw new IntegrationModuleException(I18nHelper.getLabel("error.connection.executor"), 
-                            (Exception)webServiceException);
+                        throw new IntegrationModuleException(I18nHelper.getLabel("error.connection.executor"), ex);
                     }
                 }
             }
@@ -818,8 +807,7 @@ namespace be.business.connector.recipe.executor
             }
             catch (Exception ex)
             {
-                Exception exception = ex;
-                Exceptionutils.errorHandler(exception);
+                Exceptionutils.errorHandler(ex);
                 // null is returned only when the error handler returns.
                 return (GetPrescriptionForExecutorResult)null;
             }
@@ -899,16 +887,14 @@ namespace be.business.connector.recipe.executor
                 }
                 catch (WebServiceException ex)
                 {
-                    WebServiceException webServiceException = ex;
-                    throw new IntegrationModuleException(I18nHelper.getLabel("error.connection.executor"), (Exception)webServiceException);
+                    throw new IntegrationModuleException(I18nHelper.getLabel("error.connection.executor"), ex);
                 }
 
                 return listRelationsResult;
             }
             catch (Exception ex)
             {
-                Exception exception = ex;
-                Exceptionutils.errorHandler(exception);
+                Exceptionutils.errorHandler(ex);
                 return (be.recipe.services.executor.ListRelationsResult)null;
             }
         }
@@ -984,8 +970,7 @@ namespace be.business.connector.recipe.executor
             {
                 // This catch is at the same level as the generic one, so the wrapped exception
                 // escapes to the caller and is not passed to the error handler.
-                WebServiceException webServiceException = ex;
-                throw new IntegrationModuleException(I18nHelper.getLabel("error.connection.executor"), (Exception)webServiceException);
+                throw new IntegrationModuleException(I18nHelper.getLabel("error.connection.executor"), ex);
             }
             catch (Exception ex)
             {
@@ -1029,14 +1014,12 @@ namespace be.business.connector.recipe.executor
                 }
                 catch (WebServiceException ex)
                 {
-                    WebServiceException webServiceException = ex;
-                    throw new IntegrationModuleException(I18nHelper.getLabel("error.connection.executor"), (Exception)webServiceException);
+                    throw new IntegrationModuleException(I18nHelper.getLabel("error.connection.executor"), ex);
                 }
             }
             catch (Exception ex)
             {
-                Exception exception = ex;
-                Exceptionutils.errorHandler(exception, request.getId());
+                Exceptionutils.errorHandler(ex, request.getId());
                 return (be.recipe.services.executor.ListOpenPrescriptionsResult)null;
             }
         }
@@ -1073,14 +1056,12 @@ namespace be.business.connector.recipe.executor
                 }
                 catch (WebServiceException ex)
                 {
-                    WebServiceException webServiceException = ex;
-                    throw new IntegrationModuleException(I18nHelper.getLabel("error.connection.executor"), (Exception)webServiceException);
+                    throw new IntegrationModuleException(I18nHelper.getLabel("error.connection.executor"), ex);
                 }
             }
             catch (Exception ex)
             {
-                Exception exception = ex;
-                Exceptionutils.errorHandler(exception, request.getId());
+                Exceptionutils.errorHandler(ex, request.getId());
                 return (be.recipe.services.executor.GetPrescriptionStatusResult)null;
             }
         }
@@ -1114,14 +1095,12 @@ namespace be.business.connector.recipe.executor
                 }
                 catch (WebServiceException ex)
                 {
-                    WebServiceException webServiceException = ex;
-                    throw new IntegrationModuleException(I18nHelper.getLabel("error.connection.executor"), (Exception)webServiceException);
+                    throw new IntegrationModuleException(I18nHelper.getLabel("error.connection.executor"), ex);
                 }
             }
             catch (Exception ex)
             {
-                Exception exception = ex;
-                Exceptionutils.errorHandler(exception, request.getId());
+                Exceptionutils.errorHandler(ex, request.getId());
                 return (be.recipe.services.executor.ListRidsHistoryResult)null;
             }
         }
@@ -1214,14 +1193,12 @@ namespace be.business.connector.recipe.executor
                 }
                 catch (WebServiceException ex)
                 {
-                    WebServiceException webServiceException = ex;
-                    throw new IntegrationModuleException(I18nHelper.getLabel("error.connection.executor"), (Exception)webServiceException);
+                    throw new IntegrationModuleException(I18nHelper.getLabel("error.connection.executor"), ex);
                 }
             }
             catch (Exception ex)
             {
-                Exception exception = ex;
-                Exceptionutils.errorHandler(exception);
+                Exceptionutils.errorHandler(ex);
                 return (be.recipe.services.executor.ListRidsInProcessResult)null;
             }
         }
@@ -1249,14 +1226,12 @@ namespace be.business.connector.recipe.executor
                 }
                 catch (WebServiceException ex)
                 {
-                    WebServiceException webServiceException = ex;
-                    throw new IntegrationModuleException(I18nHelper.getLabel("error.connection.executor"), (Exception)webServiceException);
+                    throw new IntegrationModuleException(I18nHelper.getLabel("error.connection.executor"), ex);
                 }
             }
             catch (Exception ex)
             {
-                Exception exception = ex;
-                Exceptionutils.errorHandler(exception, request.getId());
+                Exceptionutils.errorHandler(ex, request.getId());
                 return (be.recipe.services.executor.PutRidsInProcessResult)null;
             }
         }

@@ -695,8 +695,7 @@ namespace be.business.connector.recipe.executor
                 byte[] data = ws_response.getListNotificationsResultSealed();
                 // createListNotificationItems gets the raw sealed bytes and does its own
                 // unsealing.
-                java.util.List result = createListNotificationItems(data);
-                return result;
+                return createListNotificationItems(data);
             }
             catch (Exception throwable)
             {
@@ -1154,15 +1153,13 @@ namespace be.business.connector.recipe.executor
                 // Results are written to disk only after checkStatus passes, so a failed call does
                 // not change what the next run reads.
                 writeReservationsOnDisk(param, ws_Response_decrypted, calendar);
-                ListReservationsResult result = ws_Response_decrypted;
-                return result;
+                return ws_Response_decrypted;
                 
             }
             catch (WebServiceException exception)
             {
                 string details = I18nHelper.getLabel("error.connection.executor");
-                WebServiceException ex = exception;
-                throw new IntegrationModuleException(details, ex);
+                throw new IntegrationModuleException(details, exception);
             }
             catch (Exception throwable)
             {
@@ -1220,8 +1217,7 @@ namespace be.business.connector.recipe.executor
                     // patient id when the mandate holder id is null. Only null is tested here,
                     // while the lookup in getOpenPrescriptionList also treats blank as missing.
                     sessionMap.put(new MultiKey(StandaloneRequestorProvider.getRequestorIdInformation(), param.getMandateHolderId() == null ? param.getPatientId() : param.getMandateHolderId()), listOpenPrescriptionsResult.getSession());
-                    ListOpenPrescriptionsResult result = listOpenPrescriptionsResult;
-                    return result;
+                    return listOpenPrescriptionsResult;
                 }
                 catch (WebServiceException sfe)
                 {

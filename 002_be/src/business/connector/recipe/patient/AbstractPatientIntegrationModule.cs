@@ -244,17 +244,14 @@ namespace be.business.connector.recipe.patient
                 // first-message fallback.
                 if (str.getLang() != null && java.lang.String.instancehelper_equalsIgnoreCase(lang, str.getLang().value()))
                 {
-                    string value = str.getValue();
-                    return value;
+                    return str.getValue();
                 }
             }
             if (status.getMessages().size() > 0)
             {
-                string value = ((LocalisedString)status.getMessages().get(0)).getValue();
-                return value;
+                return ((LocalisedString)status.getMessages().get(0)).getValue();
             }
-            string code = status.getCode();
-            return code;
+            return status.getCode();
         }
 
         // Same selection rule as the other overload, for the recipe status type.

@@ -248,8 +248,7 @@ namespace be.business.connector.recipe.patient
 				// is turned into a connection error. A failure while unsealing goes straight to
 				// the outer handler. Unlike the other operations, no checkStatus call follows
 				// here.
-				GetPrescriptionForPatientResult getPrescriptionForPatientResult = unsealPrescription(getPrescriptionResponse.getSecuredGetPrescriptionResponse().getSecuredContent());
-				return getPrescriptionForPatientResult;
+				return unsealPrescription(getPrescriptionResponse.getSecuredGetPrescriptionResponse().getSecuredContent());
 			}
 			catch (global::System.Exception ex)
 			{

@@ -102,8 +102,7 @@ namespace be.business.connector.recipe.prescriber
             {
                 return ((be.belvilio.draratro.commons.core.v1.LocalisedString)status.getMessages().get(0)).getValue();
             }
-            string message = status.getCode();
-            return message;
+            return status.getCode();
         }
 
         /// <summary>
@@ -125,8 +124,7 @@ namespace be.business.connector.recipe.prescriber
             {
                 return ((be.recipe.services.core.LocalisedString)status.getMessages().get(0)).getValue();
             }
-            string message = status.getCode();
-            return message;
+            return status.getCode();
         }
 
         private KgssIdentifierType getIdentifierType()
@@ -333,8 +331,7 @@ namespace be.business.connector.recipe.prescriber
             // still be returned.
             if (keyCache.containsKey(patientId))
             {
-                KeyResult result = (KeyResult)keyCache.get(patientId);
-                return result;
+                return (KeyResult)keyCache.get(patientId);
             }
             KeyResult result2 = getNewKeyFromKgss(patientId);
             keyCache.put(patientId, result2);

@@ -247,8 +247,7 @@ namespace be.business.connector.recipe.prescriber
 				File file = new File(property + "/online.properties.version.txt");
 				if (!file.exists())
 				{
-					string property2 = getPropertyHandler().getProperty("online.properties.version");
-					return property2;
+					return getPropertyHandler().getProperty("online.properties.version");
 				}
 				BufferedReader bufferedReader = new BufferedReader(new FileReader(file));
 				try
@@ -256,8 +255,7 @@ namespace be.business.connector.recipe.prescriber
 					string text = bufferedReader.readLine();
 					if (text == null)
 					{
-						string property3 = getPropertyHandler().getProperty("online.properties.version");
-						return property3;
+						return getPropertyHandler().getProperty("online.properties.version");
 					}
 					return text;
 				}

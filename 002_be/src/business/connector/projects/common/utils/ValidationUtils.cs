@@ -148,9 +148,7 @@ public class ValidationUtils : Object
 		catch (Exception)
 		{
 			string label = I18nHelper.getLabel(errorKey, dateText);
-			string message = label;
-			string message2 = label;
-			throw new IntegrationModuleValidationException(message, message2);
+			throw new IntegrationModuleValidationException(label, label);
 		}
 	}
 
@@ -177,9 +175,7 @@ public class ValidationUtils : Object
 		if (expirationDate == null)
 		{
 			string label = I18nHelper.getLabel("error.validation.expirationdate1");
-			string message = label;
-			string message2 = label;
-			throw new IntegrationModuleValidationException(message, message2);
+			throw new IntegrationModuleValidationException(label, label);
 		}
 	}
 
