@@ -72,8 +72,8 @@ namespace be.business.connector.recipe.executor
             // prescriptions) is keyed the same way, so a later list sends it back. A missing entry
             // yields null, and the request goes out
             // without a session.
-            listOpenPrescriptionsParam.setSession((byte[])sessionMap.get((object)new MultiKey((object)StandaloneRequestorProvider.getRequestorIdInformation(), 
-                    (object)(!StringUtils.isNotBlank(listOpenPrescriptionsParam.getMandateHolderId()) ? listOpenPrescriptionsParam.getPatientId() : listOpenPrescriptionsParam.getMandateHolderId()))));
+            listOpenPrescriptionsParam.setSession((byte[])sessionMap.get(new MultiKey(StandaloneRequestorProvider.getRequestorIdInformation(), 
+                    !StringUtils.isNotBlank(listOpenPrescriptionsParam.getMandateHolderId()) ? listOpenPrescriptionsParam.getPatientId() : listOpenPrescriptionsParam.getMandateHolderId())));
             // The sealed payload is built from the param after its session has been set above, so
             // the session must be assigned before sealing or it is not sent.
             be.belvilio.draratro.recipe.protocol.v4.ListOpenPrescriptionsRequest listOpenPrescriptionsRequest = new be.belvilio.draratro.recipe.protocol.v4.ListOpenPrescriptionsRequest();
@@ -176,7 +176,7 @@ namespace be.business.connector.recipe.executor
             // The session is looked up by patient id only; the mandate holder is never used here.
             // getData for rids history stores under the same key, so consecutive history calls
             // reuse the returned session.
-            listRidsHistoryParam.setSession((byte[])sessionMap.get((object)new MultiKey((object)StandaloneRequestorProvider.getRequestorIdInformation(), (object)listRidsHistoryParam.getPatientId())));
+            listRidsHistoryParam.setSession((byte[])sessionMap.get(new MultiKey(StandaloneRequestorProvider.getRequestorIdInformation(), listRidsHistoryParam.getPatientId())));
             be.belvilio.draratro.recipe.protocol.v4.ListRidsHistoryRequest listRidsHistoryRequest = new be.belvilio.draratro.recipe.protocol.v4.ListRidsHistoryRequest();
             // The session set just above is part of the sealed content, so this line must stay
             // after it.
@@ -271,7 +271,7 @@ namespace be.business.connector.recipe.executor
                 // The result is cached only after the status checks pass, so failed fetches are
                 // never cached. getAndMarkAsDelivered reads this cache, and markAsUndelivered
                 // removes the entry. A second fetch of the same rid replaces the entry.
-                AbstractExecutorIntegrationModule.getPrescriptionCache().put((object)rid, (object)prescriptionForExecutorResult);
+                AbstractExecutorIntegrationModule.getPrescriptionCache().put(rid, prescriptionForExecutorResult);
                 return prescriptionForExecutorResult;
             }
             catch (Exception ex)
@@ -445,8 +445,8 @@ namespace be.business.connector.recipe.executor
                     // This runs only after a successful status check, so a refused undelivery
                     // keeps the cached prescription. Removing the entry forces
                     // getAndMarkAsDelivered to fetch the prescription again.
-                    if (AbstractExecutorIntegrationModule.getPrescriptionCache().containsKey((object)rid))
-                        AbstractExecutorIntegrationModule.getPrescriptionCache().remove((object)rid);
+                    if (AbstractExecutorIntegrationModule.getPrescriptionCache().containsKey(rid))
+                        AbstractExecutorIntegrationModule.getPrescriptionCache().remove(rid);
                 }
                 catch (WebServiceException ex)
                 {
@@ -798,7 +798,7 @@ namespace be.business.connector.recipe.executor
             {
                 // A prescription already cached by getPrescription is reused without a new fetch.
                 // Otherwise it is fetched, and that fetch also caches it.
-                GetPrescriptionForExecutorResult forExecutorResult = !AbstractExecutorIntegrationModule.getPrescriptionCache().containsKey((object)rid) ? this.getPrescription(rid, mandateHolderId, mandateHolderType) : (GetPrescriptionForExecutorResult)AbstractExecutorIntegrationModule.getPrescriptionCache().get((object)rid);
+                GetPrescriptionForExecutorResult forExecutorResult = !AbstractExecutorIntegrationModule.getPrescriptionCache().containsKey(rid) ? this.getPrescription(rid, mandateHolderId, mandateHolderType) : (GetPrescriptionForExecutorResult)AbstractExecutorIntegrationModule.getPrescriptionCache().get(rid);
 
                 // Delivery is marked even when the result came from the cache. If getPrescription
                 // returned null after handling an error, delivery is still attempted.
@@ -882,8 +882,8 @@ namespace be.business.connector.recipe.executor
                     // The session is stored under (requestor, mandate holder id), matching the
                     // lookup in getListPatientRelation. It is stored only after a successful
                     // status check.
-                    sessionMap.put((object)new MultiKey((object)StandaloneRequestorProvider.getRequestorIdInformation(), (object)patientRelationParam.getMandateHolderId()), 
-                        (object)listRelationsResult.getSession());
+                    sessionMap.put(new MultiKey(StandaloneRequestorProvider.getRequestorIdInformation(), patientRelationParam.getMandateHolderId()), 
+                        listRelationsResult.getSession());
                 }
                 catch (WebServiceException ex)
                 {
@@ -910,7 +910,7 @@ namespace be.business.connector.recipe.executor
             data.setSymmKey(this.getSymmKey().getEncoded());
             // This returns the session stored by an earlier relations listing for the same
             // requestor and mandate holder, or null on the first call.
-            data.setSession((byte[])sessionMap.get((object)new MultiKey((object)StandaloneRequestorProvider.getRequestorIdInformation(), (object)data.getMandateHolderId())));
+            data.setSession((byte[])sessionMap.get(new MultiKey(StandaloneRequestorProvider.getRequestorIdInformation(), data.getMandateHolderId())));
             ListRelationsRequest listRelationsRequest = new ListRelationsRequest();
             listRelationsRequest.setSecuredListRelationsRequest(this.createSecuredContentType(this.getSealedData(data)));
             listRelationsRequest.setIssueInstant(new DateTime());
@@ -1006,8 +1006,8 @@ namespace be.business.connector.recipe.executor
                     this.checkStatus((ResponseType)prescriptionsResult);
                     // The new session is stored by mandate holder id when given, else by patient
                     // id, and only after the status check passes.
-                    sessionMap.put((object)new MultiKey((object)StandaloneRequestorProvider.getRequestorIdInformation(), 
-                        (object)(!StringUtils.isNotBlank(param.getMandateHolderId()) ? param.getPatientId() : param.getMandateHolderId())), (object)prescriptionsResult.getSession());
+                    sessionMap.put(new MultiKey(StandaloneRequestorProvider.getRequestorIdInformation(), 
+                        !StringUtils.isNotBlank(param.getMandateHolderId()) ? param.getPatientId() : param.getMandateHolderId()), prescriptionsResult.getSession());
                     long num = java.lang.System.currentTimeMillis();
                     LOG.debug("List Open Prescriptions took {} ms", (object)(num - currentTimeMillis));
                     return prescriptionsResult;
@@ -1090,7 +1090,7 @@ namespace be.business.connector.recipe.executor
                     this.checkStatus((ResponseType)listRidsHistoryResult);
                     // The returned session replaces the one sent, keyed by requestor and patient
                     // id.
-                    sessionMap.put((object)new MultiKey((object)StandaloneRequestorProvider.getRequestorIdInformation(), (object)param.getPatientId()), (object)listRidsHistoryResult.getSession());
+                    sessionMap.put(new MultiKey(StandaloneRequestorProvider.getRequestorIdInformation(), param.getPatientId()), listRidsHistoryResult.getSession());
                     return listRidsHistoryResult;
                 }
                 catch (WebServiceException ex)
@@ -1365,7 +1365,7 @@ namespace be.business.connector.recipe.executor
             public virtual object apply(object obj)
             {
                 // This untyped apply, used by the stream, casts each element to string.
-                return (object)this.apply((string)obj);
+                return this.apply((string)obj);
             }
         }
 
@@ -1395,7 +1395,7 @@ namespace be.business.connector.recipe.executor
             [LineNumberTable((ushort)884)]
             public virtual object apply(object obj)
             {
-                return (object)this.apply((GetAndMarkAsDeliveredThread)obj);
+                return this.apply((GetAndMarkAsDeliveredThread)obj);
             }
         }
     }
