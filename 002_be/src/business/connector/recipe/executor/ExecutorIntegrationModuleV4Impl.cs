@@ -70,8 +70,7 @@ namespace be.business.connector.recipe.executor
             // The lookup key uses the mandate holder id when it is not blank and the patient id
             // otherwise. The session stored after a successful list (see getData for open
             // prescriptions) is keyed the same way, so a later list sends it back. A missing entry
-            // yields null, and the request goes out
-            // without a session.
+            // yields null, and the request goes out without a session.
             listOpenPrescriptionsParam.setSession((byte[])sessionMap.get(new MultiKey(StandaloneRequestorProvider.getRequestorIdInformation(), 
                     !StringUtils.isNotBlank(listOpenPrescriptionsParam.getMandateHolderId()) ? listOpenPrescriptionsParam.getPatientId() : listOpenPrescriptionsParam.getMandateHolderId())));
             // The sealed payload is built from the param after its session has been set above, so
