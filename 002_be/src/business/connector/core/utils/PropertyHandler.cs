@@ -244,11 +244,8 @@ namespace be.business.connector.core.utils
         /// </summary>
         public static string parentPath(string propertyfile)
         {
-            Path parent = PropertyHandler.path(propertyfile).getParent();
-            if (parent == null)
-            {
-                parent = PropertyHandler.path(propertyfile).toAbsolutePath().getParent();
-            }
+            Path path = PropertyHandler.path(propertyfile);
+            Path parent = path.getParent() ?? path.toAbsolutePath().getParent();
             return ((string)PropertyHandler.parentPathGenerator.apply(parent)).Replace("\\", "/");
         }
 

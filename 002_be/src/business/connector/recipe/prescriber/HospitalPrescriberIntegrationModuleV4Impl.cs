@@ -303,13 +303,13 @@ namespace be.business.connector.recipe.prescriber
 					try
 					{
 						string xsdPath = getPropertyHandler().getProperty("online.xsd.path");
-						File targetFolder = new File(xsdPath + File.separator + text.Split(':')[0]);
-						if (!targetFolder.getCanonicalPath().StartsWith(new File(xsdPath).getCanonicalPath() + File.separator, StringComparison.Ordinal))
+						string targetFolder = xsdPath + File.separator + text.Split(':')[0];
+						if (!new File(targetFolder).getCanonicalPath().StartsWith(new File(xsdPath).getCanonicalPath() + File.separator, StringComparison.Ordinal))
 						{
 							LOG.error("Skipping xsd folder outside of the xsd directory: " + text);
 							continue;
 						}
-						unzip((byte[])xsdValidationFile.get(text), xsdPath + File.separator + text.Split(':')[0]);
+						unzip((byte[])xsdValidationFile.get(text), targetFolder);
 					}
 					catch (Exception ex)
 					{

@@ -361,12 +361,13 @@ namespace be.business.connector.recipe.prescriber
 					try
 					{
 						string xsdPath = getPropertyHandler().getProperty("online.xsd.path");
-						if (!new global::java.io.File(xsdPath + global::java.io.File.separator + global::java.lang.String.instancehelper_split(text, ":")[0]).getCanonicalPath().StartsWith(new global::java.io.File(xsdPath).getCanonicalPath() + global::java.io.File.separator, global::System.StringComparison.Ordinal))
+						string targetFolder = xsdPath + global::java.io.File.separator + global::java.lang.String.instancehelper_split(text, ":")[0];
+						if (!new global::java.io.File(targetFolder).getCanonicalPath().StartsWith(new global::java.io.File(xsdPath).getCanonicalPath() + global::java.io.File.separator, global::System.StringComparison.Ordinal))
 						{
 							LOG.error("Skipping xsd folder outside of the xsd directory: " + text);
 							continue;
 						}
-						unzip((byte[])xsdValidationFile.get(text), xsdPath + global::java.io.File.separator + global::java.lang.String.instancehelper_split(text, ":")[0]);
+						unzip((byte[])xsdValidationFile.get(text), targetFolder);
 					}
 					catch (global::System.Exception obj)
 					{

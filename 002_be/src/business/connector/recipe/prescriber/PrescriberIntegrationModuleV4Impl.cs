@@ -399,12 +399,13 @@ namespace be.business.connector.recipe.prescriber
                         // Only the text before the first colon of the key is used as the folder,
                         // so every key that shares that prefix extracts into the same directory.
                         string xsdPath = getPropertyHandler().getProperty("online.xsd.path");
-                        if (!new java.io.File(xsdPath + java.io.File.separator + java.lang.String.instancehelper_split(text, ":")[0]).getCanonicalPath().StartsWith(new java.io.File(xsdPath).getCanonicalPath() + java.io.File.separator, StringComparison.Ordinal))
+                        string targetFolder = xsdPath + java.io.File.separator + java.lang.String.instancehelper_split(text, ":")[0];
+                        if (!new java.io.File(targetFolder).getCanonicalPath().StartsWith(new java.io.File(xsdPath).getCanonicalPath() + java.io.File.separator, StringComparison.Ordinal))
                         {
                             LOG.error("Skipping xsd folder outside of the xsd directory: " + text);
                             continue;
                         }
-                        unzip(compressedData, xsdPath + java.io.File.separator + java.lang.String.instancehelper_split(text, ":")[0]);
+                        unzip(compressedData, targetFolder);
                     }
                     catch (Exception exception)
                     {
