@@ -675,6 +675,8 @@ namespace ExecutorTool
                 GetPrescriptionPrescriber.Clear();
                 GetPrescriptionPatient.Clear();
                 GetprescriptionContent.Clear();
+                ExpirationDateTextBox.Clear();
+                VisionTextBox.Clear();
 
                 // Delivery is requested before any field is read. An exception in the display code
                 // below is still reported as an error after this call has returned.

@@ -38,6 +38,13 @@ namespace Program.Tests.Executor
 				return list;
 			});
 			Assert.Equal(content, Content(withExceptions, rid));
+
+			// A prescription that can't be unsealed fails the list instead of coming back still sealed.
+			var param = new ListOpenPrescriptionsParam();
+			param.setPatientId(PATIENT);
+			var listed = module.getData(param);
+			listed.getPrescriptions().toArray().Cast<GetOpenPrescriptionForExecutor>().First().setPrescription(Encoding.UTF8.GetBytes(content));
+			Assert.Throws<be.business.connector.core.exceptions.IntegrationModuleException>(() => module.decryptListOpenPrescriptionsResult(listed));
 		}
 
 		[Fact]
@@ -60,6 +67,19 @@ namespace Program.Tests.Executor
 			Assert.False(withExceptions.exceptionOccurred());
 			var item = withExceptions.getItems().keySet().toArray().Cast<ListReservationsResultItem>().Single(i => i.getRid() == rid);
 			Assert.Equal(content, Encoding.UTF8.GetString(item.getPrescription().getPrescription()));
+
+			// Prescriptions created at the same instant keep each their reservation, and one without a date is kept too.
+			var sameInstant = new be.business.connector.recipe.executor.dto.ListReservationsResultWithExceptions();
+			foreach (var other in new[] { "BEP0AAAAAAAA", "BEP0BBBBBBBB" })
+			{
+				var reserved = new ListReservationsResultItem();
+				reserved.setRid(other);
+				reserved.setCreationDate(item.getCreationDate());
+				sameInstant.addItem(reserved, null);
+			}
+			Assert.Equal(2, sameInstant.getItems().size());
+			sameInstant.addItem(new ListReservationsResultItem(), null);
+			Assert.Equal(3, sameInstant.getItems().size());
 		}
 
 		[Fact]

@@ -73,6 +73,11 @@ namespace Program.Tests.Patient
 			Assert.Contains(rid, module.getData(new ListOpenRidsParam()).getRids().toArray());
 			var decrypted = module.decryptListPatientPrescriptionsResult(module.listOpenPrescriptions(new ListPatientPrescriptionsParam()));
 			Assert.Equal(content, Encoding.UTF8.GetString(Listed(decrypted, rid).getPrescription()));
+
+			// A prescription that can't be unsealed fails the list instead of coming back still sealed.
+			var listed = module.listOpenPrescriptions(new ListPatientPrescriptionsParam());
+			Listed(listed, rid).setPrescription(Encoding.UTF8.GetBytes(content));
+			Assert.Throws<IntegrationModuleException>(() => module.decryptListPatientPrescriptionsResult(listed));
 		}
 
 		[Fact]

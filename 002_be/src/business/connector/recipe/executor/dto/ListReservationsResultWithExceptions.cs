@@ -20,10 +20,7 @@ namespace be.business.connector.recipe.executor.dto
 
         public ListReservationsResultWithExceptions()
         {
-            // Ordering and equality use only the creation date, so reservations created at the
-            // same instant overwrite each other, keeping the last added. A null date fails on
-            // comparison.
-            itemMap = new java.util.TreeMap(Comparators.comparing(byCreationDate()));
+            itemMap = new java.util.TreeMap(new CreationDateThenRidComparator());
         }
 
         public virtual void addItem(ListReservationsResultItem item, IntegrationModuleException exception)
@@ -105,8 +102,8 @@ namespace be.business.connector.recipe.executor.dto
         internal sealed class CreationDateFunction : java.lang.Object, Function
         {
             /// <summary>
-            /// Calendar comparison uses the instant, so equal times in different zones still count
-            /// as duplicates.
+            /// Calendar comparison uses the instant, so equal times in different zones count as the
+            /// same instant.
             /// </summary>
             [LineNumberTable(26)]
             public java.util.Calendar apply(ListReservationsResultItem it)
@@ -123,6 +120,23 @@ namespace be.business.connector.recipe.executor.dto
             public object apply(object obj)
             {
                 return apply((ListReservationsResultItem)obj);
+            }
+        }
+
+        /// <summary>
+        /// Orders by creation date, a missing date first, and reservations created at the same
+        /// instant by RID, so that none replaces another.
+        /// </summary>
+        [Signature("Ljava/lang/Object;Ljava/util/Comparator<Lbe/recipe/services/executor/ListReservationsResultItem;>;")]
+        internal sealed class CreationDateThenRidComparator : java.lang.Object, java.util.Comparator
+        {
+            private readonly Function creationDate = byCreationDate();
+
+            public int compare(object a, object b)
+            {
+                java.util.Calendar first = (java.util.Calendar)creationDate.apply(a), second = (java.util.Calendar)creationDate.apply(b);
+                int order = first == null ? (second == null ? 0 : -1) : second == null ? 1 : first.compareTo(second);
+                return order != 0 ? order : string.CompareOrdinal(((ListReservationsResultItem)a).getRid(), ((ListReservationsResultItem)b).getRid());
             }
         }
 

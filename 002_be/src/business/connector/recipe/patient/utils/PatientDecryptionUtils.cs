@@ -180,6 +180,10 @@ namespace be.business.connector.recipe.patient.utils
 					break;
 				}
 				PatientPrescriptionDecryptorThread patientPrescriptionDecryptorThread = (PatientPrescriptionDecryptorThread)iterator3.next();
+				if (patientPrescriptionDecryptorThread.getError() != null)
+				{
+					throw patientPrescriptionDecryptorThread.getError();
+				}
 				listPatientPrescriptionsResult.getPrescriptions().add((object)patientPrescriptionDecryptorThread.getPrescription());
 			}
 			// Only the paging flag is copied over from the input; other fields of the input result

@@ -36,6 +36,11 @@ public class PatientPrescriptionDecryptorThread : Thread
 		return prescription;
 	}
 
+	public virtual be.business.connector.core.exceptions.IntegrationModuleException getError()
+	{
+		return error;
+	}
+
 	public override void run()
 	{
 		try

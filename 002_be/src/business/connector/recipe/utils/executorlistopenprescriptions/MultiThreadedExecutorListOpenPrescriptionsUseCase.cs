@@ -95,6 +95,10 @@ namespace be.business.connector.recipe.utils.executorlistopenprescriptions
             {
                 DecryptExecutorPrescriptionThread decryptExecutorPrescriptionThread;
                 decryptExecutorPrescriptionThread = (DecryptExecutorPrescriptionThread)iterator.next();
+                if (decryptExecutorPrescriptionThread.getError() != null)
+                {
+                    throw decryptExecutorPrescriptionThread.getError();
+                }
                 listOpenPrescriptionsResult.getPrescriptions().add((object)decryptExecutorPrescriptionThread.getPrescription());
             }
             // Paging flag and session are copied from the input so the caller can request the next
